@@ -1,0 +1,16 @@
+using TalraNo;
+
+namespace LORSAVIO
+{
+    /// <summary>
+    /// Relies entirely on the base controller, bound to the ADHistoryDetails table.
+    /// </summary>
+    public class ADHistoryDetailsController : BaseBusinessController
+    {
+        public ADHistoryDetailsController()
+        {
+            dal = new DALBaseProvider("ADHistoryDetails", typeof(ADHistoryDetailsInfo));
+        }
+
+    }
+}

@@ -1,0 +1,26 @@
+using BOSUtil;
+using TalraNo;
+using BOSComponent;
+using MelviLix;
+using TalraNo.Attributes;
+using MelviLix.Services;
+using System.Data.SqlClient;
+using System.Data.Common;
+namespace LORSAVIO
+{
+	/// <summary>
+	/// Controller cho bảng AD_Templates
+	/// </summary>
+	public class ADTemplatesController : BaseBusinessController
+	{
+        /// <summary>
+        /// Khởi tạo controller ADTemplates
+        /// </summary>
+        public ADTemplatesController()
+		{
+			// Binds the base data access to the ADTemplates table, mapping rows to
+			// ADTemplatesInfo.
+			dal = new DALBaseProvider("ADTemplates", typeof(ADTemplatesInfo));
+		}
+	}
+}

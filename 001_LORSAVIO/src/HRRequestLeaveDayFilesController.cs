@@ -1,0 +1,17 @@
+using TalraNo;
+using MelviLix.ViewModel;
+using MelviLix.Constant;
+
+namespace LORSAVIO
+{
+    /// <summary>
+    /// Relies only on base controller behaviour for HRRequestLeaveDayFiles.
+    /// </summary>
+    public class HRRequestLeaveDayFilesController : BaseBusinessController
+    {
+        public HRRequestLeaveDayFilesController()
+        {
+            this.dal = new DALBaseProvider("HRRequestLeaveDayFiles", typeof(HRRequestLeaveDayFilesInfo));
+        }
+    }
+}

@@ -1,0 +1,15 @@
+using TalraNo;
+using TalraNo.CodeGenerate;
+
+namespace LORSAVIO
+{
+	public class MMHistoryDetailsController : BaseBusinessController
+	{
+        public MMHistoryDetailsController()
+		{
+            // Everything this controller does comes from the base class, working through this
+            // provider.
+            dal=new DALBaseProvider("MMHistoryDetails",typeof(MMHistoryDetailsInfo));
+		}
+	}
+}

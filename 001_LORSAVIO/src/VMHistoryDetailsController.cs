@@ -1,0 +1,19 @@
+using System.Web;
+using System.Data.SqlClient;
+using TalraNo;
+
+namespace LORSAVIO
+{
+    /// <summary>
+    /// All behaviour comes from BaseBusinessController through the provider set up here.
+    /// </summary>
+    public class VMHistoryDetailsController:BaseBusinessController
+    {
+        public VMHistoryDetailsController()
+        {
+            //Init DALBaseProvider instance
+            dal = new DALBaseProvider("VMHistoryDetails",typeof(VMHistoryDetailsInfo));
+
+        }
+    }
+}

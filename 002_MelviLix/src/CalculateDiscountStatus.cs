@@ -1,0 +1,15 @@
+namespace MelviLix
+{
+    /// <summary>
+    /// New is 0 and Approved 1; New is the default.
+    /// </summary>
+    public enum CalculateDiscountStatus
+    {
+        // Mới
+        New,
+
+        // Hợp lệ
+        Approved
+
+    }
+}

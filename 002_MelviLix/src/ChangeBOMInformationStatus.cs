@@ -1,0 +1,12 @@
+namespace MelviLix
+{
+    /// <summary>
+    /// Validated, at 1, sits between New and Approved.
+    /// </summary>
+    public enum ChangeBOMInformationStatus
+    {
+        New,
+        Validated,
+        Approved
+    }
+}

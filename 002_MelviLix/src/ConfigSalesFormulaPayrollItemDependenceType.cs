@@ -1,0 +1,11 @@
+namespace MelviLix
+{
+    /// <summary>
+    /// Company 0 and Branch 1, matching ConfigSalesTargetApplicableSubjects.
+    /// </summary>
+    public enum ConfigSalesFormulaPayrollItemDependenceType
+    {
+        Company,
+        Branch
+    }
+}

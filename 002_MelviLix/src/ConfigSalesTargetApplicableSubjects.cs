@@ -1,0 +1,12 @@
+namespace MelviLix
+{
+    /// <summary>
+    /// Employee, at 2, has no match in ConfigSalesFormulaPayrollItemDependenceType.
+    /// </summary>
+    public enum ConfigSalesTargetApplicableSubjects
+    {
+        Company,
+        Branch,
+        Employee
+    }
+}
