@@ -21,8 +21,8 @@ namespace LORSAVIO
         {
             // The filter range defaults to the whole current year as NORSAVANUtil computes it.
             // These two are plain auto-properties, so setting them raises no change notification.
-            BankTransactionDateFrom = NORSAVANUtil.GetYearBeginDate();
-            BankTransactionDateTo = NORSAVANUtil.GetYearEndDate();
+            BankTransactionDateFrom = BOSUtil.GetYearBeginDate();
+            BankTransactionDateTo = BOSUtil.GetYearEndDate();
             // This overrides the field initializer of true. The setter sees false differ from
             // true, so NotifyChanged("IsTransferred") is raised while the object is still being
             // constructed.

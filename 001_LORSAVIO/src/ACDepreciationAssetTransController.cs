@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using TalraNo;
-using TNS.ORM;
 using System.Data;
 using System.Collections;
 namespace LORSAVIO

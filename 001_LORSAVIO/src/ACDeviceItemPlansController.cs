@@ -1,6 +1,5 @@
 using System.Data;
 using System.Collections.Generic;
-using TNS.ORM;
 using TalraNo;
 using System.Collections;
 

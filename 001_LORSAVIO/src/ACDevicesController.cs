@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 
-using TNS.ORM;
 using TalraNo;
 using System.Collections;
 

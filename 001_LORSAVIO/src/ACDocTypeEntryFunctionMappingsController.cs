@@ -1,4 +1,3 @@
-using TNS.ORM;
 using TalraNo;
 
 namespace LORSAVIO

@@ -113,12 +113,12 @@ namespace LORSAVIO
                 var creditAmount = GetAccountCreditAmountForRP042(accountNo, objectID, objectType, currencyID, bankID, locationID, branchID, null, date);
 
                 //Get Account Balance
-                if (postingRule == AccountPostingRule.Debit.ToString())
+                if (postingRule == AccountPostingRule.IncreasingByDebit.ToString())
                 {
                     // Example, Debit rule: 250 + 75 - 25 = 300.
                     accountBalance = beginningBalance + debitAmount - creditAmount;
                 }
-                else if (postingRule == AccountPostingRule.Credit.ToString())
+                else if (postingRule == AccountPostingRule.IncreasingByCredit.ToString())
                 {
                     // Example, Credit rule: 250 + 25 - 75 = 200.
                     accountBalance = beginningBalance + creditAmount - debitAmount;
@@ -243,7 +243,7 @@ namespace LORSAVIO
                 var creditAmount = GetAccountCreditAmount(accountNo, objectID, objectType, currencyID, bankID, locationID, branchID, null, date);
 
                 //Get Account Balance
-                if (postingRule == AccountPostingRule.Debit.ToString())
+                if (postingRule == AccountPostingRule.IncreasingByDebit.ToString())
                 {
                     // Debit rule: beginning + debits - credits. Example: 100 + 50 - 30 = 120. The
                     // debit and credit sums use the caller's objectID and objectType, not the
@@ -251,7 +251,7 @@ namespace LORSAVIO
                     // date up to date.
                     accountBalance = beginningBalance + debitAmount - creditAmount;
                 }
-                else if (postingRule == AccountPostingRule.Credit.ToString())
+                else if (postingRule == AccountPostingRule.IncreasingByCredit.ToString())
                 {
                     // Credit rule: beginning + credits - debits. Example: 100 + 30 - 50 = 80.
                     accountBalance = beginningBalance + creditAmount - debitAmount;
@@ -308,12 +308,12 @@ namespace LORSAVIO
                 var creditAmount = GetAccountCreditAmountByCompleteDocument(accountNo, objectID, objectType, currencyID, bankID, locationID, branchID, null, date);
 
                 //Get Account Balance
-                if (postingRule == AccountPostingRule.Debit.ToString())
+                if (postingRule == AccountPostingRule.IncreasingByDebit.ToString())
                 {
                     // Example, Debit rule: 100 + 60 - 10 = 150.
                     accountBalance = beginningBalance + debitAmount - creditAmount;
                 }
-                else if (postingRule == AccountPostingRule.Credit.ToString())
+                else if (postingRule == AccountPostingRule.IncreasingByCredit.ToString())
                 {
                     accountBalance = beginningBalance + creditAmount - debitAmount;
                 }
@@ -369,12 +369,12 @@ namespace LORSAVIO
                 var creditAmount = GetAccountCreditAmountByCompleteDocumentAndCurrency(accountNo, objectID, objectType, currencyID, bankID, locationID, branchID, null, date);
 
                 //Get Account Balance
-                if (postingRule == AccountPostingRule.Debit.ToString())
+                if (postingRule == AccountPostingRule.IncreasingByDebit.ToString())
                 {
                     // Example, Debit rule: 900 + 100 - 300 = 700.
                     accountBalance = beginningBalance + debitAmount - creditAmount;
                 }
-                else if (postingRule == AccountPostingRule.Credit.ToString())
+                else if (postingRule == AccountPostingRule.IncreasingByCredit.ToString())
                 {
                     accountBalance = beginningBalance + creditAmount - debitAmount;
                 }
@@ -456,12 +456,12 @@ namespace LORSAVIO
                 var creditAmount = GetAccountCreditAmount2(accountNo, objectID, objectType, currencyID, bankID, locationID, branchID, null, date);
 
                 //Get Account Balance
-                if (postingRule == AccountPostingRule.Debit.ToString())
+                if (postingRule == AccountPostingRule.IncreasingByDebit.ToString())
                 {
                     // Example in entry currency, Debit rule: 1,000 + 200 - 150 = 1,050.
                     accountBalance = beginningBalance + debitAmount - creditAmount;
                 }
-                else if (postingRule == AccountPostingRule.Credit.ToString())
+                else if (postingRule == AccountPostingRule.IncreasingByCredit.ToString())
                 {
                     accountBalance = beginningBalance + creditAmount - debitAmount;
                 }
@@ -510,12 +510,12 @@ namespace LORSAVIO
                 var creditAmount = GetAccountCreditAmountBySomeCriteria(accountNo, objectID, objectType, currencyID, bankID, null, date, branchNos);
 
                 //Get Account Balance
-                if (postingRule == AccountPostingRule.Debit.ToString())
+                if (postingRule == AccountPostingRule.IncreasingByDebit.ToString())
                 {
                     // Example, Debit rule: 1,200 + 300 - 500 = 1,000.
                     accountBalance = beginningBalance + debitAmount - creditAmount;
                 }
-                else if (postingRule == AccountPostingRule.Credit.ToString())
+                else if (postingRule == AccountPostingRule.IncreasingByCredit.ToString())
                 {
                     accountBalance = beginningBalance + creditAmount - debitAmount;
                 }
@@ -1315,13 +1315,13 @@ namespace LORSAVIO
                 var creditAmount = GetAccountCreditAmountByCurrency(accountNo, objectID, objectType, currencyID, bankID, locationID, branchID, null, date);
 
                 //Get Account Balance
-                if (postingRule == AccountPostingRule.Debit.ToString())
+                if (postingRule == AccountPostingRule.IncreasingByDebit.ToString())
                 {
                     // Example, Debit rule: 800 + 100 - 60 = 840. The result stays 0 if the posting
                     // rule is neither Debit nor Credit.
                     accountBalance = beginningBalance + debitAmount - creditAmount;
                 }
-                else if (postingRule == AccountPostingRule.Credit.ToString())
+                else if (postingRule == AccountPostingRule.IncreasingByCredit.ToString())
                 {
                     accountBalance = beginningBalance + creditAmount - debitAmount;
                 }
@@ -1377,12 +1377,12 @@ namespace LORSAVIO
                 var creditAmount = GetAccountCreditAmountByCurrencyAndExchangeRate(accountNo, objectID, objectType, currencyID, bankID, locationID, branchID, null, date);
 
                 //Get Account Balance
-                if (postingRule == AccountPostingRule.Debit.ToString())
+                if (postingRule == AccountPostingRule.IncreasingByDebit.ToString())
                 {
                     // Example, Debit rule: 400 + 90 - 40 = 450.
                     accountBalance = beginningBalance + debitAmount - creditAmount;
                 }
-                else if (postingRule == AccountPostingRule.Credit.ToString())
+                else if (postingRule == AccountPostingRule.IncreasingByCredit.ToString())
                 {
                     accountBalance = beginningBalance + creditAmount - debitAmount;
                 }
@@ -1460,12 +1460,12 @@ namespace LORSAVIO
                 var creditAmount = GetAccountCreditExchangeAmountByCurrency(accountNo, objectID, objectType, currencyID, bankID, locationID, branchID, null, date);
 
                 //Get Account Balance
-                if (postingRule == AccountPostingRule.Debit.ToString())
+                if (postingRule == AccountPostingRule.IncreasingByDebit.ToString())
                 {
                     // Example, Debit rule: 500 + 120 - 70 = 550.
                     accountExchangeBalance = beginningBalance + debitAmount - creditAmount;
                 }
-                else if (postingRule == AccountPostingRule.Credit.ToString())
+                else if (postingRule == AccountPostingRule.IncreasingByCredit.ToString())
                 {
                     accountExchangeBalance = beginningBalance + creditAmount - debitAmount;
                 }
@@ -2138,7 +2138,7 @@ namespace LORSAVIO
                 var creditAmount = GetAccountCreditAmountByCurrency(accountNo, objectID, objectType, currencyID, bankID, locationID, branchID, null, date, ref baseCreditAmount);
 
                 //Get Account Balance
-                if (postingRule == AccountPostingRule.Debit.ToString())
+                if (postingRule == AccountPostingRule.IncreasingByDebit.ToString())
                 {
                     accountBalance = beginningBalance + debitAmount - creditAmount;
                     // baseBalance is added to, not assigned, so the caller's starting value
@@ -2148,7 +2148,7 @@ namespace LORSAVIO
                     // single balance.
                     baseBalance += baseBeginningBalance + baseDebitAmount - baseCreditAmount;
                 }
-                else if (postingRule == AccountPostingRule.Credit.ToString())
+                else if (postingRule == AccountPostingRule.IncreasingByCredit.ToString())
                 {
                     accountBalance = beginningBalance + creditAmount - debitAmount;
                     // Credit rule on the base side, also accumulated: with baseBalance 0, base

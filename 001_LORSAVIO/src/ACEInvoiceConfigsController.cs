@@ -3,7 +3,6 @@ using TalraNo;
 using System.Data;
 using System.Collections;
 using System.Collections.Generic;
-using MelviLix.Constant;
 using MelviLix.Constants;
 using MelviLix;
 

@@ -1,4 +1,3 @@
-using MelviLix.ViewModels;
 using TalraNo;
 
 namespace LORSAVIO

@@ -1,4 +1,3 @@
-using MelviLix.ViewModels;
 using TalraNo;
 using System.Collections.Generic;
 using System.Data;

@@ -1,7 +1,6 @@
 using System;
 using TalraNo;
 using System.ComponentModel.DataAnnotations;
-using MelviLix.Extensions;
 
 namespace LORSAVIO
 {

@@ -1,6 +1,7 @@
 using TalraNo;
 using System;
 using System.ComponentModel.DataAnnotations;
+using RequiredAttribute = System.ComponentModel.DataAnnotations.RequiredAttribute;
 
 namespace LORSAVIO
 {

@@ -1,6 +1,5 @@
 using TalraNo;
 using System.ComponentModel.DataAnnotations;
-using MelviLix.Extensions;
 
 namespace LORSAVIO
 {

@@ -1,6 +1,5 @@
 using TalraNo;
 using MelviLix;
-using MelviLix.Constant;
 
 namespace LORSAVIO
 {

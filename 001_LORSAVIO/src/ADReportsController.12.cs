@@ -1,12 +1,9 @@
 using MelviLix;
 using System;
 using TalraNo;
-using TalraNo.Entities;
 using System.Data;
 using System.Linq;
 using System.Collections.Generic;
-using MelviLix.GlobalVariables;
-using TalraNo.CustomAttributes;
 
 namespace LORSAVIO
 {

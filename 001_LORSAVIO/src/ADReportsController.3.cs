@@ -5,7 +5,6 @@ using TalraNo;
 using System.Data;
 using System.Data.SqlClient;
 using System.Data.Common;
-using TalraNo.WebConstant;
 using MelviLix;
 using MelviLix.Constants;
 

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Data;
 using MelviLix;
 using TalraNo;
-using TalraNo.SqlData.SqlDAL;
 namespace LORSAVIO
 {
     public partial class ADReportsController: BaseBusinessController

@@ -2,9 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using MelviLix;
-using MelviLix.Base;
-using MelviLix.DTO;
-using MelviLix.Exceptions;
 using TalraNo;
 
 namespace LORSAVIO

@@ -3,11 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using TalraNo;
 using System.Data;
-using TalraNo.CustomAttributes;
 using System.Data.SqlClient;
-using MelviLix.CustomAttributes;
-using MelviLix.DataConstant;
-using MelviLix.Constant;
 
 namespace LORSAVIO
 {
@@ -15,7 +11,7 @@ namespace LORSAVIO
 	/// Report controller. The method here turns production receipts, allocation percentages, sale
 	/// values and recorded hours into a labour productivity table.
 	/// </summary>
-	public class ADReportsController : BaseBusinessController
+	public partial class ADReportsController : BaseBusinessController
 	{
         /// <summary>
         /// Builds one row per day, month or year, depending on whether viewType is "Date", "Month"

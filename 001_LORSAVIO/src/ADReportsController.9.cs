@@ -4,7 +4,6 @@ using System.Linq;
 using MelviLix;
 using System.Data;
 using TalraNo;
-using MelviLix.Constant;
 namespace LORSAVIO
 {
     public partial class ADReportsController : BaseBusinessController

@@ -1,9 +1,5 @@
-using BOSUtil;
 using TalraNo;
-using BOSComponent;
 using MelviLix;
-using TalraNo.Attributes;
-using MelviLix.Services;
 using System.Data.SqlClient;
 using System.Data;
 using System.Data.Common;

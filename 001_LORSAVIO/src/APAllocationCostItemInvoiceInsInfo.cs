@@ -1,7 +1,6 @@
 using System;
 using TalraNo;
 using MelviLix;
-using MelviLix.Constant;
 
 namespace LORSAVIO
 {

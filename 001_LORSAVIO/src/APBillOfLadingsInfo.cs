@@ -3,8 +3,6 @@ using System;
 using TalraNo;
 
 using MelviLix.Constants;
-using MelviLix.DataObjects;
-using TalraNo.Connections.SQLServer;
 
 namespace LORSAVIO
 {

@@ -1,7 +1,5 @@
 using System;
 using System.ComponentModel.DataAnnotations;
-using MelviLix.Attributes;
-using MelviLix.Enum;
 using TalraNo;
 
 namespace LORSAVIO

@@ -1,10 +1,6 @@
 using System.Collections.Generic;
-using BOSUtil;
 using TalraNo;
-using BOSComponent;
 using MelviLix;
-using TalraNo.Attributes;
-using MelviLix.Services;
 using System.Data.SqlClient;
 using System.Data;
 using System.Data.Common;

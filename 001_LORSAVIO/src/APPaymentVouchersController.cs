@@ -3,11 +3,9 @@ using System.Collections.Generic;
 using TalraNo;
 using MelviLix;
 using System.Data;
-using MelviLix.Base;
 using System.Data.SqlClient;
 using Dapper;
 using System.Collections;
-using MelviLix.Enums;
 namespace LORSAVIO
 {
     /// <summary>

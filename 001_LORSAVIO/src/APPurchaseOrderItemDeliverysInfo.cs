@@ -1,7 +1,5 @@
 using System;
 using TalraNo;
-using TalraNo.Exceptions;
-using TalraNo.Attributes;
 
 namespace LORSAVIO
 {

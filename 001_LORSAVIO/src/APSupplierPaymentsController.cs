@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using TalraNo;
 using MelviLix.Constants;
-using MelviLix.ViewConstants;
 using System.Data;
 using MelviLix;
 using System.Collections;

@@ -3,9 +3,6 @@ namespace LORSAVIO
 	using System;
 	using TalraNo;
 	using MelviLix;
-	using MelviLix.Constant;
-	using MelviLix.DataConstant;
-	using MappingFactory;
 
 	/// <summary>
 	/// Commission for one partner on a sale order. Setters notify only on a real change, audit

@@ -1,4 +1,3 @@
-using NORSAVANConstant;
 using TalraNo;
 using System.Collections;
 using System.Collections.Generic;

@@ -5,10 +5,7 @@ using System.Data;
 using System.Data.Common;
 using MelviLix;
 using MelviLix.Constants;
-using MelviLix.BAS.ARGW01;
-using MelviLix.DataEnrity;
 using TalraNo;
-using MelviLix.ViewModel;
 
 namespace LORSAVIO
 {

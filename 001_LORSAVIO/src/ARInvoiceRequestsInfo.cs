@@ -2,9 +2,6 @@ namespace LORSAVIO
 {
 	using TalraNo;
 	using MelviLix;
-	using MelviLix.Constant;
-	using MelviLix.DataConstant;
-	using MappingFactory;
 
 	/// <summary>
 	/// One key/value setting for invoice requests. It has AAStatus but no audit users or dates, and

@@ -7,8 +7,6 @@ using System.Data.SqlClient;
 using TalraNo;
 using MelviLix;
 using MelviLix.Constants;
-using MelviLix.Enums;
-using MelviLix.Exceptions;
 
 namespace LORSAVIO
 {

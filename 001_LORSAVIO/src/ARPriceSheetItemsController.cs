@@ -4,8 +4,6 @@ using System.Collections.Generic;
 using System.Data;
 using MelviLix;
 using MelviLix.Constants;
-using MelviLix.BAS.ARGW01;
-using MelviLix.DataEnrity;
 using TalraNo;
 using System.Data.Common;
 using System.Data.SqlClient;

@@ -3,9 +3,6 @@ namespace LORSAVIO
 	using System;
 	using TalraNo;
 	using MelviLix;
-	using MelviLix.Constant;
-	using MelviLix.DataConstant;
-	using MappingFactory;
 
 	/// <summary>
 	/// Holds one line item of a proposal area: its product, sizes, quantities and prices. Each

@@ -3,9 +3,6 @@ namespace LORSAVIO
 	using System;
 	using TalraNo;
 	using MelviLix;
-	using MelviLix.Constant;
-	using MelviLix.DataConstant;
-	using MappingFactory;
 using System.ComponentModel;
 
 	/// <summary>

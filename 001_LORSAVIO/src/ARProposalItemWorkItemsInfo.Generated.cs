@@ -4,8 +4,6 @@ namespace LORSAVIO
 	
 	using TalraNo;
 
-	using TalraNo.CollectionAdapters.GenericCollectionAdapter;
-	using TalraNo.ValueObject;
 
 /// <summary>
 /// ARProposalItemWorkItemsInfo object for table &quot;ARProposalItemWorkItems&quot;.

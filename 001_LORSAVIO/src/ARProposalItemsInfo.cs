@@ -1,14 +1,7 @@
 using System;
 using TalraNo;
 using MelviLix;
-using MelviLix.Enums;
-using MelviLix.Classes;
-using MelviLix.ViewParams;
-using MelviLix.DataContracts;
-using MelviLix.Result;
 
-using LORSAVIO.Modules.ARProposal;
-using LORSAVIO.Modules.ICInventory;
 
 namespace LORSAVIO
 {

@@ -1,8 +1,6 @@
 using System.Data.Common;
 using MelviLix;
 using MelviLix.Constants;
-using MelviLix.BAS.ARGW01;
-using MelviLix.DataEnrity;
 using TalraNo;
 
 

@@ -25,7 +25,7 @@ namespace LORSAVIO
         {
             // The match uses the enum name as text, so BRBranchType must hold exactly that
             // spelling.
-            List<BRBranchsInfo> branchList = this.GetBranchesByType(BranchType.Centre.ToString());
+            List<BRBranchsInfo> branchList = this.GetBranchesByType(BranchType.Central.ToString());
             if (branchList.Count > 0)
                 return branchList[0];
             else return null;

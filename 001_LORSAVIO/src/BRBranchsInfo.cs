@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel.DataAnnotations;
 using TalraNo;
 using MelviLix;
-using MelviLix.ViewConfig;
 using Localization;
 
 namespace LORSAVIO

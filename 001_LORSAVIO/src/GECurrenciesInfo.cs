@@ -1,6 +1,5 @@
 using System;
 using MelviLix;
-using MelviLix.Enums;
 using TalraNo;
 
 namespace LORSAVIO

@@ -1,5 +1,4 @@
 using MelviLix;
-using MelviLix.Attributes;
 using TalraNo;
 using System;
 

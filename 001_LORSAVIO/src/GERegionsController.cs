@@ -1,7 +1,5 @@
 using MelviLix;
 using MelviLix.Constants;
-using MelviLix.BAS.ARGW01;
-using MelviLix.DataEnrity;
 using TalraNo;
 
 

@@ -3,10 +3,7 @@ using System.Collections.Generic;
 using System.Data;
 using MelviLix;
 using MelviLix.Constants;
-using MelviLix.BAS.ARGW01;
-using MelviLix.DataEnrity;
 using TalraNo;
-using MelviLix.BAS.CMGW01;
 
 namespace LORSAVIO
 {

@@ -4,7 +4,6 @@ namespace LORSAVIO
 	using System;
 	using MelviLix;
 	using MelviLix.Constants;
-	using MelviLix.Exceptions;
 	using TalraNo;
 	
 

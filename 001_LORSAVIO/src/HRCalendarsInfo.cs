@@ -1,5 +1,6 @@
 using System;
 using System.Runtime.Serialization;
+using DataMemberAttribute = System.Runtime.Serialization.DataMemberAttribute;
 using System.Data.SqlClient;
 using TalraNo;
 namespace LORSAVIO

@@ -1,9 +1,6 @@
 using System;
 using MelviLix;
-using MelviLix.Interface;
 using TalraNo;
-using TalraNo.Converter;
-using TalraNo.Setting;
 
 namespace LORSAVIO
 {

@@ -1,6 +1,4 @@
 using TalraNo;
-using TalraNo.CodeBuilder;
-using TalraNo.CodeBuilder.MSSQL;
 using System.Collections.Generic;
 using System.Data;
 

@@ -1,8 +1,5 @@
 using MelviLix;
-using MelviLix.Interface;
 using TalraNo;
-using TalraNo.Converter;
-using TalraNo.Setting;
 
 namespace LORSAVIO
 {

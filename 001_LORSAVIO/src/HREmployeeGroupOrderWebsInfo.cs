@@ -1,5 +1,4 @@
 using MelviLix;
-using MelviLix.DAL;
 using TalraNo;
 using System.ComponentModel.DataAnnotations;
 

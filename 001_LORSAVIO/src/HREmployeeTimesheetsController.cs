@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Collections;
 using MelviLix;
-using TalraNo.Interface;
 using TalraNo;
 using System.Data;
 

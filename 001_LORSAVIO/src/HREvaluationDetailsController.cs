@@ -1,5 +1,4 @@
 using MelviLix;
-using TalraNo.Interface;
 using TalraNo;
 using System.Data;
 

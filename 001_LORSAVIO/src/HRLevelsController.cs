@@ -1,5 +1,4 @@
 using TalraNo;
-using TalraNo.Interface;
 using System.Collections.Generic;
 using System.Data;
 

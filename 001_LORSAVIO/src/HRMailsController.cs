@@ -1,5 +1,4 @@
 using TalraNo;
-using TalraNo.Interface;
 using System.Data;
 
 namespace LORSAVIO

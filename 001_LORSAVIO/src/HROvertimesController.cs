@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.Collections;
 using MelviLix;
-using TalraNo.Interface;
 using TalraNo;
 using System.Data;
 using System;

@@ -1,8 +1,6 @@
 using System.Collections.Generic;
 using TalraNo;
-using MelviLix.ViewModel;
 using System.Data;
-using MelviLix.Constant;
 using System.Collections;
 
 namespace LORSAVIO

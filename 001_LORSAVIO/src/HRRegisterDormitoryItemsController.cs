@@ -1,7 +1,5 @@
 using TalraNo;
-using MelviLix.ViewModel;
 using System.Data;
-using MelviLix.Constant;
 
 namespace LORSAVIO
 {

@@ -2,9 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using TalraNo;
-using MelviLix.ViewModel;
 using System.Data;
-using MelviLix.Constant;
 using System.Collections;
 
 namespace LORSAVIO

@@ -1,6 +1,4 @@
 using TalraNo;
-using MelviLix.ViewModel;
-using MelviLix.Constant;
 
 namespace LORSAVIO
 {

@@ -1,6 +1,5 @@
 using TalraNo;
 using MelviLix;
-using MelviLix.Classes;
 using MelviLix.Constants;
 
 namespace LORSAVIO

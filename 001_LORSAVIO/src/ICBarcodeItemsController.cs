@@ -1,9 +1,7 @@
 using System.Collections.Generic;
 using TalraNo;
-using MelviLix.ViewModel;
 using System.Data;
 using System.Collections;
-using MelviLix.Constant;
 
 namespace LORSAVIO
 {

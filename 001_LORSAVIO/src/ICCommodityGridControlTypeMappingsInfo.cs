@@ -1,10 +1,7 @@
 using System;
 using System.Data.SqlClient;
-using TalraNo.Repository;
 using TalraNo;
 using MelviLix.Constants;
-using MelviLix.ConstantProperties;
-using MelviLix.Enums;
 
 namespace LORSAVIO
 {

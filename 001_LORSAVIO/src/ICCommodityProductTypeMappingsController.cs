@@ -1,6 +1,4 @@
-using MelviLix.Constant;
 using TalraNo;
-using MelviLix.ViewModel;
 using System.Collections.Generic;
 using System.Data;
 

@@ -1,9 +1,6 @@
 using System.Data.SqlClient;
-using TalraNo.Repository;
 using TalraNo;
 using MelviLix.Constants;
-using MelviLix.ConstantProperties;
-using MelviLix.Enums;
 
 namespace LORSAVIO
 {

@@ -1,9 +1,7 @@
 using System;
 using System.Collections.Generic;
 using TalraNo;
-using MelviLix.ViewModel;
 using System.Data;
-using MelviLix.Constant;
 using System.Collections;
 
 namespace LORSAVIO

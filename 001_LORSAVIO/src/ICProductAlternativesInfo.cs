@@ -1,6 +1,5 @@
 using MelviLix;
 using TalraNo;
-using TalraNo.CodeMacros;
 using System;
 using System.Net.Mail;
 using System.Security;

@@ -2,7 +2,6 @@ using System;
 using System.Net.Mail;
 using System.Security;
 using TalraNo;
-using TalraNo.CodeMacros;
 using MelviLix;
 using Dapper;
 

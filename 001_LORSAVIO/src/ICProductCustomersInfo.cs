@@ -1,16 +1,7 @@
 using System;
 using Dapper;
 
-using MelviLix.Constant;
-using TalraNo.Resources;
 using TalraNo;
-using MelviLix.Attributes;
-using MelviLix.DataConstants;
-using MelviLix.Enum;
-using MelviLix.Extensions;
-using MelviLix.Interface;
-using MelviLix.Module;
-using MelviLix.ViewConfig;
 using MelviLix;
 
 

@@ -1,7 +1,3 @@
-using TalraNo.Base;
-using TalraNo.Instrumentation;
-using TalraNo.Properties;
-using TalraNo.ValidationEx;
 using System;
 
 namespace LORSAVIO
@@ -10,7 +6,7 @@ namespace LORSAVIO
     /// Tree-list entity for one product template setting. Each setter raises NotifyChanged only
     /// when the new value differs, so assigning the current value again reports no change.
     /// </summary>
-    public class ICProductTemplateConfigsInfo : TalraNo.NORSAVANTreeListObject
+    public class ICProductTemplateConfigsInfo : TalraNo.BOSTreeListObject
     {
 
         #region Constructors

@@ -2,11 +2,8 @@ using System;
 using System.Data.SqlClient;
 
 using MelviLix;
-using MelviLix.Constant;
-using MelviLix.Enums;
 
 using TalraNo;
-using TalraNo.CustomException;
 
 namespace LORSAVIO
 {

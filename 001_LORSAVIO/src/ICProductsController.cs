@@ -1,5 +1,4 @@
 using System;
-using DTO;
 using System.Data;
 using System.Collections;
 using System.Collections.Generic;
@@ -9,7 +8,6 @@ using TalraNo;
 using MelviLix.Constants;
 using System.Linq;
 using System.Windows.Forms;
-using MelviLix.Base;
 namespace LORSAVIO
 {
     /// <summary>

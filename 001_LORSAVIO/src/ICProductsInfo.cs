@@ -1,12 +1,10 @@
 namespace LORSAVIO
 {
     using TalraNo;
-    using TalraNo.CAProxy;
     using Localization;
     using System;
     using System.Collections.Generic;
     using System.ComponentModel;
-    using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
     using System.Drawing;
 

@@ -2,8 +2,9 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.DataAnnotations.Schema;
+using TableAttribute = System.ComponentModel.DataAnnotations.Schema.TableAttribute;
+using ColumnAttribute = System.ComponentModel.DataAnnotations.Schema.ColumnAttribute;
 using TalraNo;
-using TalraNo.Interfaces;
 
 namespace LORSAVIO
 {

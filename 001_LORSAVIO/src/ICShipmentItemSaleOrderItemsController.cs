@@ -1,5 +1,4 @@
 using TalraNo;
-using TalraNo.GeneratedUtility;
 using System.Data.Common;
 using LORSAVIO;
 

@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.Collections;
 using TalraNo;
 using MelviLix;
-using MelviLix.Resources;
 using Dapper;
 
 namespace LORSAVIO

@@ -1,12 +1,11 @@
 using System;
 using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.DataAnnotations.Schema;
+using TableAttribute = System.ComponentModel.DataAnnotations.Schema.TableAttribute;
+using ColumnAttribute = System.ComponentModel.DataAnnotations.Schema.ColumnAttribute;
 
 using MelviLix;
-using MelviLix.Constant;
-using MelviLix.Enums;
 using TalraNo;
-using TalraNo.Interfaces;
 
 namespace LORSAVIO
 {

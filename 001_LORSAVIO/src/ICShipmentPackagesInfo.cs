@@ -1,6 +1,7 @@
 using TalraNo;
 using System;
 using System.Runtime.Serialization;
+using DataMemberAttribute = System.Runtime.Serialization.DataMemberAttribute;
 
 namespace LORSAVIO
 {

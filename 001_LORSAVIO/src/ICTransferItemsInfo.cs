@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using TalraNo;
 using MelviLix.Constants;
-using MelviLix.Enums;
 namespace LORSAVIO
 {
     /// <summary>

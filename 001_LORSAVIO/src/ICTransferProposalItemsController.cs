@@ -7,7 +7,6 @@ namespace LORSAVIO
     using System.Collections;
     using System.Collections.Generic;
     using MelviLix;
-    using TalraNo.CustomEntities;
 
     public class ICTransferProposalItemsController : BaseBusinessController
     {

@@ -1,10 +1,9 @@
 using TalraNo;
-using TalraNo.Attributes;
-using TalraNo.Extentsions;
-using TalraNo.Interfaces;
 using System;
 using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.DataAnnotations.Schema;
+using TableAttribute = System.ComponentModel.DataAnnotations.Schema.TableAttribute;
+using ColumnAttribute = System.ComponentModel.DataAnnotations.Schema.ColumnAttribute;
 
 namespace LORSAVIO
 {

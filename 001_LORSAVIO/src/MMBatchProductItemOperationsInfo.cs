@@ -1,7 +1,5 @@
 using System;
 using TalraNo;
-using TalraNo.LogicExpression;
-using TalraNo.Utility;
 
 
 namespace LORSAVIO

@@ -1,6 +1,4 @@
 using TalraNo;
-using TalraNo.LogicExpression;
-using TalraNo.Utility;
 
 
 namespace LORSAVIO

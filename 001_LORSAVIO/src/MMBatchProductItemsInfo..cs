@@ -11,7 +11,7 @@ namespace LORSAVIO
     /// stored one. The auto-properties further down never call it, so anything listening for change
     /// notices hears nothing when those are set.
     /// </summary>
-    public class MMBatchProductItemsInfo : NORSAVANTreeListObject
+    public class MMBatchProductItemsInfo : BOSTreeListObject
     {
         protected Int32 _mMBatchProductItemID;
         /// <summary>

@@ -1,5 +1,3 @@
-using MelviLix.Lib;
-using MelviLix.Enums;
 using System;
 using System.Collections.Generic;
 using System.Drawing;

@@ -4,8 +4,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Data;
 using System.Data.SqlClient;
-using MelviLix.CustomAttributeExtend;
-using MelviLix.CustomAttribute;
 using MelviLix;
 using TalraNo;
 namespace LORSAVIO

@@ -1,6 +1,5 @@
 using System;
 using TalraNo;
-using TalraNo.CAL;
 
 namespace LORSAVIO
 {

@@ -1,8 +1,6 @@
 using System;
 using System.Data;
 using System.Data.SqlClient;
-using MelviLix.CustomAttributeExtend;
-using MelviLix.CustomAttribute;
 using MelviLix;
 using TalraNo;
 namespace LORSAVIO

@@ -1,6 +1,4 @@
 using System.Data.SqlClient;
-using MelviLix.CustomAttributeExtend;
-using MelviLix.CustomAttribute;
 using MelviLix;
 using TalraNo;
 namespace LORSAVIO

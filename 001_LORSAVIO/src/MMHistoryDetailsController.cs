@@ -1,5 +1,4 @@
 using TalraNo;
-using TalraNo.CodeGenerate;
 
 namespace LORSAVIO
 {

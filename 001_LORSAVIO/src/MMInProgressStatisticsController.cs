@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using TalraNo;
-using TalraNo.Common.Controller;
 
 
 namespace LORSAVIO

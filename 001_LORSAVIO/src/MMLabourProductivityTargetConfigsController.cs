@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Data;
 using TalraNo;
 using System;
-using TalraNo.CodeGenerate;
 
 
 namespace LORSAVIO

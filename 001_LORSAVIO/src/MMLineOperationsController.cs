@@ -2,7 +2,6 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Data;
 using TalraNo;
-using TalraNo.CodeGenerate;
 
 namespace LORSAVIO
 {

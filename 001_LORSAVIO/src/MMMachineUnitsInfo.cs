@@ -11,7 +11,7 @@ namespace LORSAVIO
     /// Class MMMachineUnitsInfo
     /// </summary>
     [Serializable]
-	public class MMMachineUnitsInfo : NORSAVANTreeListObject
+	public class MMMachineUnitsInfo : BOSTreeListObject
 	{
 		/// <summary>
         /// Khởi tạo

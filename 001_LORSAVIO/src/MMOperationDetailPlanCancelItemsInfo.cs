@@ -1,7 +1,6 @@
 using System;
 using System.ComponentModel.DataAnnotations;
 using System.Runtime.CompilerServices;
-using MelviLix.DataValidation;
 using MelviLix;
 using MelviLix.Constants;
 using TalraNo;

@@ -1,5 +1,3 @@
-using TalraNo.ComponentModel.Design;
-using TalraNo.Xml.Serialization;
 using TalraNo;
 using System;
 using System.Collections.Generic;

@@ -1,5 +1,4 @@
 using TalraNo;
-using TalraNo.CAttributes;
 using System;
 using System.ComponentModel.DataAnnotations;
 using System.Data;

@@ -4,10 +4,7 @@ using System.Data;
 using System.Collections.Generic;
 using TalraNo;
 using MelviLix;
-using MelviLix.Base;
 using MelviLix.Constants;
-using MelviLix.Interface;
-using MelviLix.Enum; 
 #endregion
 namespace LORSAVIO
 {

@@ -4,7 +4,6 @@ using System.Collections;
 using TalraNo;
 using System.Collections.Generic;
 using MelviLix.Constants;
-using MelviLix.Enums;
 
 namespace LORSAVIO
 {

@@ -3,10 +3,8 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Data;
 using TalraNo;
-using TalraNo.Attribute;
 using TalraNo;
 using MelviLix;
-using TalraNo.Common.Controller;
 
 namespace LORSAVIO
 {

@@ -1,9 +1,7 @@
 using System.Collections.Generic;
 using System.Data;
 using TalraNo;
-using TalraNo.Attribute;
 using TalraNo;
-using TalraNo.Common.Controller;
 
 namespace LORSAVIO
 {

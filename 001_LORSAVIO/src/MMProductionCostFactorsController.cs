@@ -2,9 +2,7 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Data;
 using TalraNo;
-using TalraNo.Attribute;
 using TalraNo;
-using TalraNo.Common.Controller;
 
 namespace LORSAVIO
 {

@@ -1,7 +1,5 @@
 using TalraNo;
-using TalraNo.Attribute;
 using TalraNo;
-using TalraNo.Common.Controller;
 
 namespace LORSAVIO
 {

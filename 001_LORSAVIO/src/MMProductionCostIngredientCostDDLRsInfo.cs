@@ -4,7 +4,6 @@ namespace LORSAVIO
 
     using TalraNo;
     using MelviLix;
-    using MelviLix.DataContracts;
 
     /// <summary>
     /// One line of a production cost allocation. Every public property follows one pattern: the

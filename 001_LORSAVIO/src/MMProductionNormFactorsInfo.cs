@@ -1,14 +1,9 @@
 using System;
-using DevExpress.Xpo;
 using System.Data.SqlClient;
 using System.Windows;
 using TalraNo;
-using TalraNo.CustomAttributes;
 using MelviLix;
-using MelviLix.Enums;
 using MelviLix.Constants;
-using MelviLix.CustomAttributes;
-using MelviLix.Base;
 
 namespace LORSAVIO
 {

@@ -4,8 +4,6 @@ namespace LORSAVIO
 
     using System;
     using TalraNo;
-    using TalraNo.CustomAttributes;
-    using LORSAVIO.Modules;
 
     #endregion
 

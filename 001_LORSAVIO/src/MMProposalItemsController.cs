@@ -6,9 +6,6 @@ using System.Collections;
 using TalraNo;
 using MelviLix;
 using MelviLix.Constants;
-using MelviLix.Interface;
-using MelviLix.Base;
-using MelviLix.Enum; 
 #endregion
 namespace LORSAVIO
 {

@@ -2,9 +2,7 @@
 using System.Data.SqlClient;
 using TalraNo;
 using MelviLix;
-using MelviLix.Base;
 using MelviLix.Constants;
-using MelviLix.Interface;
 #endregion
 namespace LORSAVIO
 {

@@ -5,11 +5,8 @@ using System.Collections.Generic;
 using System.Collections;
 using System.Data.SqlClient;
 using TalraNo;
-using TalraNo.CommonClass;
 using MelviLix;
-using MelviLix.Base;
 using MelviLix.Constants;
-using MelviLix.Interface; 
 #endregion
 namespace LORSAVIO
 {

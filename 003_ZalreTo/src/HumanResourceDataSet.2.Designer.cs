@@ -4,6 +4,14 @@ namespace ZalreTo {
     public partial class HumanResourceDataSet : global::System.Data.DataSet {
         
         public partial class Report_GetEmployeeTimeSheetByTimeSheetIDRow : global::System.Data.DataRow {
+
+            private Report_GetEmployeeTimeSheetByTimeSheetIDDataTable tableReport_GetEmployeeTimeSheetByTimeSheetID;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal Report_GetEmployeeTimeSheetByTimeSheetIDRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableReport_GetEmployeeTimeSheetByTimeSheetID = ((Report_GetEmployeeTimeSheetByTimeSheetIDDataTable)(this.Table));
+            }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string HRDepartmentNo {

@@ -177,6 +177,196 @@ namespace ZalreTo {
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public Report_GetEmployeeTimeSheetDetailByTimeSheetIDDataTable() {
+                this.TableName = "Report_GetEmployeeTimeSheetDetailByTimeSheetID";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn HREmployeeNoColumn {
+                get {
+                    return this.columnHREmployeeNo;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn HREmployeeNameColumn {
+                get {
+                    return this.columnHREmployeeName;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn HRLevelNameColumn {
+                get {
+                    return this.columnHRLevelName;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn HRDepartmentNoColumn {
+                get {
+                    return this.columnHRDepartmentNo;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn HRDepartmentNameColumn {
+                get {
+                    return this.columnHRDepartmentName;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn HREmployeeTimeSheetDateColumn {
+                get {
+                    return this.columnHREmployeeTimeSheetDate;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn HREmployeeTimeSheetWorkingQtyColumn {
+                get {
+                    return this.columnHREmployeeTimeSheetWorkingQty;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn HREmployeeTimeSheetLeaveQtyColumn {
+                get {
+                    return this.columnHREmployeeTimeSheetLeaveQty;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn HREmployeeTimeSheetDate1Column {
+                get {
+                    return this.columnHREmployeeTimeSheetDate1;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn HREmployeeTimeSheetDate2Column {
+                get {
+                    return this.columnHREmployeeTimeSheetDate2;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn HREmployeeTimeSheetDate3Column {
+                get {
+                    return this.columnHREmployeeTimeSheetDate3;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn HREmployeeTimeSheetDate4Column {
+                get {
+                    return this.columnHREmployeeTimeSheetDate4;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn HREmployeeTimeSheetDate5Column {
+                get {
+                    return this.columnHREmployeeTimeSheetDate5;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn HREmployeeTimeSheetDate6Column {
+                get {
+                    return this.columnHREmployeeTimeSheetDate6;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn HREmployeeTimeSheetDate7Column {
+                get {
+                    return this.columnHREmployeeTimeSheetDate7;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn HREmployeeTimeSheetDate8Column {
+                get {
+                    return this.columnHREmployeeTimeSheetDate8;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn HREmployeeTimeSheetDate9Column {
+                get {
+                    return this.columnHREmployeeTimeSheetDate9;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn HREmployeeTimeSheetDate10Column {
+                get {
+                    return this.columnHREmployeeTimeSheetDate10;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn HREmployeeTimeSheetDate11Column {
+                get {
+                    return this.columnHREmployeeTimeSheetDate11;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn HREmployeeTimeSheetDate12Column {
+                get {
+                    return this.columnHREmployeeTimeSheetDate12;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn HREmployeeTimeSheetDate13Column {
+                get {
+                    return this.columnHREmployeeTimeSheetDate13;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn HREmployeeTimeSheetDate14Column {
+                get {
+                    return this.columnHREmployeeTimeSheetDate14;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn HREmployeeTimeSheetDate15Column {
+                get {
+                    return this.columnHREmployeeTimeSheetDate15;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn HREmployeeTimeSheetDate16Column {
+                get {
+                    return this.columnHREmployeeTimeSheetDate16;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn HREmployeeTimeSheetDate17Column {
+                get {
+                    return this.columnHREmployeeTimeSheetDate17;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn HREmployeeTimeSheetDate18Column {
+                get {
+                    return this.columnHREmployeeTimeSheetDate18;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {

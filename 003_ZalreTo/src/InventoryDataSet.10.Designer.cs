@@ -877,6 +877,385 @@ namespace ZalreTo {
                     return this.columnICReceiptInvoiceContactPhone1;
                 }
             }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ICReceiptInvoiceContactCellPhoneColumn {
+                get {
+                    return this.columnICReceiptInvoiceContactCellPhone;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ICReceiptInvoiceContactCellPhone1Column {
+                get {
+                    return this.columnICReceiptInvoiceContactCellPhone1;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ICReceiptInvoiceContactFaxColumn {
+                get {
+                    return this.columnICReceiptInvoiceContactFax;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ICReceiptInvoiceContactTypeColumn {
+                get {
+                    return this.columnICReceiptInvoiceContactType;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ICReceiptInvoiceContactInformationColumn {
+                get {
+                    return this.columnICReceiptInvoiceContactInformation;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ICReceiptInvoiceContactDepartmentColumn {
+                get {
+                    return this.columnICReceiptInvoiceContactDepartment;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ICReceiptInvoiceContactRoomColumn {
+                get {
+                    return this.columnICReceiptInvoiceContactRoom;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ICReceiptInvoiceAddressLine1Column {
+                get {
+                    return this.columnICReceiptInvoiceAddressLine1;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ICReceiptInvoiceAddressLine2Column {
+                get {
+                    return this.columnICReceiptInvoiceAddressLine2;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ICReceiptInvoiceAddressLine3Column {
+                get {
+                    return this.columnICReceiptInvoiceAddressLine3;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ICReceiptInvoiceAddressStreetColumn {
+                get {
+                    return this.columnICReceiptInvoiceAddressStreet;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ICReceiptInvoiceAddressCityColumn {
+                get {
+                    return this.columnICReceiptInvoiceAddressCity;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ICReceiptInvoiceAddressPostalCodeColumn {
+                get {
+                    return this.columnICReceiptInvoiceAddressPostalCode;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ICReceiptInvoiceAddressStateProvinceColumn {
+                get {
+                    return this.columnICReceiptInvoiceAddressStateProvince;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ICReceiptInvoiceAddressZipCodeColumn {
+                get {
+                    return this.columnICReceiptInvoiceAddressZipCode;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ICReceiptInvoiceAddressCountryColumn {
+                get {
+                    return this.columnICReceiptInvoiceAddressCountry;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn FK_APSupplierContactPOIDColumn {
+                get {
+                    return this.columnFK_APSupplierContactPOID;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ICReceiptPOContactNameColumn {
+                get {
+                    return this.columnICReceiptPOContactName;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ICReceiptPOContactBirthdayColumn {
+                get {
+                    return this.columnICReceiptPOContactBirthday;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ICReceiptPOContactFirstNameColumn {
+                get {
+                    return this.columnICReceiptPOContactFirstName;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ICReceiptPOContactLastNameColumn {
+                get {
+                    return this.columnICReceiptPOContactLastName;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ICReceiptPOContactTitleColumn {
+                get {
+                    return this.columnICReceiptPOContactTitle;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ICReceiptPOContactHeaderLetterColumn {
+                get {
+                    return this.columnICReceiptPOContactHeaderLetter;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ICReceiptPOContactHeaderMessageColumn {
+                get {
+                    return this.columnICReceiptPOContactHeaderMessage;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ICReceiptPOContactEmail1Column {
+                get {
+                    return this.columnICReceiptPOContactEmail1;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ICReceiptPOContactEmail2Column {
+                get {
+                    return this.columnICReceiptPOContactEmail2;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ICReceiptPOContactWebsiteColumn {
+                get {
+                    return this.columnICReceiptPOContactWebsite;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ICReceiptPOContactPhonePrivateColumn {
+                get {
+                    return this.columnICReceiptPOContactPhonePrivate;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ICReceiptPOContactPhoneColumn {
+                get {
+                    return this.columnICReceiptPOContactPhone;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ICReceiptPOContactPhone1Column {
+                get {
+                    return this.columnICReceiptPOContactPhone1;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ICReceiptPOContactCellPhoneColumn {
+                get {
+                    return this.columnICReceiptPOContactCellPhone;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ICReceiptPOContactCellPhone1Column {
+                get {
+                    return this.columnICReceiptPOContactCellPhone1;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ICReceiptPOContactFaxColumn {
+                get {
+                    return this.columnICReceiptPOContactFax;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ICReceiptPOContactTypeColumn {
+                get {
+                    return this.columnICReceiptPOContactType;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ICReceiptPOContactInformationColumn {
+                get {
+                    return this.columnICReceiptPOContactInformation;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ICReceiptPOContactDepartmentColumn {
+                get {
+                    return this.columnICReceiptPOContactDepartment;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ICReceiptPOContactRoomColumn {
+                get {
+                    return this.columnICReceiptPOContactRoom;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ICReceiptPOAddressLine1Column {
+                get {
+                    return this.columnICReceiptPOAddressLine1;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ICReceiptPOAddressLine2Column {
+                get {
+                    return this.columnICReceiptPOAddressLine2;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ICReceiptPOAddressLine3Column {
+                get {
+                    return this.columnICReceiptPOAddressLine3;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ICReceiptPOAddressStreetColumn {
+                get {
+                    return this.columnICReceiptPOAddressStreet;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ICReceiptPOAddressCityColumn {
+                get {
+                    return this.columnICReceiptPOAddressCity;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ICReceiptPOAddressPostalCodeColumn {
+                get {
+                    return this.columnICReceiptPOAddressPostalCode;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ICReceiptPOAddressStateProvinceColumn {
+                get {
+                    return this.columnICReceiptPOAddressStateProvince;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ICReceiptPOAddressZipCodeColumn {
+                get {
+                    return this.columnICReceiptPOAddressZipCode;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ICReceiptPOAddressCountryColumn {
+                get {
+                    return this.columnICReceiptPOAddressCountry;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ICReceiptDeliveryContactNameColumn {
+                get {
+                    return this.columnICReceiptDeliveryContactName;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ICReceiptDeliveryContactBirthdayColumn {
+                get {
+                    return this.columnICReceiptDeliveryContactBirthday;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ICReceiptDeliveryContactFirstNameColumn {
+                get {
+                    return this.columnICReceiptDeliveryContactFirstName;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ICReceiptDeliveryContactLastNameColumn {
+                get {
+                    return this.columnICReceiptDeliveryContactLastName;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ICReceiptDeliveryContactTitleColumn {
+                get {
+                    return this.columnICReceiptDeliveryContactTitle;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ICReceiptDeliveryContactHeaderLetterColumn {
+                get {
+                    return this.columnICReceiptDeliveryContactHeaderLetter;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ICReceiptDeliveryContactHeaderMessageColumn {
+                get {
+                    return this.columnICReceiptDeliveryContactHeaderMessage;
+                }
+            }
+
+            public event Report_GetReceiptListRowChangeEventHandler Report_GetReceiptListRowChanging;
+
+            public event Report_GetReceiptListRowChangeEventHandler Report_GetReceiptListRowChanged;
+
+            public event Report_GetReceiptListRowChangeEventHandler Report_GetReceiptListRowDeleting;
+
+            public event Report_GetReceiptListRowChangeEventHandler Report_GetReceiptListRowDeleted;
         }
     }
 }

@@ -12,6 +12,645 @@ namespace ZalreTo {
         ///</summary>
         public partial class Report_GetReceiptItemListBySomeCriteriaDataTable : global::System.Data.TypedTableBase<Report_GetReceiptItemListBySomeCriteriaRow> {
 
+            private global::System.Data.DataColumn columnICReceiptItemID;
+
+            private global::System.Data.DataColumn columnAAStatus;
+
+            private global::System.Data.DataColumn columnAACreatedDate;
+
+            private global::System.Data.DataColumn columnAACreatedUser;
+
+            private global::System.Data.DataColumn columnAAUpdatedDate;
+
+            private global::System.Data.DataColumn columnAAUpdatedUser;
+
+            private global::System.Data.DataColumn columnFK_ICReceiptID;
+
+            private global::System.Data.DataColumn columnFK_ICDepartmentID;
+
+            private global::System.Data.DataColumn columnFK_ICProductGroupID;
+
+            private global::System.Data.DataColumn columnFK_ICProductID;
+
+            private global::System.Data.DataColumn columnFK_ICProductSerieID;
+
+            private global::System.Data.DataColumn columnFK_ICMeasureUnitID;
+
+            private global::System.Data.DataColumn columnFK_ICStockID;
+
+            private global::System.Data.DataColumn columnFK_ICStockSlotID;
+
+            private global::System.Data.DataColumn columnFK_APInvoiceInID;
+
+            private global::System.Data.DataColumn columnFK_APInvoiceInItemID;
+
+            private global::System.Data.DataColumn columnFK_ARSaleReturnID;
+
+            private global::System.Data.DataColumn columnFK_ARSaleReturnItemID;
+
+            private global::System.Data.DataColumn columnICReceiptItemProductType;
+
+            private global::System.Data.DataColumn columnICReceiptItemSortOrder;
+
+            private global::System.Data.DataColumn columnICReceiptItemProductSerialNo;
+
+            private global::System.Data.DataColumn columnICReceiptItemProductAttribute;
+
+            private global::System.Data.DataColumn columnICReceiptItemProductName;
+
+            private global::System.Data.DataColumn columnICReceiptItemProductDesc;
+
+            private global::System.Data.DataColumn columnICReceiptItemProductSellUnit;
+
+            private global::System.Data.DataColumn columnICReceiptItemProductBasicUnit;
+
+            private global::System.Data.DataColumn columnICReceiptItemProductPackagingUnit;
+
+            private global::System.Data.DataColumn columnICReceiptItemProductSellFactor;
+
+            private global::System.Data.DataColumn columnICReceiptItemProductPackagingFactor;
+
+            private global::System.Data.DataColumn columnICReceiptItemProductUnitPrice;
+
+            private global::System.Data.DataColumn columnICReceiptItemProductUnitCost;
+
+            private global::System.Data.DataColumn columnICReceiptItemProductGroupDiscount;
+
+            private global::System.Data.DataColumn columnICReceiptItemProductDiscount;
+
+            private global::System.Data.DataColumn columnICReceiptItemProductTaxPercent;
+
+            private global::System.Data.DataColumn columnICReceiptItemProductQtyOld;
+
+            private global::System.Data.DataColumn columnICReceiptItemProductQty;
+
+            private global::System.Data.DataColumn columnICReceiptItemProductBasicQty;
+
+            private global::System.Data.DataColumn columnICReceiptItemProductPackageQty;
+
+            private global::System.Data.DataColumn columnICReceiptItemQty1;
+
+            private global::System.Data.DataColumn columnICReceiptItemQty2;
+
+            private global::System.Data.DataColumn columnICReceiptItemQty3;
+
+            private global::System.Data.DataColumn columnICReceiptItemQty4;
+
+            private global::System.Data.DataColumn columnICReceiptItemQty5;
+
+            private global::System.Data.DataColumn columnICReceiptItemQty6;
+
+            private global::System.Data.DataColumn columnICReceiptItemComment;
+
+            private global::System.Data.DataColumn columnICReceiptItemUnitVolumn;
+
+            private global::System.Data.DataColumn columnICReceiptItemUnitWeight;
+
+            private global::System.Data.DataColumn columnICReceiptItemExtCost;
+
+            private global::System.Data.DataColumn columnICReceiptItemDiscountAmount;
+
+            private global::System.Data.DataColumn columnICReceiptItemTaxAmount;
+
+            private global::System.Data.DataColumn columnICReceiptItemTotalCost;
+
+            private global::System.Data.DataColumn columnICReceiptItemType;
+
+            private global::System.Data.DataColumn columnIsPackageGroup;
+
+            private global::System.Data.DataColumn columnICReceiptItemProductSupplierNo;
+
+            private global::System.Data.DataColumn columnICReceiptNo;
+
+            private global::System.Data.DataColumn columnICReceiptDate;
+
+            private global::System.Data.DataColumn columnICReceiptPackNo;
+
+            private global::System.Data.DataColumn columnICDepartmentName;
+
+            private global::System.Data.DataColumn columnICProductGroupName;
+
+            private global::System.Data.DataColumn columnAPSupplierName;
+
+            private global::System.Data.DataColumn columnICProductNo;
+
+            private global::System.Data.DataColumn columnICProductDesc;
+
+            private global::System.Data.DataColumn columnICStockName;
+
+            private global::System.Data.DataColumn columnICMeasureUnitName;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public Report_GetReceiptItemListBySomeCriteriaDataTable() {
+                this.TableName = "Report_GetReceiptItemListBySomeCriteria";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ICReceiptItemIDColumn {
+                get {
+                    return this.columnICReceiptItemID;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AAStatusColumn {
+                get {
+                    return this.columnAAStatus;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AACreatedDateColumn {
+                get {
+                    return this.columnAACreatedDate;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AACreatedUserColumn {
+                get {
+                    return this.columnAACreatedUser;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AAUpdatedDateColumn {
+                get {
+                    return this.columnAAUpdatedDate;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AAUpdatedUserColumn {
+                get {
+                    return this.columnAAUpdatedUser;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn FK_ICReceiptIDColumn {
+                get {
+                    return this.columnFK_ICReceiptID;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn FK_ICDepartmentIDColumn {
+                get {
+                    return this.columnFK_ICDepartmentID;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn FK_ICProductGroupIDColumn {
+                get {
+                    return this.columnFK_ICProductGroupID;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn FK_ICProductIDColumn {
+                get {
+                    return this.columnFK_ICProductID;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn FK_ICProductSerieIDColumn {
+                get {
+                    return this.columnFK_ICProductSerieID;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn FK_ICMeasureUnitIDColumn {
+                get {
+                    return this.columnFK_ICMeasureUnitID;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn FK_ICStockIDColumn {
+                get {
+                    return this.columnFK_ICStockID;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn FK_ICStockSlotIDColumn {
+                get {
+                    return this.columnFK_ICStockSlotID;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn FK_APInvoiceInIDColumn {
+                get {
+                    return this.columnFK_APInvoiceInID;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn FK_APInvoiceInItemIDColumn {
+                get {
+                    return this.columnFK_APInvoiceInItemID;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn FK_ARSaleReturnIDColumn {
+                get {
+                    return this.columnFK_ARSaleReturnID;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn FK_ARSaleReturnItemIDColumn {
+                get {
+                    return this.columnFK_ARSaleReturnItemID;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ICReceiptItemProductTypeColumn {
+                get {
+                    return this.columnICReceiptItemProductType;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ICReceiptItemSortOrderColumn {
+                get {
+                    return this.columnICReceiptItemSortOrder;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ICReceiptItemProductSerialNoColumn {
+                get {
+                    return this.columnICReceiptItemProductSerialNo;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ICReceiptItemProductAttributeColumn {
+                get {
+                    return this.columnICReceiptItemProductAttribute;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ICReceiptItemProductNameColumn {
+                get {
+                    return this.columnICReceiptItemProductName;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ICReceiptItemProductDescColumn {
+                get {
+                    return this.columnICReceiptItemProductDesc;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ICReceiptItemProductSellUnitColumn {
+                get {
+                    return this.columnICReceiptItemProductSellUnit;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ICReceiptItemProductBasicUnitColumn {
+                get {
+                    return this.columnICReceiptItemProductBasicUnit;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ICReceiptItemProductPackagingUnitColumn {
+                get {
+                    return this.columnICReceiptItemProductPackagingUnit;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ICReceiptItemProductSellFactorColumn {
+                get {
+                    return this.columnICReceiptItemProductSellFactor;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ICReceiptItemProductPackagingFactorColumn {
+                get {
+                    return this.columnICReceiptItemProductPackagingFactor;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ICReceiptItemProductUnitPriceColumn {
+                get {
+                    return this.columnICReceiptItemProductUnitPrice;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ICReceiptItemProductUnitCostColumn {
+                get {
+                    return this.columnICReceiptItemProductUnitCost;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ICReceiptItemProductGroupDiscountColumn {
+                get {
+                    return this.columnICReceiptItemProductGroupDiscount;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ICReceiptItemProductDiscountColumn {
+                get {
+                    return this.columnICReceiptItemProductDiscount;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ICReceiptItemProductTaxPercentColumn {
+                get {
+                    return this.columnICReceiptItemProductTaxPercent;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ICReceiptItemProductQtyOldColumn {
+                get {
+                    return this.columnICReceiptItemProductQtyOld;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ICReceiptItemProductQtyColumn {
+                get {
+                    return this.columnICReceiptItemProductQty;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ICReceiptItemProductBasicQtyColumn {
+                get {
+                    return this.columnICReceiptItemProductBasicQty;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ICReceiptItemProductPackageQtyColumn {
+                get {
+                    return this.columnICReceiptItemProductPackageQty;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ICReceiptItemQty1Column {
+                get {
+                    return this.columnICReceiptItemQty1;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ICReceiptItemQty2Column {
+                get {
+                    return this.columnICReceiptItemQty2;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ICReceiptItemQty3Column {
+                get {
+                    return this.columnICReceiptItemQty3;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ICReceiptItemQty4Column {
+                get {
+                    return this.columnICReceiptItemQty4;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ICReceiptItemQty5Column {
+                get {
+                    return this.columnICReceiptItemQty5;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ICReceiptItemQty6Column {
+                get {
+                    return this.columnICReceiptItemQty6;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ICReceiptItemCommentColumn {
+                get {
+                    return this.columnICReceiptItemComment;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ICReceiptItemUnitVolumnColumn {
+                get {
+                    return this.columnICReceiptItemUnitVolumn;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ICReceiptItemUnitWeightColumn {
+                get {
+                    return this.columnICReceiptItemUnitWeight;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ICReceiptItemExtCostColumn {
+                get {
+                    return this.columnICReceiptItemExtCost;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ICReceiptItemDiscountAmountColumn {
+                get {
+                    return this.columnICReceiptItemDiscountAmount;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ICReceiptItemTaxAmountColumn {
+                get {
+                    return this.columnICReceiptItemTaxAmount;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ICReceiptItemTotalCostColumn {
+                get {
+                    return this.columnICReceiptItemTotalCost;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ICReceiptItemTypeColumn {
+                get {
+                    return this.columnICReceiptItemType;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IsPackageGroupColumn {
+                get {
+                    return this.columnIsPackageGroup;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ICReceiptItemProductSupplierNoColumn {
+                get {
+                    return this.columnICReceiptItemProductSupplierNo;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ICReceiptDateColumn {
+                get {
+                    return this.columnICReceiptDate;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ICDepartmentNameColumn {
+                get {
+                    return this.columnICDepartmentName;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ICProductGroupNameColumn {
+                get {
+                    return this.columnICProductGroupName;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn APSupplierNameColumn {
+                get {
+                    return this.columnAPSupplierName;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ICProductDescColumn {
+                get {
+                    return this.columnICProductDesc;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ICStockNameColumn {
+                get {
+                    return this.columnICStockName;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ICMeasureUnitNameColumn {
+                get {
+                    return this.columnICMeasureUnitName;
+                }
+            }
+
+            public event Report_GetReceiptItemListBySomeCriteriaRowChangeEventHandler Report_GetReceiptItemListBySomeCriteriaRowChanging;
+
+            public event Report_GetReceiptItemListBySomeCriteriaRowChangeEventHandler Report_GetReceiptItemListBySomeCriteriaRowChanged;
+
+            public event Report_GetReceiptItemListBySomeCriteriaRowChangeEventHandler Report_GetReceiptItemListBySomeCriteriaRowDeleting;
+
+            public event Report_GetReceiptItemListBySomeCriteriaRowChangeEventHandler Report_GetReceiptItemListBySomeCriteriaRowDeleted;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnICReceiptItemID = base.Columns["Id"];
+                this.columnAAStatus = base.Columns["AAStatus"];
+                this.columnAACreatedDate = base.Columns["AACreatedDate"];
+                this.columnAACreatedUser = base.Columns["AACreatedUser"];
+                this.columnAAUpdatedDate = base.Columns["AAUpdatedDate"];
+                this.columnAAUpdatedUser = base.Columns["AAUpdatedUser"];
+                this.columnFK_ICReceiptID = base.Columns["FK_ICReceiptID"];
+                this.columnFK_ICDepartmentID = base.Columns["FK_ICDepartmentID"];
+                this.columnFK_ICProductGroupID = base.Columns["FK_ICProductGroupID"];
+                this.columnFK_ICProductID = base.Columns["FK_ICProductID"];
+                this.columnFK_ICProductSerieID = base.Columns["FK_ICProductSerieID"];
+                this.columnFK_ICMeasureUnitID = base.Columns["FK_ICMeasureUnitID"];
+                this.columnFK_ICStockID = base.Columns["FK_ICStockID"];
+                this.columnFK_ICStockSlotID = base.Columns["FK_ICStockSlotID"];
+                this.columnFK_APInvoiceInID = base.Columns["FK_APInvoiceInID"];
+                this.columnFK_APInvoiceInItemID = base.Columns["FK_APInvoiceInItemID"];
+                this.columnFK_ARSaleReturnID = base.Columns["FK_ARSaleReturnID"];
+                this.columnFK_ARSaleReturnItemID = base.Columns["FK_ARSaleReturnItemID"];
+                this.columnICReceiptItemProductType = base.Columns["ICReceiptItemProductType"];
+                this.columnICReceiptItemSortOrder = base.Columns["ICReceiptItemSortOrder"];
+                this.columnICReceiptItemProductSerialNo = base.Columns["ICReceiptItemProductSerialNo"];
+                this.columnICReceiptItemProductAttribute = base.Columns["ICReceiptItemProductAttribute"];
+                this.columnICReceiptItemProductName = base.Columns["ICReceiptItemProductName"];
+                this.columnICReceiptItemProductDesc = base.Columns["ICReceiptItemProductDesc"];
+                this.columnICReceiptItemProductSellUnit = base.Columns["ICReceiptItemProductSellUnit"];
+                this.columnICReceiptItemProductBasicUnit = base.Columns["ICReceiptItemProductBasicUnit"];
+                this.columnICReceiptItemProductPackagingUnit = base.Columns["ICReceiptItemProductPackagingUnit"];
+                this.columnICReceiptItemProductSellFactor = base.Columns["ICReceiptItemProductSellFactor"];
+                this.columnICReceiptItemProductPackagingFactor = base.Columns["ICReceiptItemProductPackagingFactor"];
+                this.columnICReceiptItemProductUnitPrice = base.Columns["ICReceiptItemProductUnitPrice"];
+                this.columnICReceiptItemProductUnitCost = base.Columns["ICReceiptItemProductUnitCost"];
+                this.columnICReceiptItemProductGroupDiscount = base.Columns["ICReceiptItemProductGroupDiscount"];
+                this.columnICReceiptItemProductDiscount = base.Columns["ICReceiptItemProductDiscount"];
+                this.columnICReceiptItemProductTaxPercent = base.Columns["ICReceiptItemProductTaxPercent"];
+                this.columnICReceiptItemProductQtyOld = base.Columns["ICReceiptItemProductQtyOld"];
+                this.columnICReceiptItemProductQty = base.Columns["ICReceiptItemProductQty"];
+                this.columnICReceiptItemProductBasicQty = base.Columns["ICReceiptItemProductBasicQty"];
+                this.columnICReceiptItemProductPackageQty = base.Columns["ICReceiptItemProductPackageQty"];
+                this.columnICReceiptItemQty1 = base.Columns["ICReceiptItemQty1"];
+                this.columnICReceiptItemQty2 = base.Columns["ICReceiptItemQty2"];
+                this.columnICReceiptItemQty3 = base.Columns["ICReceiptItemQty3"];
+                this.columnICReceiptItemQty4 = base.Columns["ICReceiptItemQty4"];
+                this.columnICReceiptItemQty5 = base.Columns["ICReceiptItemQty5"];
+                this.columnICReceiptItemQty6 = base.Columns["ICReceiptItemQty6"];
+                this.columnICReceiptItemComment = base.Columns["ICReceiptItemComment"];
+                this.columnICReceiptItemUnitVolumn = base.Columns["ICReceiptItemUnitVolumn"];
+                this.columnICReceiptItemUnitWeight = base.Columns["ICReceiptItemUnitWeight"];
+                this.columnICReceiptItemExtCost = base.Columns["ICReceiptItemExtCost"];
+                this.columnICReceiptItemDiscountAmount = base.Columns["ICReceiptItemDiscountAmount"];
+                this.columnICReceiptItemTaxAmount = base.Columns["ICReceiptItemTaxAmount"];
+                this.columnICReceiptItemTotalCost = base.Columns["ICReceiptItemTotalCost"];
+                this.columnICReceiptItemType = base.Columns["ICReceiptItemType"];
+                this.columnIsPackageGroup = base.Columns["IsPackageGroup"];
+                this.columnICReceiptItemProductSupplierNo = base.Columns["ICReceiptItemProductSupplierNo"];
+                this.columnICReceiptNo = base.Columns["ICReceiptNo"];
+                this.columnICReceiptDate = base.Columns["ICReceiptDate"];
+                this.columnICReceiptPackNo = base.Columns["ICReceiptPackNo"];
+                this.columnICDepartmentName = base.Columns["ICDepartmentName"];
+                this.columnICProductGroupName = base.Columns["ICProductGroupName"];
+                this.columnAPSupplierName = base.Columns["APSupplierName"];
+                this.columnICProductNo = base.Columns["ICProductNo"];
+                this.columnICProductDesc = base.Columns["ICProductDesc"];
+                this.columnICStockName = base.Columns["ICStockName"];
+                this.columnICMeasureUnitName = base.Columns["ICMeasureUnitName"];
+            }
+
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnICReceiptItemID = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);

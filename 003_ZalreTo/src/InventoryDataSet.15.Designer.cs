@@ -7,6 +7,226 @@ namespace ZalreTo {
         ///Represents the strongly named DataTable class.
         ///</summary>
         public partial class Report_GetProductListDataTable : global::System.Data.TypedTableBase<Report_GetProductListRow> {
+
+            private global::System.Data.DataColumn columnICProductID;
+
+            private global::System.Data.DataColumn columnAACreatedUser;
+
+            private global::System.Data.DataColumn columnAACreatedDate;
+
+            private global::System.Data.DataColumn columnAAUpdatedUser;
+
+            private global::System.Data.DataColumn columnAAUpdatedDate;
+
+            private global::System.Data.DataColumn columnAAStatus;
+
+            private global::System.Data.DataColumn columnFK_ICProductParentID;
+
+            private global::System.Data.DataColumn columnFK_ICDepartmentID;
+
+            private global::System.Data.DataColumn columnFK_ICProductGroupID;
+
+            private global::System.Data.DataColumn columnFK_APSupplierID;
+
+            private global::System.Data.DataColumn columnFK_GEVATID;
+
+            private global::System.Data.DataColumn columnFK_ICStockID;
+
+            private global::System.Data.DataColumn columnFK_ICStockSlotID;
+
+            private global::System.Data.DataColumn columnFK_ICProductBasicUnitID;
+
+            private global::System.Data.DataColumn columnFK_ICProductSaleUnitID;
+
+            private global::System.Data.DataColumn columnFK_ICProductPurchaseUnitID;
+
+            private global::System.Data.DataColumn columnICProductAttributeKey;
+
+            private global::System.Data.DataColumn columnICProductAttribute;
+
+            private global::System.Data.DataColumn columnICProductAttributeNo;
+
+            private global::System.Data.DataColumn columnICProductSupplierPrice;
+
+            private global::System.Data.DataColumn columnICProductSupplierNumber;
+
+            private global::System.Data.DataColumn columnICProductNo;
+
+            private global::System.Data.DataColumn columnICProductName;
+
+            private global::System.Data.DataColumn columnICProductDesc;
+
+            private global::System.Data.DataColumn columnICProductActiveCheck;
+
+            private global::System.Data.DataColumn columnICProductLength;
+
+            private global::System.Data.DataColumn columnICProductHeight;
+
+            private global::System.Data.DataColumn columnICProductWidth;
+
+            private global::System.Data.DataColumn columnICProductWeight;
+
+            private global::System.Data.DataColumn columnICProductBarCode;
+
+            private global::System.Data.DataColumn columnICProductTaxCode;
+
+            private global::System.Data.DataColumn columnICProductStockMin;
+
+            private global::System.Data.DataColumn columnICProductStockMinDateFrom;
+
+            private global::System.Data.DataColumn columnICProductStockMinDateTo;
+
+            private global::System.Data.DataColumn columnICProductStockMax;
+
+            private global::System.Data.DataColumn columnICProductStockMaxDateFrom;
+
+            private global::System.Data.DataColumn columnICProductStockMaxDateTo;
+
+            private global::System.Data.DataColumn columnICProductMatchCode01Combo;
+
+            private global::System.Data.DataColumn columnICProductMatchCode02Combo;
+
+            private global::System.Data.DataColumn columnICProductMatchCode03Combo;
+
+            private global::System.Data.DataColumn columnICProductMatchCode04Combo;
+
+            private global::System.Data.DataColumn columnICProductMatchCode05Combo;
+
+            private global::System.Data.DataColumn columnICProductMatchCode06Combo;
+
+            private global::System.Data.DataColumn columnICProductMatchCode07Combo;
+
+            private global::System.Data.DataColumn columnICProductMatchCode08Combo;
+
+            private global::System.Data.DataColumn columnICProductMatchCode09Combo;
+
+            private global::System.Data.DataColumn columnICProductMatchCode10Combo;
+
+            private global::System.Data.DataColumn columnICProductMatchCode11Combo;
+
+            private global::System.Data.DataColumn columnICProductMatchCode12Combo;
+
+            private global::System.Data.DataColumn columnICProductMatchCode13Combo;
+
+            private global::System.Data.DataColumn columnICProductMatchCode14Combo;
+
+            private global::System.Data.DataColumn columnICProductMatchCode15Combo;
+
+            private global::System.Data.DataColumn columnICProductMatchCode16Combo;
+
+            private global::System.Data.DataColumn columnICProductPicture;
+
+            private global::System.Data.DataColumn columnICProductPictureLink;
+
+            private global::System.Data.DataColumn columnICProductPrice01;
+
+            private global::System.Data.DataColumn columnICProductPrice02;
+
+            private global::System.Data.DataColumn columnICProductPrice03;
+
+            private global::System.Data.DataColumn columnICProductPrice04;
+
+            private global::System.Data.DataColumn columnICProductPrice05;
+
+            private global::System.Data.DataColumn columnICProductPrice06;
+
+            private global::System.Data.DataColumn columnICProductPrice07;
+
+            private global::System.Data.DataColumn columnICProductPrice08;
+
+            private global::System.Data.DataColumn columnICProductPrice09;
+
+            private global::System.Data.DataColumn columnICProductPrice10;
+
+            private global::System.Data.DataColumn columnICProductPrice11;
+
+            private global::System.Data.DataColumn columnICProductPrice12;
+
+            private global::System.Data.DataColumn columnICProductPrice13;
+
+            private global::System.Data.DataColumn columnICProductPrice14;
+
+            private global::System.Data.DataColumn columnICProductPrice15;
+
+            private global::System.Data.DataColumn columnICProductPrice16;
+
+            private global::System.Data.DataColumn columnICProductGrossPrice01;
+
+            private global::System.Data.DataColumn columnICProductGrossPrice02;
+
+            private global::System.Data.DataColumn columnICProductGrossPrice03;
+
+            private global::System.Data.DataColumn columnICProductGrossPrice04;
+
+            private global::System.Data.DataColumn columnICProductGrossPrice05;
+
+            private global::System.Data.DataColumn columnICProductGrossPrice06;
+
+            private global::System.Data.DataColumn columnICProductGrossPrice07;
+
+            private global::System.Data.DataColumn columnICProductGrossPrice08;
+
+            private global::System.Data.DataColumn columnICProductGrossPrice09;
+
+            private global::System.Data.DataColumn columnICProductGrossPrice10;
+
+            private global::System.Data.DataColumn columnICProductGrossPrice11;
+
+            private global::System.Data.DataColumn columnICProductGrossPrice12;
+
+            private global::System.Data.DataColumn columnICProductGrossPrice13;
+
+            private global::System.Data.DataColumn columnICProductGrossPrice14;
+
+            private global::System.Data.DataColumn columnICProductGrossPrice15;
+
+            private global::System.Data.DataColumn columnICProductGrossPrice16;
+
+            private global::System.Data.DataColumn columnICProductType;
+
+            private global::System.Data.DataColumn columnICProductCostingMethod;
+
+            private global::System.Data.DataColumn columnICProductBuyingLastPrice;
+
+            private global::System.Data.DataColumn columnICProductBuyingLastPriceInfo;
+
+            private global::System.Data.DataColumn columnICProductBuyingMinimumPrice;
+
+            private global::System.Data.DataColumn columnICProductBuyingMinimumPriceInfo;
+
+            private global::System.Data.DataColumn columnICProductBuyingFifoPrice;
+
+            private global::System.Data.DataColumn columnICProductBuyingLifoPrice;
+
+            private global::System.Data.DataColumn columnICProductBuyingAveragePrice;
+
+            private global::System.Data.DataColumn columnICProductBuyingMaterialPrice;
+
+            private global::System.Data.DataColumn columnIsInventory;
+
+            private global::System.Data.DataColumn columnICDepartmentName;
+
+            private global::System.Data.DataColumn columnICProductGroupName;
+
+            private global::System.Data.DataColumn columnAPSupplierName;
+
+            private global::System.Data.DataColumn columnICInventoryStockQuantity;
+
+            private global::System.Data.DataColumn columnICInventoryStockProposalQuantity;
+
+            private global::System.Data.DataColumn columnICInventoryStockSaleOrderQuantity;
+
+            private global::System.Data.DataColumn columnICInventoryStockPurchaseOrderQuantity;
+
+            private global::System.Data.DataColumn columnICProductRowNumber;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public Report_GetProductListDataTable() {
+                this.TableName = "Report_GetProductList";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected Report_GetProductListDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
                     base(info, context) {

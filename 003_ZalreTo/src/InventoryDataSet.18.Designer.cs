@@ -10,6 +10,14 @@ namespace ZalreTo {
         ///</summary>
         public partial class Report_GetProductComponentParentInventoryStockListRow : global::System.Data.DataRow {
 
+            private Report_GetProductComponentParentInventoryStockListDataTable tableReport_GetProductComponentParentInventoryStockList;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal Report_GetProductComponentParentInventoryStockListRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableReport_GetProductComponentParentInventoryStockList = ((Report_GetProductComponentParentInventoryStockListDataTable)(this.Table));
+            }
+
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string ICProductSupplierNumber {
                 get {

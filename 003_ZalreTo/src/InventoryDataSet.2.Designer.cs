@@ -17,9 +17,6 @@ namespace ZalreTo {
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
-        [global::System.Serializable()]
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class Report_GetInvoiceItemByInvoiceIDDataTable : global::System.Data.TypedTableBase<Report_GetInvoiceItemByInvoiceIDRow> {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ARCustomerWebsiteColumn {

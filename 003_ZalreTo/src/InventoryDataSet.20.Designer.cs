@@ -5,7 +5,6 @@ namespace ZalreTo {
     public partial class InventoryDataSet : global::System.Data.DataSet {
 
         public partial class Report_GetInvoiceItemByInvoiceIDRow : global::System.Data.DataRow {
-            private Report_GetInvoiceItemByInvoiceIDDataTable tableReport_GetInvoiceItemByInvoiceID;
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string ARCustomerDeliveryAddressStateProvince {

@@ -4,13 +4,6 @@ namespace ZalreTo {
     /// <summary>
     ///Represents a strongly typed in-memory cache of data.
     ///</summary>
-    [global::System.Serializable()]
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
-    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-    [global::System.Xml.Serialization.XmlRootAttribute("InventoryDataSet")]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
     public partial class InventoryDataSet : global::System.Data.DataSet {
 
 
@@ -18,10 +11,8 @@ namespace ZalreTo {
         /// <summary>
         ///Represents strongly named DataRow class.
         ///</summary>
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class Report_GetInvoiceItemByInvoiceIDRow : global::System.Data.DataRow {
             
-            private Report_GetInvoiceItemByInvoiceIDDataTable tableReport_GetInvoiceItemByInvoiceID;
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsARCustomerPaymentAddressLine2Null() {

@@ -1009,6 +1009,77 @@ namespace ZalreTo {
                     return this.columnARInvoiceItemProductPackagingUnit;
                 }
             }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ARInvoiceItemTotalCostColumn {
+                get {
+                    return this.columnARInvoiceItemTotalCost;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn BRBranchContactAddressLine3Column {
+                get {
+                    return this.columnBRBranchContactAddressLine3;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn BRBranchContactPhoneColumn {
+                get {
+                    return this.columnBRBranchContactPhone;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn BRBranchContactFaxColumn {
+                get {
+                    return this.columnBRBranchContactFax;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ICMeasureUnitNameColumn {
+                get {
+                    return this.columnICMeasureUnitName;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ARSellerNameColumn {
+                get {
+                    return this.columnARSellerName;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ARSaleOrderDateColumn {
+                get {
+                    return this.columnARSaleOrderDate;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ICProductSerieNoColumn {
+                get {
+                    return this.columnICProductSerieNo;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ARInvoiceItemRowNumberColumn {
+                get {
+                    return this.columnARInvoiceItemRowNumber;
+                }
+            }
+
+            public event Report_GetInvoiceItemByInvoiceIDRowChangeEventHandler Report_GetInvoiceItemByInvoiceIDRowChanging;
+
+            public event Report_GetInvoiceItemByInvoiceIDRowChangeEventHandler Report_GetInvoiceItemByInvoiceIDRowChanged;
+
+            public event Report_GetInvoiceItemByInvoiceIDRowChangeEventHandler Report_GetInvoiceItemByInvoiceIDRowDeleting;
+
+            public event Report_GetInvoiceItemByInvoiceIDRowChangeEventHandler Report_GetInvoiceItemByInvoiceIDRowDeleted;
         }
     }
 }

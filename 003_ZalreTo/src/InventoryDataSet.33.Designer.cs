@@ -4,16 +4,17 @@ namespace ZalreTo {
     /// <summary>
     ///Represents a strongly typed in-memory cache of data.
     ///</summary>
-    [global::System.Serializable()]
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
-    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-    [global::System.Xml.Serialization.XmlRootAttribute("InventoryDataSet")]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
     public partial class InventoryDataSet : global::System.Data.DataSet {
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class Report_GetTransferListRow : global::System.Data.DataRow {
+
+            private Report_GetTransferListDataTable tableReport_GetTransferList;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal Report_GetTransferListRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableReport_GetTransferList = ((Report_GetTransferListDataTable)(this.Table));
+            }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string ICTransferMatchCode04Combo {

@@ -4,20 +4,10 @@ namespace ZalreTo {
     /// <summary>
     ///Represents a strongly typed in-memory cache of data.
     ///</summary>
-    [global::System.Serializable()]
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
-    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-    [global::System.Xml.Serialization.XmlRootAttribute("InventoryDataSet")]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
     public partial class InventoryDataSet : global::System.Data.DataSet {
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
-        [global::System.Serializable()]
-        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class Report_GetPurchaseOrderItemByPurchaseOrderIDDataTable : global::System.Data.TypedTableBase<Report_GetPurchaseOrderItemByPurchaseOrderIDRow> {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn APPurchaseOrderItemProductUnitCostColumn {
@@ -998,6 +988,308 @@ namespace ZalreTo {
                     return this.columnAPPurchaseOrderDeliveryContactTitle;
                 }
             }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn APPurchaseOrderDeliveryContactHeaderLetterColumn {
+                get {
+                    return this.columnAPPurchaseOrderDeliveryContactHeaderLetter;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn APPurchaseOrderDeliveryContactHeaderMessageColumn {
+                get {
+                    return this.columnAPPurchaseOrderDeliveryContactHeaderMessage;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn APPurchaseOrderDeliveryContactEmail1Column {
+                get {
+                    return this.columnAPPurchaseOrderDeliveryContactEmail1;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn APPurchaseOrderDeliveryContactEmail2Column {
+                get {
+                    return this.columnAPPurchaseOrderDeliveryContactEmail2;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn APPurchaseOrderDeliveryContactWebsiteColumn {
+                get {
+                    return this.columnAPPurchaseOrderDeliveryContactWebsite;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn APPurchaseOrderDeliveryContactPhonePrivatColumn {
+                get {
+                    return this.columnAPPurchaseOrderDeliveryContactPhonePrivat;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn APPurchaseOrderDeliveryContactPhoneColumn {
+                get {
+                    return this.columnAPPurchaseOrderDeliveryContactPhone;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn APPurchaseOrderDeliveryContactPhone1Column {
+                get {
+                    return this.columnAPPurchaseOrderDeliveryContactPhone1;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn APPurchaseOrderDeliveryContactCellPhoneColumn {
+                get {
+                    return this.columnAPPurchaseOrderDeliveryContactCellPhone;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn APPurchaseOrderDeliveryContactCellPhone1Column {
+                get {
+                    return this.columnAPPurchaseOrderDeliveryContactCellPhone1;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn APPurchaseOrderDeliveryContactCellPhonePrivatColumn {
+                get {
+                    return this.columnAPPurchaseOrderDeliveryContactCellPhonePrivat;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn APPurchaseOrderDeliveryContactFaxColumn {
+                get {
+                    return this.columnAPPurchaseOrderDeliveryContactFax;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn APPurchaseOrderDeliveryContactTypeColumn {
+                get {
+                    return this.columnAPPurchaseOrderDeliveryContactType;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn APPurchaseOrderDeliveryContactInformationColumn {
+                get {
+                    return this.columnAPPurchaseOrderDeliveryContactInformation;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn APPurchaseOrderDeliveryContactDepartmentColumn {
+                get {
+                    return this.columnAPPurchaseOrderDeliveryContactDepartment;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn APPurchaseOrderDeliveryContactRoomColumn {
+                get {
+                    return this.columnAPPurchaseOrderDeliveryContactRoom;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn APPurchaseOrderDeliveryContactImageColumn {
+                get {
+                    return this.columnAPPurchaseOrderDeliveryContactImage;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn APPurchaseOrderDeliveryAddressNameColumn {
+                get {
+                    return this.columnAPPurchaseOrderDeliveryAddressName;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn APPurchaseOrderDeliveryAddressLine1Column {
+                get {
+                    return this.columnAPPurchaseOrderDeliveryAddressLine1;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn APPurchaseOrderDeliveryAddressLine2Column {
+                get {
+                    return this.columnAPPurchaseOrderDeliveryAddressLine2;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn APPurchaseOrderDeliveryAddressLine3Column {
+                get {
+                    return this.columnAPPurchaseOrderDeliveryAddressLine3;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn APPurchaseOrderDeliveryAddressStreetColumn {
+                get {
+                    return this.columnAPPurchaseOrderDeliveryAddressStreet;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn APPurchaseOrderDeliveryAddressHouseNumberColumn {
+                get {
+                    return this.columnAPPurchaseOrderDeliveryAddressHouseNumber;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn APPurchaseOrderDeliveryAddressCityColumn {
+                get {
+                    return this.columnAPPurchaseOrderDeliveryAddressCity;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn APPurchaseOrderDeliveryAddressPostalCodeColumn {
+                get {
+                    return this.columnAPPurchaseOrderDeliveryAddressPostalCode;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn APPurchaseOrderDeliveryAddressStateProvinceColumn {
+                get {
+                    return this.columnAPPurchaseOrderDeliveryAddressStateProvince;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn APPurchaseOrderDeliveryAddressZipCodeColumn {
+                get {
+                    return this.columnAPPurchaseOrderDeliveryAddressZipCode;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn APPurchaseOrderDeliveryAddressCountryColumn {
+                get {
+                    return this.columnAPPurchaseOrderDeliveryAddressCountry;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn APPurchaseOrderShippingFeesColumn {
+                get {
+                    return this.columnAPPurchaseOrderShippingFees;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn APPurchaseOrderShippingExtraFeesColumn {
+                get {
+                    return this.columnAPPurchaseOrderShippingExtraFees;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn APPurchaseOrderShippingInsuranceFeesColumn {
+                get {
+                    return this.columnAPPurchaseOrderShippingInsuranceFees;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn APPurchaseOrderShippingPackagingFeesColumn {
+                get {
+                    return this.columnAPPurchaseOrderShippingPackagingFees;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn APPurchaseOrderShippingReservedFees1Column {
+                get {
+                    return this.columnAPPurchaseOrderShippingReservedFees1;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn APPurchaseOrderShippingReservedFees2Column {
+                get {
+                    return this.columnAPPurchaseOrderShippingReservedFees2;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn APPurchaseOrderShippingReservedFees3Column {
+                get {
+                    return this.columnAPPurchaseOrderShippingReservedFees3;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn APPurchaseOrderShippingReservedFees4Column {
+                get {
+                    return this.columnAPPurchaseOrderShippingReservedFees4;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn APPurchaseOrderShippingMethodDescColumn {
+                get {
+                    return this.columnAPPurchaseOrderShippingMethodDesc;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn APPurchaseOrderShippingMethodNameColumn {
+                get {
+                    return this.columnAPPurchaseOrderShippingMethodName;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn APPurchaseOrderExchangeRateColumn {
+                get {
+                    return this.columnAPPurchaseOrderExchangeRate;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ICMeasureUnitNameColumn {
+                get {
+                    return this.columnICMeasureUnitName;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ICProductSupplierNumberColumn {
+                get {
+                    return this.columnICProductSupplierNumber;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn HREmployeeName {
+                get {
+                    return this.columnICProductSupplierNumber;
+                }
+            }
+
+            public event Report_GetPurchaseOrderItemByPurchaseOrderIDRowChangeEventHandler Report_GetPurchaseOrderItemByPurchaseOrderIDRowChanging;
+
+            public event Report_GetPurchaseOrderItemByPurchaseOrderIDRowChangeEventHandler Report_GetPurchaseOrderItemByPurchaseOrderIDRowChanged;
+
+            public event Report_GetPurchaseOrderItemByPurchaseOrderIDRowChangeEventHandler Report_GetPurchaseOrderItemByPurchaseOrderIDRowDeleting;
+
+            public event Report_GetPurchaseOrderItemByPurchaseOrderIDRowChangeEventHandler Report_GetPurchaseOrderItemByPurchaseOrderIDRowDeleted;
         }
     }
 }

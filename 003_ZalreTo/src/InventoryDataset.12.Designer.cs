@@ -4,21 +4,11 @@ namespace ZalreTo {
     /// <summary>
     ///Represents a strongly typed in-memory cache of data.
     ///</summary>
-    [global::System.Serializable()]
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
-    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-    [global::System.Xml.Serialization.XmlRootAttribute("InventoryDataSet")]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
     public partial class InventoryDataSet : global::System.Data.DataSet {
 
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
-        [global::System.Serializable()]
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class Report_GetReceiptListDataTable : global::System.Data.TypedTableBase<Report_GetReceiptListRow> {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -660,6 +650,92 @@ namespace ZalreTo {
                 this.columnICToStockName = base.Columns["ICToStockName"];
                 this.columnICTransferStatusDisplayText = base.Columns["ICTransferStatusDisplayText"];
                 this.columnICTransferTypeDisplayText = base.Columns["ICTransferTypeDisplayText"];
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnICTransferID = new global::System.Data.DataColumn("ICTransferID", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnICTransferID);
+                this.columnAACreatedDate = new global::System.Data.DataColumn("AACreatedDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAACreatedDate);
+                this.columnAACreatedUser = new global::System.Data.DataColumn("AACreatedUser", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAACreatedUser);
+                this.columnAAUpdatedDate = new global::System.Data.DataColumn("AAUpdatedDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAAUpdatedDate);
+                this.columnAAUpdatedUser = new global::System.Data.DataColumn("AAUpdatedUser", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAAUpdatedUser);
+                this.columnAAIsPrinted = new global::System.Data.DataColumn("AAIsPrinted", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAAIsPrinted);
+                this.columnAAStatus = new global::System.Data.DataColumn("AAStatus", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAAStatus);
+                this.columnFK_ICFromStockID = new global::System.Data.DataColumn("FK_ICFromStockID", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnFK_ICFromStockID);
+                this.columnFK_ICToStockID = new global::System.Data.DataColumn("FK_ICToStockID", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnFK_ICToStockID);
+                this.columnFK_ICTransitStockID = new global::System.Data.DataColumn("FK_ICTransitStockID", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnFK_ICTransitStockID);
+                this.columnFK_ICTransferParentID = new global::System.Data.DataColumn("FK_ICTransferParentID", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnFK_ICTransferParentID);
+                this.columnFK_BRBranchID = new global::System.Data.DataColumn("FK_BRBranchID", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnFK_BRBranchID);
+                this.columnFK_HREmployeeID = new global::System.Data.DataColumn("FK_HREmployeeID", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnFK_HREmployeeID);
+                this.columnICTransferNo = new global::System.Data.DataColumn("ICTransferNo", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnICTransferNo);
+                this.columnICTransferName = new global::System.Data.DataColumn("ICTransferName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnICTransferName);
+                this.columnICTransferDesc = new global::System.Data.DataColumn("ICTransferDesc", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnICTransferDesc);
+                this.columnICTransferDate = new global::System.Data.DataColumn("ICTransferDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnICTransferDate);
+                this.columnICTransferExpiredDate = new global::System.Data.DataColumn("ICTransferExpiredDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnICTransferExpiredDate);
+                this.columnICTransferActiveCheck = new global::System.Data.DataColumn("ICTransferActiveCheck", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnICTransferActiveCheck);
+                this.columnICTransferReference = new global::System.Data.DataColumn("ICTransferReference", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnICTransferReference);
+                this.columnICTransferType = new global::System.Data.DataColumn("ICTransferType", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnICTransferType);
+                this.columnICTransferStatus = new global::System.Data.DataColumn("ICTransferStatus", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnICTransferStatus);
+                this.columnICTransferMatchCode01Combo = new global::System.Data.DataColumn("ICTransferMatchCode01Combo", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnICTransferMatchCode01Combo);
+                this.columnICTransferMatchCode02Combo = new global::System.Data.DataColumn("ICTransferMatchCode02Combo", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnICTransferMatchCode02Combo);
+                this.columnICTransferMatchCode03Combo = new global::System.Data.DataColumn("ICTransferMatchCode03Combo", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnICTransferMatchCode03Combo);
+                this.columnICTransferMatchCode04Combo = new global::System.Data.DataColumn("ICTransferMatchCode04Combo", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnICTransferMatchCode04Combo);
+                this.columnICTransferMatchCode05Combo = new global::System.Data.DataColumn("ICTransferMatchCode05Combo", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnICTransferMatchCode05Combo);
+                this.columnICTransferMatchCode06Combo = new global::System.Data.DataColumn("ICTransferMatchCode06Combo", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnICTransferMatchCode06Combo);
+                this.columnICTransferMatchCode07Combo = new global::System.Data.DataColumn("ICTransferMatchCode07Combo", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnICTransferMatchCode07Combo);
+                this.columnICTransferMatchCode08Combo = new global::System.Data.DataColumn("ICTransferMatchCode08Combo", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnICTransferMatchCode08Combo);
+                this.columnICTransferMatchCode09Combo = new global::System.Data.DataColumn("ICTransferMatchCode09Combo", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnICTransferMatchCode09Combo);
+                this.columnICTransferMatchCode10Combo = new global::System.Data.DataColumn("ICTransferMatchCode10Combo", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnICTransferMatchCode10Combo);
+                this.columnICTransferMatchCode11Combo = new global::System.Data.DataColumn("ICTransferMatchCode11Combo", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnICTransferMatchCode11Combo);
+                this.columnICTransferMatchCode12Combo = new global::System.Data.DataColumn("ICTransferMatchCode12Combo", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnICTransferMatchCode12Combo);
+                this.columnHREmployeeName = new global::System.Data.DataColumn("HREmployeeName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnHREmployeeName);
+                this.columnICFromStockName = new global::System.Data.DataColumn("ICFromStockName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnICFromStockName);
+                this.columnICToStockName = new global::System.Data.DataColumn("ICToStockName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnICToStockName);
+                this.columnICTransferStatusDisplayText = new global::System.Data.DataColumn("ICTransferStatusDisplayText", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnICTransferStatusDisplayText);
+                this.columnICTransferTypeDisplayText = new global::System.Data.DataColumn("ICTransferTypeDisplayText", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnICTransferTypeDisplayText);
+                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
+                                this.columnICTransferID}, true));
+                this.columnICTransferID.AllowDBNull = false;
+                this.columnICTransferID.Unique = true;
             }
         }
     }

@@ -1,0 +1,6 @@
+namespace LORSAVIO
+{
+    public class APPurchaseOrderItemForViews
+    {
+    }
+}

@@ -1,0 +1,37 @@
+using System;
+using TalraNo;
+
+namespace LORSAVIO
+{
+    public class GEVersionsInfo : BusinessObject
+    {
+        protected int _gEVersionID;
+        protected bool _gEVersionActive;
+
+        public int GEVersionID
+        {
+            get { return _gEVersionID; }
+            set
+            {
+                if (value != _gEVersionID)
+                {
+                    _gEVersionID = value;
+                    NotifyChanged("GEVersionID");
+                }
+            }
+        }
+
+        public bool GEVersionActive
+        {
+            get { return _gEVersionActive; }
+            set
+            {
+                if (value != _gEVersionActive)
+                {
+                    _gEVersionActive = value;
+                    NotifyChanged("GEVersionActive");
+                }
+            }
+        }
+    }
+}

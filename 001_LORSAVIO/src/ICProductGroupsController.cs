@@ -1,0 +1,12 @@
+using TalraNo;
+
+namespace LORSAVIO
+{
+    public class ICProductGroupsController : BaseBusinessController
+    {
+        public ICProductGroupsController()
+        {
+            dal = new DALBaseProvider("ICProductGroups", typeof(ICProductGroupsInfo));
+        }
+    }
+}

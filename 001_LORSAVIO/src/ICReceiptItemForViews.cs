@@ -1,0 +1,7 @@
+namespace LORSAVIO
+{
+    public class ICReceiptItemForViews
+    {
+        public decimal ICReceiptItemProductQty { get; set; }
+    }
+}

@@ -1,0 +1,23 @@
+using System;
+using TalraNo;
+
+namespace LORSAVIO
+{
+    public class MMProductionNormItemPaintsInfo : BusinessObject
+    {
+        protected int _mMProductionNormItemPaintID;
+
+        public int MMProductionNormItemPaintID
+        {
+            get { return _mMProductionNormItemPaintID; }
+            set
+            {
+                if (value != _mMProductionNormItemPaintID)
+                {
+                    _mMProductionNormItemPaintID = value;
+                    NotifyChanged("MMProductionNormItemPaintID");
+                }
+            }
+        }
+    }
+}

@@ -1,0 +1,247 @@
+using System;
+using System.Configuration;
+using System.Data;
+using System.Data.Common;
+using System.Reflection;
+
+namespace TalraNo
+{
+    /// <summary>
+    /// Runs stored procedures and SQL text on the database that the program's configuration names:
+    /// the connection string entry WorkingConnectionString and its ADO.NET provider
+    /// (System.Data.SqlClient for SQL Server). Rows come back as DataSets or as the bound business
+    /// object type, filled by column name.
+    /// </summary>
+    public class DALBaseProvider
+    {
+        public const string ConnectionStringName = "WorkingConnectionString";
+
+        /// <summary>
+        /// Seconds a command may run before it is cancelled.
+        /// </summary>
+        public static int CommandTimeout = 300;
+
+        internal readonly string TableName;
+        internal readonly Type ObjectType;
+
+        public DALBaseProvider()
+        {
+        }
+
+        public DALBaseProvider(string tableName, Type objectType)
+        {
+            TableName = tableName;
+            ObjectType = objectType;
+        }
+
+        private static ConnectionStringSettings Settings
+        {
+            get
+            {
+                ConnectionStringSettings settings = ConfigurationManager.ConnectionStrings[ConnectionStringName];
+                if (settings == null)
+                    throw new ConfigurationErrorsException("The configuration file has no connection string named " + ConnectionStringName + ".");
+                return settings;
+            }
+        }
+
+        private static DbProviderFactory Factory
+        {
+            get { return DbProviderFactories.GetFactory(Settings.ProviderName); }
+        }
+
+        /// <summary>
+        /// A new, closed connection to the database.
+        /// </summary>
+        public IDbConnection Connection
+        {
+            get { return CreateConnection(); }
+        }
+
+        private static DbConnection CreateConnection()
+        {
+            DbConnection connection = Factory.CreateConnection();
+            connection.ConnectionString = Settings.ConnectionString;
+            return connection;
+        }
+
+        /// <summary>
+        /// A text with a blank in it is SQL text; anything else names a stored procedure.
+        /// </summary>
+        private static DbCommand CreateCommand(string spNameOrSql, object[] values)
+        {
+            DbCommand command = Factory.CreateCommand();
+            command.CommandText = spNameOrSql;
+            command.CommandType = spNameOrSql.Trim().IndexOf(' ') >= 0 ? CommandType.Text : CommandType.StoredProcedure;
+            command.CommandTimeout = CommandTimeout;
+            if (values != null)
+            {
+                // Values go by position; null and empty nullable values go as DB nulls.
+                foreach (object value in values)
+                {
+                    DbParameter parameter = command.CreateParameter();
+                    parameter.ParameterName = string.Empty;
+                    parameter.Value = value ?? DBNull.Value;
+                    command.Parameters.Add(parameter);
+                }
+            }
+            return command;
+        }
+
+        public DbCommand GetStoredProcedureCommand(string spName)
+        {
+            return CreateCommand(spName, null);
+        }
+
+        public void AddParameter(DbCommand command, string name, DbType dbType, ParameterDirection direction, object value)
+        {
+            DbParameter parameter = command.CreateParameter();
+            parameter.ParameterName = "@" + name;
+            parameter.DbType = dbType;
+            parameter.Direction = direction;
+            parameter.Value = value ?? DBNull.Value;
+            command.Parameters.Add(parameter);
+        }
+
+        public object GetParameterValue(DbCommand command, string name)
+        {
+            foreach (DbParameter parameter in command.Parameters)
+            {
+                if (parameter.ParameterName == "@" + name)
+                    return parameter.Value;
+            }
+            return null;
+        }
+
+        public DataSet GetDataSet(DbCommand command)
+        {
+            using (DbConnection connection = CreateConnection())
+            {
+                command.Connection = connection;
+                connection.Open();
+                DbDataAdapter adapter = Factory.CreateDataAdapter();
+                adapter.SelectCommand = command;
+                DataSet ds = new DataSet();
+                adapter.Fill(ds);
+                return ds;
+            }
+        }
+
+        public DataSet GetDataSet(string spNameOrSql, params object[] values)
+        {
+            return GetDataSet(CreateCommand(spNameOrSql, values));
+        }
+
+        public DataSet GetTimeOutDataSet(string spName, int timeOutSeconds, params object[] values)
+        {
+            DbCommand command = CreateCommand(spName, values);
+            command.CommandTimeout = timeOutSeconds;
+            return GetDataSet(command);
+        }
+
+        public void ExecuteStoredProcedure(string spName, params object[] values)
+        {
+            using (DbConnection connection = CreateConnection())
+            {
+                DbCommand command = CreateCommand(spName, values);
+                command.Connection = connection;
+                connection.Open();
+                command.ExecuteNonQuery();
+            }
+        }
+
+        /// <summary>
+        /// The first row as the bound business object type, or null when there is none.
+        /// </summary>
+        public object GetDataObject(string spName, params object[] values)
+        {
+            DataSet ds = GetDataSet(spName, values);
+            return ds.Tables.Count > 0 ? GetSingleObject(ds.Tables[0]) : null;
+        }
+
+        /// <summary>
+        /// The first column of the first row, or null when there is no row.
+        /// </summary>
+        public object GetSingleValue(string spName, params object[] values)
+        {
+            using (DbConnection connection = CreateConnection())
+            {
+                DbCommand command = CreateCommand(spName, values);
+                command.Connection = connection;
+                connection.Open();
+                return command.ExecuteScalar();
+            }
+        }
+
+        public object GetSingleObject(DataTable table)
+        {
+            return table.Rows.Count > 0 ? GetObjectFromDataRow(table.Rows[0]) : null;
+        }
+
+        public DataSet GetAllObject()
+        {
+            return GetDataSet(TableName + "_GetAllObjects");
+        }
+
+        /// <summary>
+        /// Rows whose column holds the given id, through the table's GetAllDataBy[column] procedure.
+        /// </summary>
+        public DataSet GetAllDataByForeignColumn(string columnName, int id)
+        {
+            return GetDataSet(TableName + "_GetAllDataBy" + columnName, id);
+        }
+
+        /// <summary>
+        /// Saves the object through the table's Update procedure and returns the number of rows
+        /// changed.
+        /// </summary>
+        public int UpdateObject(BusinessObject obj)
+        {
+            return ExecuteObject(TableName + "_Update", obj);
+        }
+
+        /// <summary>
+        /// Runs the procedure with one named value per column property of the object.
+        /// </summary>
+        internal int ExecuteObject(string spName, object obj)
+        {
+            using (DbConnection connection = CreateConnection())
+            {
+                DbCommand command = CreateCommand(spName, null);
+                foreach (PropertyInfo property in obj.GetType().GetProperties())
+                {
+                    Type type = Nullable.GetUnderlyingType(property.PropertyType) ?? property.PropertyType;
+                    if ((type.IsPrimitive || type == typeof(string) || type == typeof(decimal) || type == typeof(DateTime) || type == typeof(Guid))
+                        && property.GetIndexParameters().Length == 0 && typeof(BusinessObject).GetProperty(property.Name) == null)
+                    {
+                        DbParameter parameter = command.CreateParameter();
+                        parameter.ParameterName = "@" + property.Name;
+                        parameter.Value = property.GetValue(obj, null) ?? DBNull.Value;
+                        command.Parameters.Add(parameter);
+                    }
+                }
+                command.Connection = connection;
+                connection.Open();
+                return command.ExecuteNonQuery();
+            }
+        }
+
+        /// <summary>
+        /// Runs the procedure with the table as its one table-valued parameter, of the given
+        /// server table type.
+        /// </summary>
+        internal DataSet GetDataSet(string spName, DataTable table, string tableTypeName)
+        {
+            DbCommand command = CreateCommand(spName, new object[] { table });
+            DbParameter parameter = command.Parameters[0];
+            parameter.GetType().GetProperty("SqlDbType")?.SetValue(parameter, SqlDbType.Structured, null);
+            parameter.GetType().GetProperty("TypeName")?.SetValue(parameter, tableTypeName, null);
+            return GetDataSet(command);
+        }
+
+        public object GetObjectFromDataRow(DataRow row)
+        {
+            return SqlDatabaseHelper.GetObjectFromDataRow(row, ObjectType);
+        }
+    }
+}

@@ -1,0 +1,48 @@
+using System;
+using System.Data;
+using System.Globalization;
+using System.Reflection;
+
+namespace TalraNo
+{
+    public static class SqlDatabaseHelper
+    {
+        /// <summary>
+        /// A new object of the type with each writable property filled from the column of the same
+        /// name; DB nulls and columns with no such property are skipped.
+        /// </summary>
+        public static object GetObjectFromDataRow(DataRow row, Type type)
+        {
+            object obj = Activator.CreateInstance(type);
+            foreach (DataColumn column in row.Table.Columns)
+            {
+                PropertyInfo property = type.GetProperty(column.ColumnName);
+                object value = row[column];
+                if (property == null || !property.CanWrite || value == DBNull.Value)
+                    continue;
+                Type propertyType = Nullable.GetUnderlyingType(property.PropertyType) ?? property.PropertyType;
+                if (!propertyType.IsInstanceOfType(value))
+                    value = propertyType.IsEnum ? Enum.Parse(propertyType, value.ToString()) : Convert.ChangeType(value, propertyType, CultureInfo.InvariantCulture);
+                property.SetValue(obj, value, null);
+            }
+            return obj;
+        }
+
+        /// <summary>
+        /// Runs the procedure with the table as a table-valued parameter of the server table type.
+        /// </summary>
+        public static DataSet GetDataUsingStringType(DataTable table, string tableTypeName, string spName)
+        {
+            return new DALBaseProvider().GetDataSet(spName, table, tableTypeName);
+        }
+
+        /// <summary>
+        /// Adds the entity as a row of its table (the type name plus "s") through the table's
+        /// Insert procedure.
+        /// </summary>
+        public static void Insert<T>(T entity)
+        {
+            new DALBaseProvider(typeof(T).Name + "s", typeof(T)).ExecuteObject(typeof(T).Name + "s_Insert", entity);
+        }
+    }
+}

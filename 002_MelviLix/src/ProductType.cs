@@ -1,0 +1,59 @@
+namespace MelviLix
+{
+    public enum ProductType
+    {
+        AllocationBudget,
+
+        AssetIncrement,
+
+        CAY,
+
+        Carcass,
+
+        Detail,
+
+        ExpensesProduct,
+
+        KVU,
+
+        LA,
+
+        LOC,
+
+        Machine,
+
+        NHANH,
+
+        Other,
+
+        PPE,
+
+        Print,
+
+        ProductionMaterial,
+
+        Sauchuoi,
+
+        Sauxe,
+
+        Sauxenphang,
+
+        Spare,
+
+        THANHPHAM,
+
+        TeamBuilding,
+
+        Tools,
+
+        UniformKR,
+
+        UniformVN,
+
+        XE,
+
+        Print2D,
+
+        Detail_Carcass
+    }
+}

@@ -1,0 +1,9 @@
+namespace MelviLix
+{
+    public enum ReceiptType
+    {
+        CG,
+
+        Return
+    }
+}

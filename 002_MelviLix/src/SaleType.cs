@@ -1,0 +1,9 @@
+namespace MelviLix
+{
+    public enum SaleType
+    {
+        Service,
+
+        Product
+    }
+}

@@ -1,0 +1,11 @@
+namespace MelviLix
+{
+    public enum SegmentType
+    {
+        Revenue,
+
+        COGSSegment,
+
+        SubSellingExpenses
+    }
+}

@@ -1,0 +1,7 @@
+namespace MelviLix
+{
+    public enum ShipmentType
+    {
+        Normal
+    }
+}
