@@ -77,13 +77,7 @@ namespace SqlServerStandIn
             foreach (StandInParameter p in parameters.Where(p => p.Name.Length > 0 && p.IsInput))
             {
                 if (p.Value is DataTable ids)
-                {
-                    // @ProductGroupIDs filters a column ending with ProductGroupID by the table's first column.
-                    string column = FindColumn(table, LessS(p.Name));
-                    List<object> values = ids.Rows.Cast<DataRow>().Select(r => r[0]).ToList();
-                    if (column != null)
-                        tests.Add(r => values.Any(v => SqlText.Compare(r[column], v) == 0));
-                }
+                    AddIn(tests, table, p.Name, ids);
                 else if (table.Columns.Contains(p.Name) && p.Value != null && !(p.Value is DBNull))
                     tests.Add(r => SqlText.Compare(r[p.Name], p.Value) == 0);
             }
@@ -93,6 +87,11 @@ namespace SqlServerStandIn
             for (int i = 0; i < Math.Min(names.Length, positional.Count); i++)
             {
                 object value = positional[i].Value;
+                if (value is DataTable ids)
+                {
+                    AddIn(tests, table, names[i], ids);
+                    continue;
+                }
                 string column = names[i] == "ID" ? (table.Columns.Contains(key) ? key : null) : FindColumn(table, names[i]);
                 if (column != null && value != null && !(value is DBNull))
                     tests.Add(r => SqlText.Compare(r[column], value) == 0);
@@ -100,10 +99,31 @@ namespace SqlServerStandIn
             return r => tests.All(test => test(r));
         }
 
-        /// <summary>The column of that name, else the first column whose name ends with it.</summary>
-        private static string FindColumn(DataTable table, string name) =>
-            table.Columns.Contains(name) ? table.Columns[name].ColumnName
-            : table.Columns.Cast<DataColumn>().FirstOrDefault(c => c.ColumnName.EndsWith(name, StringComparison.OrdinalIgnoreCase))?.ColumnName;
+        /// <summary>
+        /// A table-valued parameter: "ProductGroupIDs" keeps the rows whose column ending with
+        /// ProductGroupID (e.g. FK_ICProductGroupID) holds a value of the table's first column.
+        /// </summary>
+        private static void AddIn(List<Func<DataRow, bool>> tests, DataTable table, string name, DataTable ids)
+        {
+            string column = FindColumn(table, LessS(name));
+            // The table's column of the same name, else its first column.
+            int index = Math.Max(0, ids.Columns.IndexOf(LessS(name)));
+            List<object> values = ids.Rows.Cast<DataRow>().Select(r => r[index]).ToList();
+            if (column != null)
+                tests.Add(r => values.Any(v => SqlText.Compare(r[column], v) == 0));
+        }
+
+        /// <summary>
+        /// The column of that name, else the table's own column of that name ("No" and "ObjectNo"
+        /// are ACAccountNo in ACAccounts), else the first column whose name ends with it.
+        /// </summary>
+        private static string FindColumn(DataTable table, string name)
+        {
+            string own = LessS(table.TableName) + (name.StartsWith("Object") ? name.Substring(6) : name);
+            return table.Columns.Contains(name) ? table.Columns[name].ColumnName
+                : table.Columns.Contains(own) ? table.Columns[own].ColumnName
+                : table.Columns.Cast<DataColumn>().FirstOrDefault(c => c.ColumnName.EndsWith(name, StringComparison.OrdinalIgnoreCase))?.ColumnName;
+        }
 
         private static string LessS(string name) => name.EndsWith("s") ? name.Substring(0, name.Length - 1) : name;
     }

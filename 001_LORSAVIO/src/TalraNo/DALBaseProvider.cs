@@ -103,12 +103,15 @@ namespace TalraNo
             command.Parameters.Add(parameter);
         }
 
+        /// <summary>
+        /// The parameter's value after the command has run; null for a DB null.
+        /// </summary>
         public object GetParameterValue(DbCommand command, string name)
         {
             foreach (DbParameter parameter in command.Parameters)
             {
                 if (parameter.ParameterName == "@" + name)
-                    return parameter.Value;
+                    return parameter.Value == DBNull.Value ? null : parameter.Value;
             }
             return null;
         }
