@@ -484,16 +484,16 @@ namespace LORSAVIO
                             var year = int.Parse(recieptMonthNum[0]);
                             var month = int.Parse(recieptMonthNum[1]);
                             //Lay he so thuong
-                            MMQuantityAllocationPercentConfigsInfo quantityAllocationPercentConfigsInfo = mmQuantityAllocationPercentConfigsController.GetDataForReportLabourProductivityByMonth(departmentID, year, month);
+                            MMQuantityAllocationPercentConfigsInfo quantityAllocationPercentConfigsInfo = mmQuantityAllocationPercentConfigsController.GetDataForReportLabourProductivityByMonth(departmentID, month, year);
 
                             //không có thưởng bộ phận thì lấy thưởng gần nhất
                             if (quantityAllocationPercentConfigsInfo == null)
                             {
-                                quantityAllocationPercentConfigsInfo = mmQuantityAllocationPercentConfigsController.GetDataForReportLabourProductivityNearMonth(departmentID, month);
+                                quantityAllocationPercentConfigsInfo = mmQuantityAllocationPercentConfigsController.GetDataForReportLabourProductivityNearMonth(departmentID, year);
                             }
 
                             //Lay cong
-                            hrLabouringConfigItemsInfoList = hrLabouringConfigItemsController.GetDataForReportLabourProductivityByMonth(departmentID, departmentRoomID, departmentRoomGroupItemID, year, month);
+                            hrLabouringConfigItemsInfoList = hrLabouringConfigItemsController.GetDataForReportLabourProductivityByMonth(departmentID, departmentRoomID, departmentRoomGroupItemID, month, year);
                             rowProductivity = resultDataTable.NewRow();
                             rowProductivity["ICReceiptDate"] = recieptMonth;
                             List<int> productIDList = new List<int>();

@@ -114,15 +114,15 @@ namespace SqlServerStandIn
         }
 
         /// <summary>
-        /// The column of that name, else the table's own column of that name ("No" and "ObjectNo"
-        /// are ACAccountNo in ACAccounts), else the first column whose name ends with it.
+        /// The column of that name, else the first column whose name ends with it, else the table's
+        /// own column of that name ("ObjectParentID" is ACAccountParentID in ACAccounts).
         /// </summary>
         private static string FindColumn(DataTable table, string name)
         {
             string own = LessS(table.TableName) + (name.StartsWith("Object") ? name.Substring(6) : name);
             return table.Columns.Contains(name) ? table.Columns[name].ColumnName
-                : table.Columns.Contains(own) ? table.Columns[own].ColumnName
-                : table.Columns.Cast<DataColumn>().FirstOrDefault(c => c.ColumnName.EndsWith(name, StringComparison.OrdinalIgnoreCase))?.ColumnName;
+                : table.Columns.Cast<DataColumn>().FirstOrDefault(c => c.ColumnName.EndsWith(name, StringComparison.OrdinalIgnoreCase))?.ColumnName
+                ?? (table.Columns.Contains(own) ? table.Columns[own].ColumnName : null);
         }
 
         private static string LessS(string name) => name.EndsWith("s") ? name.Substring(0, name.Length - 1) : name;

@@ -1,3 +1,7 @@
+using System.Collections.Generic;
+using System.Data;
+using System.IO;
+using System.Linq;
 using LORSAVIO;
 using Xunit;
 
@@ -16,6 +20,174 @@ namespace Program.Tests
             Assert.Equal(2, account.ACAccountID);
             Assert.Equal("Tiền gửi", account.ACAccountName);
             Assert.Null(new ACAccountsController().GetObjectByNo("999"));
+        }
+
+        [Fact]
+        public void J02_ListsTheRecordsOfAParent()
+        {
+            Database.Write(Database.Table("APPurchaseOrderItems", "APPurchaseOrderItemID,FK_APPurchaseOrderID,FK_ICProductID",
+                new object[] { 1, 7, 10 }, new object[] { 2, 8, 11 }, new object[] { 3, 7, 12 }));
+
+            List<APPurchaseOrderItemsInfo> items = new APPurchaseOrderItemsController().GetPurchaseOrderItemsByPurchaseOrderID(7);
+
+            Assert.Equal(new[] { 1, 3 }, items.Select(i => i.APPurchaseOrderItemID));
+            Assert.Equal(12, items[1].FK_ICProductID);
+        }
+
+        private static void WriteAssets()
+        {
+            Database.Write(Database.Table("ACAssets", "ACAssetID,ACAssetType,FK_BRBranchID,FK_HRDepartmentRoomID",
+                new object[] { 1, "Tool", 1, 5 }, new object[] { 2, "Tool", 2, 5 }, new object[] { 3, "Car", 1, 5 }, new object[] { 4, "Tool", 1, 6 }));
+        }
+
+        [Fact]
+        public void J03_SearchesByValuesInOrder()
+        {
+            WriteAssets();
+
+            List<ACAssetsInfo> assets = new ACAssetsController().GetAssetByAssetTypeAndBranchIDAndRoomID("Tool", 1, 5);
+
+            Assert.Equal(1, assets.Single().ACAssetID);
+        }
+
+        [Fact]
+        public void J04_RunsTheCodesSqlTextAndSoftDeletes()
+        {
+            Database.Write(
+                Database.Table("ARSaleOrders", "ARSaleOrderID,AAStatus,FK_ARCustomerID,ARSaleOrderTypeCombo",
+                    new object[] { 1, "Alive", 5, "SaleOrder" }, new object[] { 2, "Delete", 5, "SaleOrder" },
+                    new object[] { 3, "Alive", 5, "Quote" }, new object[] { 4, "Alive", 6, "SaleOrder" }),
+                Database.Table("HREmployeeLRegs", "HREmployeeLRegID,HREmployeeLRegYear,AAStatus",
+                    new object[] { 1, 2023, "Alive" }, new object[] { 2, 2024, "Alive" }));
+
+            DataSet orders = new ARSaleOrdersController().GetSaleOrdersByCustomerIDAndType(5, "SaleOrder");
+            new HREmployeeLRegsController().DeleteAllEmployeeLRegByYear(2023);
+
+            Assert.Equal(1, (int)Assert.Single(orders.Tables[0].Rows.Cast<DataRow>())["ARSaleOrderID"]);
+            Assert.Equal(new[] { "Delete", "Alive" }, Database.Read("HREmployeeLRegs").Rows.Cast<DataRow>().Select(r => (string)r["AAStatus"]));
+        }
+
+        [Fact]
+        public void J05_UpdatesARecord()
+        {
+            Database.Write(Database.Table("APInvoiceIns", "APInvoiceInID,APInvoiceInBalanceDue",
+                new object[] { 1, 50m }, new object[] { 2, 80m }, new object[] { 3, 90m }));
+            APInvoiceInsController controller = new APInvoiceInsController();
+
+            Assert.Equal(1, controller.UpdateObject(new APInvoiceInsInfo { APInvoiceInID = 2, APInvoiceInBalanceDue = 0.0004m }));
+            controller.UpdateObject(new APInvoiceInsInfo { APInvoiceInID = 3, APInvoiceInBalanceDue = 0.0006m });
+
+            Assert.Equal(new[] { 50m, 0m, 0.0006m }, Database.Read("APInvoiceIns").Rows.Cast<DataRow>().Select(r => (decimal)r["APInvoiceInBalanceDue"]));
+        }
+
+        [Fact]
+        public void J06_RunsAServerSideOperation()
+        {
+            Database.Write(Database.Table("ARSaleOrderItems", "ARSaleOrderItemID,FK_ARSaleOrderID",
+                new object[] { 1, 7 }, new object[] { 2, 8 }, new object[] { 3, 7 }));
+
+            new ARSaleOrderItemsController().DeleteBySaleOrderID(7);
+
+            Assert.Equal(2, (int)Assert.Single(Database.Read("ARSaleOrderItems").Rows.Cast<DataRow>())["ARSaleOrderItemID"]);
+        }
+
+        [Fact]
+        public void J07_FillsTotalsFromOutputParameters()
+        {
+            Database.Write(Database.Table("ARCustomers", "ARCustomerID,TotalPurchaseAmount,TotalRefundAmount,TotalPurchaseQty,TotalRefundQty",
+                new object[] { 1, 10m, 1m, 2m, 0m }, new object[] { 2, 500m, 20m, 7m, 1m }));
+            ARCustomersInfo customer = new ARCustomersInfo { ARCustomerID = 2 };
+
+            new ARCustomersController().GetCustomerInvoiceSummary(customer, null, null);
+
+            Assert.Equal(new[] { 500m, 20m, 7m, 1m },
+                new[] { customer.TotalPurchaseAmount, customer.TotalRefundAmount, customer.TotalPurchaseQty, customer.TotalRefundQty });
+        }
+
+        [Fact]
+        public void J08_PassesIdListsAndReadsThroughDapper()
+        {
+            Database.Write(
+                Database.Table("APPurchaseOrderItems", "APPurchaseOrderItemID,FK_ICProductID",
+                    new object[] { 1, 10 }, new object[] { 2, 11 }, new object[] { 3, 12 }),
+                Database.Table("ADCompletePermissionConfigs", "IsCompletePermission,UserGroupID", new object[] { true, 2 }));
+            ADCompletePermissionConfigsController permissions = new ADCompletePermissionConfigsController();
+
+            List<APPurchaseOrderItemsInfo> items = new APPurchaseOrderItemsController().GetPurchaseOrderNosByProductIDs(new List<int> { 10, 12 });
+
+            Assert.Equal(new[] { 1, 3 }, items.Select(i => i.APPurchaseOrderItemID));
+            Assert.True(permissions.CheckCompletePermissionByUserGroupID(2, "ARSaleOrder", "ARSaleOrders", "ARSaleOrderID", 1));
+            Assert.False(permissions.CheckCompletePermissionByUserGroupID(3, "ARSaleOrder", "ARSaleOrders", "ARSaleOrderID", 1));
+        }
+
+        [Fact]
+        public void Dal_NullValueDoesNotFilter()
+        {
+            WriteAssets();
+
+            Assert.Equal(new[] { 1, 4 }, new ACAssetsController().GetAssetByAssetTypeAndBranchIDAndRoomID("Tool", 1, null).Select(a => a.ACAssetID));
+        }
+
+        [Fact]
+        public void SqlText_NotEqualTopDescendingQuotesAndNoRow()
+        {
+            Database.Write(
+                Database.Table("AROpenDocuments", "AROpenDocumentID,AAStatus,AROpenDocumentStatus",
+                    new object[] { 1, "Alive", "New" }, new object[] { 2, "Alive", "Post" }, new object[] { 3, "Alive", null }),
+                Database.Table("ARInvoices", "ARInvoiceID,ARInvoiceVATInvoiceNo",
+                    new object[] { 1, "V1" }, new object[] { 2, "V2" }, new object[] { 3, "" }, new object[] { 4, null }),
+                Database.Table("ADPrivileges", "ADPrivilegeID,AAStatus,ADPrivilegeName,FK_STModuleID",
+                    new object[] { 1, "Alive", "O'Neil", 3 }, new object[] { 2, "Alive", "O'Neil", 4 }));
+            ADPrivilegesController privileges = new ADPrivilegesController();
+
+            Assert.Equal(1, (int)Assert.Single(new AROpenDocumentsController().GetNotPostedOpenDocuments().Tables[0].Rows.Cast<DataRow>())["AROpenDocumentID"]);
+            Assert.Equal(2, new ARInvoicesController().GetLastestVATInvoice().ARInvoiceID);
+            Assert.Equal(2, privileges.GetPrivilegeByNameAndModuleID("O'Neil", 4).ADPrivilegeID);
+            Assert.Null(privileges.GetPrivilegeByNameAndModuleID("O'Neil", 5));
+        }
+
+        [Fact]
+        public void OutputParameters_NoRowGivesZero()
+        {
+            Database.Write(Database.Table("HREmployees", "HREmployeeID,TotalSaleAmount,TotalSaleQty", new object[] { 1, 90m, 3m }));
+            HREmployeeForViews employee = new HREmployeeForViews { HREmployeeID = 2, TotalSaleAmount = 5m, TotalSaleQty = 5m };
+
+            new HREmployeesController().GetSaleSummary(employee, null, null);
+
+            Assert.Equal(new[] { 0m, 0m }, new[] { employee.TotalSaleAmount, employee.TotalSaleQty });
+        }
+
+        [Fact]
+        public void TableValuedParameters_DapperAndTheProductColumn()
+        {
+            Database.Write(
+                Database.Table("GEVATs", "GEVATID,FK_ICProductGroupID", new object[] { 1, 4 }, new object[] { 2, 5 }, new object[] { 3, 6 }),
+                Database.Table("ARPriceSheetItems", "ARPriceSheetItemID,FK_ICProductID", new object[] { 1, 10 }, new object[] { 2, 11 }));
+            ARPriceSheetItemsInfo wanted = new ARPriceSheetItemsInfo { FK_ACObjectID = 10, FK_ICProductID = 11, FK_ICMeasureUnitID = 10 };
+
+            Assert.Equal(new[] { 1, 3 }, new GEVATsController().GetListObjectByListProductGroup(new List<int> { 4, 6 }).Select(v => v.GEVATID));
+            Assert.Equal(2, new ARPriceSheetItemsController().GetPriceSheetInActiveByProductIDs(new List<ARPriceSheetItemsInfo> { wanted }).Single().ARPriceSheetItemID);
+        }
+
+        [Fact]
+        public void BaseController_ObjectByIDAndTypedList()
+        {
+            Database.Write(Database.Table("GEVATs", "GEVATID,GEVATName", new object[] { 1, "VAT 5" }, new object[] { 2, "VAT 10" }));
+            GEVATsController controller = new GEVATsController();
+
+            Assert.Equal("VAT 10", ((GEVATsInfo)controller.GetObjectByID(2)).GEVATName);
+            Assert.Null(controller.GetObjectByID(3));
+            Assert.Equal(new[] { 1, 2 }, Assert.IsType<List<GEVATsInfo>>(controller.GetListFromDataSet(controller.GetAllObjects())).Select(v => v.GEVATID));
+            Assert.Empty(Assert.IsType<List<GEVATsInfo>>(controller.GetListFromDataSet(new DataSet())));
+        }
+
+        [Fact]
+        public void SlimDatabase_FailureGivesFalse()
+        {
+            Database.Write(Database.Table("ACAccounts", "ACAccountID", new object[] { 1 }));
+            Assert.True(new SlimDatabaseController().DeleteDataByTableNameAndSomeCriteria("ACAccounts", "ACAccountID = 1"));
+            File.Delete(Database.FilePath);
+            Assert.False(new SlimDatabaseController().DeleteDataByTableNameAndSomeCriteria("ACAccounts", "ACAccountID = 1"));
         }
     }
 }
