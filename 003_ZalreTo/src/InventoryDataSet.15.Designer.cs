@@ -227,6 +227,7 @@ namespace ZalreTo {
                 this.InitClass();
                 this.EndInit();
             }
+
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected Report_GetProductListDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
                     base(info, context) {

@@ -737,6 +737,16 @@ namespace ZalreTo {
                 this.columnICTransferID.AllowDBNull = false;
                 this.columnICTransferID.Unique = true;
             }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new Report_GetTransferListRow(builder);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(Report_GetTransferListRow);
+            }
         }
     }
 }

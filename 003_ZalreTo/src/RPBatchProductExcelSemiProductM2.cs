@@ -5,9 +5,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using NORSAVANEntity;
 using MelviLix;
-using MelviLix.Enum;
 using LORSAVIO;
 using DevExpress.XtraReports.Parameters;
 
@@ -204,7 +202,7 @@ namespace ZalreTo
             // one. Only the exact, case-sensitive "logo.png" is swapped. For example,
             // "\Images\logo.png" resolves to StartupPath + "\Images\LogoCN.png". Any other file
             // name is used unchanged.
-            logoCompany.ImageUrl = Application.StartupPath + NORSAVANApp.CurrentCompanyInfo.CSCompanyLogo.Replace("logo.png", "LogoCN.png");
+            logoCompany.ImageUrl = Application.StartupPath + BOSApp.CurrentCompanyInfo.CSCompanyLogo.Replace("logo.png", "LogoCN.png");
         }
 
         /// <summary>

@@ -1,4 +1,3 @@
-using BOSBase;
 using LORSAVIO;
 using DevExpress.XtraReports.UI;
 using System;

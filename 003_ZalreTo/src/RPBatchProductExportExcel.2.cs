@@ -1,9 +1,6 @@
 using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.XtraReports.UI;
-using BOSBase;
-using BOSUtil;
-using BOSApp;
 using DevExpress.XtraReports.Parameters;
 
 namespace ZalreTo {

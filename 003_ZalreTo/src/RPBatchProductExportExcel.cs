@@ -7,13 +7,9 @@ using System.Drawing.Printing;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraPrinting;
 using System.Windows.Forms;
-using ZalreTo.ExcelReport;
 using TalraNo;
 using DevExpress.XtraReports.Parameters;
 using System.Data.SqlClient;
-using DevExpress.XtraReports.Serialization;
-using DevExpress.XtraGrid;
-using TalraNo.CustomAttribute;
 
 namespace ZalreTo
 {

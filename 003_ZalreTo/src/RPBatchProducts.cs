@@ -3,7 +3,6 @@ namespace ZalreTo
     #region 引用命名空间
     using System.Drawing;
     using System.Windows.Forms;
-    using NORSAVANBase;
     using LORSAVIO;
     using TalraNo;
     #endregion

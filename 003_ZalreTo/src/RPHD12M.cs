@@ -1,5 +1,4 @@
 using System.Data.SqlClient;
-using TalraNo.Common;
 using DevExpress.XtraReports.UI;
 
 namespace ZalreTo

@@ -2,16 +2,8 @@ using System.ComponentModel;
 using DevExpress.XtraReports.UI;
 using DevExpress.Utils;
 using System.Data.SqlClient;
-using DevExpress.XtraEditors;
-using DSOFile;
-using NORSAVANApp;
-using NORSAVANComponent;
 using TalraNo;
 using System.Windows.Forms;
-using DevExpress.Xpo;
-using DevExpress.DataAccess.Sql;
-using LorsaVio;
-using DevExpress.XtraGrid.Columns;
 
 namespace ZalreTo
 {

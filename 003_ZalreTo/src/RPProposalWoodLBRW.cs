@@ -90,7 +90,7 @@ namespace ZalreTo
             InitializeComponent();
             // This must run after InitializeComponent, because xrPictureBox2 is created there.
             // StartupPath has no trailing separator, so CSCompanyLogo must start with one.
-            xrPictureBox2.ImageUrl = Application.StartupPath + LORSAVIO.NORSAVANApp.CurrentCompanyInfo.CSCompanyLogo;
+            xrPictureBox2.ImageUrl = Application.StartupPath + LORSAVIO.BOSApp.CurrentCompanyInfo.CSCompanyLogo;
         }
 
         protected override void Dispose(bool disposing)

@@ -1,5 +1,5 @@
 using DevExpress.XtraPrinting;
-using DevExpress.XtraPrinting.BarCode;
+using System.Drawing.Printing;
 using DevExpress.XtraReports.UI;
 using System;
 using System.Collections.Generic;

@@ -1,9 +1,6 @@
 #region using
 
-using NORSAVANBase;
-using NORSAVANComponent;
 using TalraNo;
-using NORSAVANUtil;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
 

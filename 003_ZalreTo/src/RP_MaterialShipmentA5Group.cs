@@ -11,7 +11,7 @@ namespace ZalreTo
             InitializeComponent();
 
             // The company logo path is used with logo.png swapped for LogoCN.png.
-            this.logoCompany.ImageUrl = System.Windows.Forms.Application.StartupPath + NORSAVANApp.CurrentCompanyInfo.CSCompanyLogo
+            this.logoCompany.ImageUrl = System.Windows.Forms.Application.StartupPath + BOSApp.CurrentCompanyInfo.CSCompanyLogo
                                                                                              .Replace("logo.png", "LogoCN.png"); ;
         }
 

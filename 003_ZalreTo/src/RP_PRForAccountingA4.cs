@@ -1,8 +1,6 @@
 using System.Drawing.Printing;
 using System.Windows.Forms;
 using MelviLix;
-using BOSComponent;
-using BOSUtil;
 using DevExpress.XtraReports.UI;
 
 namespace ZalreTo

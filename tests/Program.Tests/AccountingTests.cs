@@ -1,5 +1,9 @@
 using System;
 using System.Collections.Generic;
+using System.Data;
+using System.Globalization;
+using System.IO;
+using System.Linq;
 using LORSAVIO;
 using Xunit;
 
@@ -7,12 +11,155 @@ namespace Program.Tests
 {
     public class AccountingTests
     {
+        private static readonly DateTime Date = new DateTime(2024, 6, 30);
+
         [Fact]
-        public void J09_Probe()
+        public void J09_PostsPlanItemsWithoutALog()
         {
-            Database.Write(Database.Table("TransactionLoggers", "STModuleName,STTransactionObjectID,STTransactionErrorMessage", new object[] { "x", 0, "y" }));
-            Exception e = Record.Exception(() => new MMAllocationPlansController().PostedItemTransactions("MM", 4, new List<int> { 3, 7 }));
-            Assert.Null(e);
+            Database.Write(Database.Table("TransactionLoggers", "STTransactionObjectID,STTransactionErrorMessage"));
+            MMAllocationPlansController plans = new MMAllocationPlansController();
+
+            plans.PostedItemTransactions("MM", 4, new List<int> { 3, 7 });
+
+            Assert.Empty(Database.Read("TransactionLoggers").Rows);
+            File.Delete(Database.FilePath);
+            // An empty list makes no database call, so the missing data file is not read.
+            plans.PostedItemTransactions("MM", 4, new List<int>());
+        }
+
+        // One currency each: the stand-in looks for GECurrencieID, so GetObjectByID reads the first row.
+        private static DataTable Currency(params object[][] rows) => Database.Table("GECurrencies", "GECurrencyID,GECurrencyDesc", rows);
+
+        [Fact]
+        public void J10_SpellsTheAmountInVietnameseWords()
+        {
+            Database.Write(Currency(new object[] { 1, "đồng" }), Database.Table("ACBankTransactions", "ACBankTransactionID,FK_GECurrencyID,ACDocumentEntryExchangeAmount",
+                new object[] { 1, 1, 1500m }));
+
+            ACBankTransactionsInfo transaction = Assert.Single(new ACBankTransactionsController().GetBankTransactionsForRP149(Date, Date, 0, 1));
+
+            Assert.Equal(1500m, transaction.ACBankTransactionExchangeAmount);
+            Assert.Equal("Một ngàn năm trăm đồng", transaction.AmountInWords);
+        }
+
+        [Fact]
+        public void ReadAmount_UnitsTensMotLamAndGroups()
+        {
+            Database.Write(Currency());
+            // No currency is stored, so no currency word follows.
+            string Read(string amount) => ACBankTransactionsController.ReadAmount(amount, 1, 1);
+
+            Assert.Equal("Hai mươi mốt", Read("21"));
+            Assert.Equal("Mười một", Read("11"));
+            Assert.Equal("Hai trăm mười lăm", Read("215"));
+            Assert.Equal("Một trăm lẻ năm", Read("105"));
+            Assert.Equal("Hai mươi", Read("20"));
+            Assert.Equal("Hai triệu không trăm lẻ một ngàn", Read("2001000"));
+            Assert.Equal("Một tỷ", Read("1000000000"));
+        }
+
+        [Fact]
+        public void ReadAmount_DecimalPartBySeparatorWholeUnitsForTheAppCurrencyAndEmpty()
+        {
+            Database.Write(Currency(new object[] { 2, "USD" }));
+            CultureInfo culture = CultureInfo.CurrentCulture;
+            try
+            {
+                CultureInfo.CurrentCulture = CultureInfo.InvariantCulture;
+                Assert.Equal("Mười hai chấm năm USD", ACBankTransactionsController.ReadAmount("12.5", 2, 1));
+                Assert.Equal("Mười ba USD", ACBankTransactionsController.ReadAmount("12.6", 2, 2));
+                Assert.Equal("", ACBankTransactionsController.ReadAmount("0", 2, 2));
+                CultureInfo.CurrentCulture = new CultureInfo("vi-VN");
+                Assert.Equal("Mười hai phẩy năm USD", ACBankTransactionsController.ReadAmount("12,5", 2, 1));
+            }
+            finally
+            {
+                CultureInfo.CurrentCulture = culture;
+            }
+        }
+
+        // The stand-in's debit and credit procedures both return the first entry row (200), and
+        // the initial-balance procedure the first account row (500).
+        private static void WriteLedger()
+        {
+            Database.Write(
+                Database.Table("ACAccounts", "ACAccountID,ACAccountNo,ACAccountPostingRule,ACAccountInitialBalance",
+                    new object[] { 1, "131", "IncreasingByDebit", 500m }, new object[] { 2, "331", "IncreasingByCredit", 500m },
+                    new object[] { 3, "911", "", 500m }),
+                Database.Table("ACDocumentEntrys", "ACDocumentEntryID,ACDocumentEntryExchangeAmount,ACDocumentDebitAccount,ACDocumentCreditAccount",
+                    new object[] { 1, 200m, "131", "511" }, new object[] { 2, 300m, "642", "331" }, new object[] { 3, 90m, "642", "111" }),
+                Database.Table("BRBranchs", "BRBranchID,FK_GELocationID", new object[] { 1, 7 }, new object[] { 2, 7 }, new object[] { 3, 8 }));
+        }
+
+        [Fact]
+        public void J11_BalanceIsOpeningPlusDebitsLessCredits()
+        {
+            WriteLedger();
+
+            Assert.Equal(500m, new ACAccountsController().GetAccountInitialBalance("131"));
+            Assert.Equal(500m + 200m - 200m, new ACDocumentEntrysController().GetAccountBalance("131", Date));
+        }
+
+        [Fact]
+        public void AccountBalance_PostingRulesAndLocationBranches()
+        {
+            WriteLedger();
+            ACDocumentEntrysController entries = new ACDocumentEntrysController();
+
+            Assert.Equal(500m + 200m - 200m, entries.GetAccountBalance("331", Date));
+            Assert.Equal(0m, entries.GetAccountBalance("911", Date));
+            Assert.Equal(0m, entries.GetAccountBalance("999", Date));
+            // Location 7 has two branches, each adding its initial balance.
+            Assert.Equal(2 * 500m, entries.GetAccountBalance("131", Date, null, 7, null));
+        }
+
+        [Fact]
+        public void J12_FlagsOwingEntriesByPayableAndReceivableAccounts()
+        {
+            WriteLedger();
+
+            List<ACDocumentEntrysInfo> entries = new ACDocumentEntrysController().GetOwingEntriesByDate(null, Date);
+
+            Assert.Equal(new[] { true, false, false }, entries.Select(e => e.OwingByDebit));
+            Assert.Equal(new[] { false, true, false }, entries.Select(e => e.OwingByCredit));
+        }
+
+        // The procedures name the tables ARSaleOders and ARPaymentTimePayments.
+        private static void WriteOrders()
+        {
+            Database.Write(
+                Database.Table("ARSaleOders", "ARSaleOrderID,ARSaleOrderTotalAmount", new object[] { 1, 1000m }, new object[] { 2, 800m }),
+                Database.Table("ARPaymentTimePayments", "FK_ARSaleOrderID,ARCustomerPaymentTimePaymentTotalAmount",
+                    new object[] { 1, 300m }, new object[] { 3, 50m }, new object[] { 1, 200m }, new object[] { 1, 100m }),
+                Database.Table("ARDocumentPayments", "ARDocumentPaymentID,ARCustomerPaymentNo,ARDocumentPaymentAmount", new object[] { 1, "DEP1", 10000000m }),
+                Database.Table("ARCustomerPayments", "TransferedDepositAmount,ARCustomerPaymentNo", new object[] { 4000000m, "DEP1" }));
+        }
+
+        [Fact]
+        public void J13_SplitsInstalmentsAndOpenDeposits()
+        {
+            WriteOrders();
+
+            ARSaleOrdersInfo order = new ARSaleOrdersController().GetSaleOrderProposalBySaleOrderID(1);
+            ARDocumentPaymentsInfo payment = Assert.Single(new ARDocumentPaymentsController().GetDocumentPaymentsBySaleOrderNo("SO1"));
+
+            Assert.Equal(new[] { 300m, 300m, 400m },
+                new[] { order.ARCustomerPaymentTimePayment1, order.ARCustomerPaymentTimePayment2, order.ARCustomerPaymentTimeRemainedAmount });
+            Assert.Equal(4000000m, payment.TransferedDepositAmount);
+            Assert.Equal(6000000m, payment.AROpenDocumentBalanceDue);
+        }
+
+        [Fact]
+        public void Instalments_NoneLeaveTheTotalAndNoOrderGivesAnEmptyOne()
+        {
+            WriteOrders();
+            ARSaleOrdersController orders = new ARSaleOrdersController();
+
+            ARSaleOrdersInfo order = orders.GetSaleOrderProposalBySaleOrderID(2);
+
+            Assert.Equal(new[] { 0m, 0m, 800m },
+                new[] { order.ARCustomerPaymentTimePayment1, order.ARCustomerPaymentTimePayment2, order.ARCustomerPaymentTimeRemainedAmount });
+            Assert.Equal(0, orders.GetSaleOrderProposalBySaleOrderID(9).ARSaleOrderID);
         }
     }
 }

@@ -1,0 +1,11 @@
+using DevExpress.XtraReports.UI;
+
+namespace ZalreTo
+{
+    /// <summary>
+    /// The report every RP* report derives from.
+    /// </summary>
+    public class BaseReport : XtraReport
+    {
+    }
+}
