@@ -619,7 +619,6 @@ namespace ZalreTo
             xr_lblSumProductQty.StylePriority.UseTextAlignment = false;
             xr_lblSumProductQty.Text = "sumQty";
             xr_lblSumProductQty.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
-            xr_lblSumProductQty.TextFormatString = "{0:#}";
 
             xr_lblSumProductQty.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] { new DevExpress.XtraReports.UI.XRBinding("Text", null, "ICShipmentItemProductQty") });
             xr_lblSumProductQty.Summary = new DevExpress.XtraReports.UI.XRSummary { Running = DevExpress.XtraReports.UI.SummaryRunning.Report };

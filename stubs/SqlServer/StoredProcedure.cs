@@ -20,10 +20,13 @@ namespace SqlServerStandIn
             DataTable table = data.Tables.Cast<DataTable>()
                 .Where(t => name.StartsWith(t.TableName + "_", StringComparison.OrdinalIgnoreCase))
                 .OrderByDescending(t => t.TableName.Length).FirstOrDefault();
+            // As on SQL Server, a procedure the database doesn't hold is an error.
             if (table == null)
-                return new DataTable();
+                throw new InvalidOperationException("Could not find stored procedure '" + name + "'.");
             string verb = name.Substring(table.TableName.Length + 1);
-            string key = LessS(table.TableName) + "ID";
+            // "GECurrencies" keys on GECurrencyID, as the business objects name it.
+            string key = table.TableName.EndsWith("ies") && !table.Columns.Contains(LessS(table.TableName) + "ID")
+                ? table.TableName.Substring(0, table.TableName.Length - 3) + "yID" : LessS(table.TableName) + "ID";
             List<StandInParameter> named = parameters.Where(p => p.Name.Length > 0 && p.IsInput).ToList();
             List<DataRow> rows;
             if (verb.StartsWith("Insert"))

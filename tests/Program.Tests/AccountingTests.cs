@@ -14,20 +14,27 @@ namespace Program.Tests
         private static readonly DateTime Date = new DateTime(2024, 6, 30);
 
         [Fact]
-        public void J09_PostsPlanItemsWithoutALog()
+        public void J09_PostsPlanItemsAndLogsAFailure()
         {
-            Database.Write(Database.Table("TransactionLoggers", "STTransactionObjectID,STTransactionErrorMessage"));
+            DataTable log = Database.Table("TransactionLoggers", "STTransactionObjectID,STTransactionObjectRefID,STTransactionErrorMessage");
             MMAllocationPlansController plans = new MMAllocationPlansController();
+            Database.Write(log, Database.Table("IC", "ICID", new object[] { 1 }));
 
             plans.PostedItemTransactions("MM", 4, new List<int> { 3, 7 });
-
             Assert.Empty(Database.Read("TransactionLoggers").Rows);
+
+            Database.Write(log.Clone());
+            Exception error = Assert.Throws<Exception>(() => plans.PostedItemTransactions("MM", 4, new List<int> { 3, 7 }));
+
+            Assert.Equal("Ghi sổ giao dịch không thành công.", error.Message);
+            DataRow logged = Assert.Single(Database.Read("TransactionLoggers").Rows.Cast<DataRow>());
+            Assert.Equal(new object[] { "4", "3,7" }, new[] { logged["STTransactionObjectID"], logged["STTransactionObjectRefID"] });
+            Assert.Contains("IC_PostedMMAllocationPlanItems", (string)logged["STTransactionErrorMessage"]);
             File.Delete(Database.FilePath);
             // An empty list makes no database call, so the missing data file is not read.
             plans.PostedItemTransactions("MM", 4, new List<int>());
         }
 
-        // One currency each: the stand-in looks for GECurrencieID, so GetObjectByID reads the first row.
         private static DataTable Currency(params object[][] rows) => Database.Table("GECurrencies", "GECurrencyID,GECurrencyDesc", rows);
 
         [Fact]

@@ -184,9 +184,9 @@ namespace Program.Tests
         [Fact]
         public void SlimDatabase_FailureGivesFalse()
         {
-            Database.Write(Database.Table("ACAccounts", "ACAccountID", new object[] { 1 }));
+            Database.Write(Database.Table("usp", "uspID", new object[] { 1 }));
             Assert.True(new SlimDatabaseController().DeleteDataByTableNameAndSomeCriteria("ACAccounts", "ACAccountID = 1"));
-            File.Delete(Database.FilePath);
+            Database.Write(Database.Table("ACAccounts", "ACAccountID", new object[] { 1 }));
             Assert.False(new SlimDatabaseController().DeleteDataByTableNameAndSomeCriteria("ACAccounts", "ACAccountID = 1"));
         }
     }

@@ -56,7 +56,8 @@ namespace Program.Tests
             Database.Write(Database.Table("BRBranchs", "BRBranchID,BRBranchName", new object[] { 1, "HN" }, new object[] { 2, "HCM" }),
                 Database.Table("ADDataViewPermissions", "ADDataViewPermissionID,FK_ADUserID,FK_BRBranchID,FK_STModuleOrReportID,STModuleName,ADDataViewPermissionType",
                     new object[] { 1, 7, 1, 10, "Bán hàng", "Module" }),
-                Database.Table("STScreenPermissions", "STScreenPermissionID,FK_ADUserGroupID,STModuleName", new object[] { 1, 3, "Sales" }));
+                Database.Table("STScreenPermissions", "STScreenPermissionID,FK_ADUserGroupID,STModuleName", new object[] { 1, 3, "Sales" }),
+                Database.Table("HREmployees", "HREmployeeID,FK_ADUserID"));
 
             DataTable grid = new ADDataViewPermissionsController().GetDataViewPermissions(7, "Module");
 
