@@ -455,6 +455,172 @@ namespace ZalreTo {
 
         private System.ComponentModel.IContainer components = null;
 
+        private void InitializeComponent() {
+            components = new System.ComponentModel.Container();
+            Detail = new DevExpress.XtraReports.UI.DetailBand { Name = "Detail" };
+            TopMargin = new DevExpress.XtraReports.UI.TopMarginBand { Name = "TopMargin" };
+            BottomMargin = new DevExpress.XtraReports.UI.BottomMarginBand { Name = "BottomMargin" };
+            ReportHeader = new DevExpress.XtraReports.UI.ReportHeaderBand { Name = "ReportHeader" };
+            PageFooter = new DevExpress.XtraReports.UI.PageFooterBand { Name = "PageFooter" };
+            SemiProduct = new DevExpress.XtraReports.UI.DetailReportBand { Name = "SemiProduct" };
+            Detail2 = new DevExpress.XtraReports.UI.DetailBand { Name = "Detail2" };
+            ReportHeader1 = new DevExpress.XtraReports.UI.ReportHeaderBand { Name = "ReportHeader1" };
+            ReportFooter1 = new DevExpress.XtraReports.UI.ReportFooterBand { Name = "ReportFooter1" };
+            Hardware = new DevExpress.XtraReports.UI.DetailReportBand { Name = "Hardware" };
+            Detail3 = new DevExpress.XtraReports.UI.DetailBand { Name = "Detail3" };
+            ReportHeader2 = new DevExpress.XtraReports.UI.ReportHeaderBand { Name = "ReportHeader2" };
+            GroupHeader3 = new DevExpress.XtraReports.UI.GroupHeaderBand { Name = "GroupHeader3" };
+            IngredientPaint = new DevExpress.XtraReports.UI.DetailReportBand { Name = "IngredientPaint" };
+            Detail4 = new DevExpress.XtraReports.UI.DetailBand { Name = "Detail4" };
+            IngredientPackaging = new DevExpress.XtraReports.UI.DetailReportBand { Name = "IngredientPackaging" };
+            Detail5 = new DevExpress.XtraReports.UI.DetailBand { Name = "Detail5" };
+            GroupHeader4 = new DevExpress.XtraReports.UI.GroupHeaderBand { Name = "GroupHeader4" };
+            DetailReport = new DevExpress.XtraReports.UI.DetailReportBand { Name = "DetailReport" };
+            Detail1 = new DevExpress.XtraReports.UI.DetailBand { Name = "Detail1" };
+            GroupHeader1 = new DevExpress.XtraReports.UI.GroupHeaderBand { Name = "GroupHeader1" };
+            bindingSource6 = new System.Windows.Forms.BindingSource(components) { DataSource = typeof(LORSAVIO.MMBatchProductProductionNormItemsInfo) };
+            bindingSource7 = new System.Windows.Forms.BindingSource(components) { DataSource = typeof(LORSAVIO.MMBatchProductProductionNormItemsInfo) };
+            bindingSource8 = new System.Windows.Forms.BindingSource(components) { DataSource = typeof(LORSAVIO.MMBatchProductProductionNormItemsInfo) };
+            xrTable2 = new DevExpress.XtraReports.UI.XRTable { Name = "xrTable2" };
+            xrTableRow2 = new DevExpress.XtraReports.UI.XRTableRow { Name = "xrTableRow2" };
+            xr_tbcRecord = new DevExpress.XtraReports.UI.XRTableCell { Name = "xr_tbcRecord" };
+            xr_tbcProductNo = new DevExpress.XtraReports.UI.XRTableCell { Name = "xr_tbcProductNo" };
+            xr_tbcProductName = new DevExpress.XtraReports.UI.XRTableCell { Name = "xr_tbcProductName" };
+            xr_tbcProductWoodType = new DevExpress.XtraReports.UI.XRTableCell { Name = "xr_tbcProductWoodType" };
+            xr_tbcAttribute1 = new DevExpress.XtraReports.UI.XRTableCell { Name = "xr_tbcAttribute1" };
+            xr_tbcProductDesc = new DevExpress.XtraReports.UI.XRTableCell { Name = "xr_tbcProductDesc" };
+            xr_tbcDescriptionRate = new DevExpress.XtraReports.UI.XRTableCell { Name = "xr_tbcDescriptionRate" };
+            xr_tbcQuantity = new DevExpress.XtraReports.UI.XRTableCell { Name = "xr_tbcQuantity" };
+            xr_tbcProductThick = new DevExpress.XtraReports.UI.XRTableCell { Name = "xr_tbcProductThick" };
+            xr_tblProductWidth = new DevExpress.XtraReports.UI.XRTableCell { Name = "xr_tblProductWidth" };
+            xr_tbcProductLenght = new DevExpress.XtraReports.UI.XRTableCell { Name = "xr_tbcProductLenght" };
+            xr_tblProductJouDesc = new DevExpress.XtraReports.UI.XRTableCell { Name = "xr_tblProductJouDesc" };
+            xrTbcBlocks = new DevExpress.XtraReports.UI.XRTableCell { Name = "xrTbcBlocks" };
+            xrTbcMDFBlocks = new DevExpress.XtraReports.UI.XRTableCell { Name = "xrTbcMDFBlocks" };
+            xrTbcPlyWood = new DevExpress.XtraReports.UI.XRTableCell { Name = "xrTbcPlyWood" };
+            xrTbcPaintA = new DevExpress.XtraReports.UI.XRTableCell { Name = "xrTbcPaintA" };
+            xrTbcPaintB = new DevExpress.XtraReports.UI.XRTableCell { Name = "xrTbcPaintB" };
+            xrTbcTotalWoodConsumable = new DevExpress.XtraReports.UI.XRTableCell { Name = "xrTbcTotalWoodConsumable" };
+            xrTable4 = new DevExpress.XtraReports.UI.XRTable { Name = "xrTable4" };
+            xrTableRow4 = new DevExpress.XtraReports.UI.XRTableRow { Name = "xrTableRow4" };
+            xrTableCell14 = new DevExpress.XtraReports.UI.XRTableCell { Name = "xrTableCell14" };
+            xrTableCell27 = new DevExpress.XtraReports.UI.XRTableCell { Name = "xrTableCell27" };
+            xrTableCell28 = new DevExpress.XtraReports.UI.XRTableCell { Name = "xrTableCell28" };
+            xrTableCell29 = new DevExpress.XtraReports.UI.XRTableCell { Name = "xrTableCell29" };
+            xrTbcAssembleTotalQuantity = new DevExpress.XtraReports.UI.XRTableCell { Name = "xrTbcAssembleTotalQuantity" };
+            xrTable8 = new DevExpress.XtraReports.UI.XRTable { Name = "xrTable8" };
+            xrTableRow8 = new DevExpress.XtraReports.UI.XRTableRow { Name = "xrTableRow8" };
+            xrPackRecord = new DevExpress.XtraReports.UI.XRTableCell { Name = "xrPackRecord" };
+            xrPackProductName = new DevExpress.XtraReports.UI.XRTableCell { Name = "xrPackProductName" };
+            xrPackProductNo = new DevExpress.XtraReports.UI.XRTableCell { Name = "xrPackProductNo" };
+            xrPackQty = new DevExpress.XtraReports.UI.XRTableCell { Name = "xrPackQty" };
+            xrPackInside = new DevExpress.XtraReports.UI.XRTableCell { Name = "xrPackInside" };
+            xrPackOutSide = new DevExpress.XtraReports.UI.XRTableCell { Name = "xrPackOutSide" };
+            xrPackSizeOrSpecs = new DevExpress.XtraReports.UI.XRTableCell { Name = "xrPackSizeOrSpecs" };
+            xrPackRemark = new DevExpress.XtraReports.UI.XRTableCell { Name = "xrPackRemark" };
+            xrPackGW = new DevExpress.XtraReports.UI.XRTableCell { Name = "xrPackGW" };
+            xrTable9 = new DevExpress.XtraReports.UI.XRTable { Name = "xrTable9" };
+            xrTableRow9 = new DevExpress.XtraReports.UI.XRTableRow { Name = "xrTableRow9" };
+            xrSumQty = new DevExpress.XtraReports.UI.XRTableCell { Name = "xrSumQty" };
+            xrTbcSumBlocks = new DevExpress.XtraReports.UI.XRTableCell { Name = "xrTbcSumBlocks" };
+            xrTableCell108 = new DevExpress.XtraReports.UI.XRTableCell { Name = "xrTableCell108" };
+            xrTbcSumPaintA = new DevExpress.XtraReports.UI.XRTableCell { Name = "xrTbcSumPaintA" };
+            xrTbcSumPaintB = new DevExpress.XtraReports.UI.XRTableCell { Name = "xrTbcSumPaintB" };
+            xrTbcSumTotalWoodConsumable = new DevExpress.XtraReports.UI.XRTableCell { Name = "xrTbcSumTotalWoodConsumable" };
+            xr_PageNumber = new DevExpress.XtraReports.UI.XRPageInfo { Name = "xr_PageNumber" };
+            logoCompany = new DevExpress.XtraReports.UI.XRPictureBox { Name = "logoCompany" };
+            // 
+            // semi-product rows
+            // 
+            xr_tbcRecord.DataBindings.Add(new DevExpress.XtraReports.UI.XRBinding("Text", null, "MMBatchProductProductionNormItemParentOrderName"));
+            xr_tbcProductNo.DataBindings.Add(new DevExpress.XtraReports.UI.XRBinding("Text", null, "MMBatchProductProductionNormItemNo"));
+            xr_tbcProductName.DataBindings.Add(new DevExpress.XtraReports.UI.XRBinding("Text", null, "MMBatchProductProductionNormItemProductName"));
+            xr_tbcProductWoodType.DataBindings.Add(new DevExpress.XtraReports.UI.XRBinding("Text", null, "MMBatchProductProductionNormItemProductWoodType"));
+            xr_tbcAttribute1.DataBindings.Add(new DevExpress.XtraReports.UI.XRBinding("Text", null, "MMBatchProductProductionNormItemProductAttribute"));
+            xr_tbcProductDesc.DataBindings.Add(new DevExpress.XtraReports.UI.XRBinding("Text", null, "MMBatchProductProductionNormItemProductDesc"));
+            xr_tbcQuantity.DataBindings.Add(new DevExpress.XtraReports.UI.XRBinding("Text", null, "MMBatchProductProductionNormItemQuantity"));
+            xr_tbcProductThick.DataBindings.Add(new DevExpress.XtraReports.UI.XRBinding("Text", null, "MMBatchProductProductionNormItemProductHeight"));
+            xr_tblProductWidth.DataBindings.Add(new DevExpress.XtraReports.UI.XRBinding("Text", null, "MMBatchProductProductionNormItemProductWidth"));
+            xr_tbcProductLenght.DataBindings.Add(new DevExpress.XtraReports.UI.XRBinding("Text", null, "MMBatchProductProductionNormItemProductLength"));
+            xr_tblProductJouDesc.DataBindings.Add(new DevExpress.XtraReports.UI.XRBinding("Text", null, "MMBatchProductProductionNormItemProductJoinery"));
+            xrTbcBlocks.DataBindings.Add(new DevExpress.XtraReports.UI.XRBinding("Text", null, "MMBatchProductProductionNormItemBlocks"));
+            xrTbcMDFBlocks.DataBindings.Add(new DevExpress.XtraReports.UI.XRBinding("Text", null, "MMBatchProductProductionNormItemMDFBlocks"));
+            xrTbcPlyWood.DataBindings.Add(new DevExpress.XtraReports.UI.XRBinding("Text", null, "MMBatchProductProductionNormItemPlywood"));
+            xrTbcPaintA.DataBindings.Add(new DevExpress.XtraReports.UI.XRBinding("Text", null, "MMBatchProductProductionNormItemPaintA"));
+            xrTbcPaintB.DataBindings.Add(new DevExpress.XtraReports.UI.XRBinding("Text", null, "MMBatchProductProductionNormItemPaintB"));
+            xrTbcTotalWoodConsumable.DataBindings.Add(new DevExpress.XtraReports.UI.XRBinding("Text", null, "MMBatchProductProductionNormItemTotalWoodConsumable"));
+            xrTableRow2.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] { xr_tbcRecord, xr_tbcProductNo, xr_tbcProductName, xr_tbcProductWoodType, xr_tbcAttribute1, xr_tbcProductDesc, xr_tbcDescriptionRate, xr_tbcQuantity, xr_tbcProductThick, xr_tblProductWidth, xr_tbcProductLenght, xr_tblProductJouDesc, xrTbcBlocks, xrTbcMDFBlocks, xrTbcPlyWood, xrTbcPaintA, xrTbcPaintB, xrTbcTotalWoodConsumable });
+            xrTable2.Rows.Add(xrTableRow2);
+            Detail2.Controls.Add(xrTable2);
+            // 
+            // semi-product totals
+            // 
+            xrTbcSumBlocks.DataBindings.Add(new DevExpress.XtraReports.UI.XRBinding("Text", null, "MMBatchProductProductionNormItemBlocks"));
+            xrTbcSumBlocks.Summary = new DevExpress.XtraReports.UI.XRSummary { Running = DevExpress.XtraReports.UI.SummaryRunning.Report };
+            xrTbcSumPaintA.DataBindings.Add(new DevExpress.XtraReports.UI.XRBinding("Text", null, "MMBatchProductProductionNormItemPaintA"));
+            xrTbcSumPaintA.Summary = new DevExpress.XtraReports.UI.XRSummary { Running = DevExpress.XtraReports.UI.SummaryRunning.Report };
+            xrTbcSumPaintB.DataBindings.Add(new DevExpress.XtraReports.UI.XRBinding("Text", null, "MMBatchProductProductionNormItemPaintB"));
+            xrTbcSumPaintB.Summary = new DevExpress.XtraReports.UI.XRSummary { Running = DevExpress.XtraReports.UI.SummaryRunning.Report };
+            xrTbcSumTotalWoodConsumable.DataBindings.Add(new DevExpress.XtraReports.UI.XRBinding("Text", null, "MMBatchProductProductionNormItemTotalWoodConsumable"));
+            xrTbcSumTotalWoodConsumable.Summary = new DevExpress.XtraReports.UI.XRSummary { Running = DevExpress.XtraReports.UI.SummaryRunning.Report };
+            xrTableRow9.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] { xrSumQty, xrTbcSumBlocks, xrTableCell108, xrTbcSumPaintA, xrTbcSumPaintB, xrTbcSumTotalWoodConsumable });
+            xrTable9.Rows.Add(xrTableRow9);
+            ReportFooter1.Controls.Add(xrTable9);
+            // 
+            // hardware rows
+            // 
+            xrTbcAssembleTotalQuantity.DataBindings.Add(new DevExpress.XtraReports.UI.XRBinding("Text", null, "MMBatchProductProductionNormItemHardwareAssembleQuantity"));
+            xrTableRow4.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] { xrTableCell14, xrTableCell27, xrTableCell28, xrTableCell29, xrTbcAssembleTotalQuantity });
+            xrTable4.Rows.Add(xrTableRow4);
+            Detail3.Controls.Add(xrTable4);
+            // 
+            // packaging rows
+            // 
+            xrPackRecord.DataBindings.Add(new DevExpress.XtraReports.UI.XRBinding("Text", null, "MMBatchProductProductionNormItemParentOrderName"));
+            xrPackProductName.DataBindings.Add(new DevExpress.XtraReports.UI.XRBinding("Text", null, "MMBatchProductProductionNormItemProductName"));
+            xrPackProductNo.DataBindings.Add(new DevExpress.XtraReports.UI.XRBinding("Text", null, "MMBatchProductProductionNormItemNo"));
+            xrPackQty.DataBindings.Add(new DevExpress.XtraReports.UI.XRBinding("Text", null, "MMBatchProductProductionNormItemQuantity"));
+            xrPackInside.DataBindings.Add(new DevExpress.XtraReports.UI.XRBinding("Text", null, "MMBatchProductProductionNormItemProductInsideDimension"));
+            xrPackOutSide.DataBindings.Add(new DevExpress.XtraReports.UI.XRBinding("Text", null, "MMBatchProductProductionNormItemProductOverallDimension"));
+            xrPackSizeOrSpecs.DataBindings.Add(new DevExpress.XtraReports.UI.XRBinding("Text", null, "MMBatchProductProductionNormItemProductSizeAndPacking"));
+            xrPackGW.DataBindings.Add(new DevExpress.XtraReports.UI.XRBinding("Text", null, "MMBatchProductProductionNormItemPackagingGW"));
+            xrTableRow8.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] { xrPackRecord, xrPackProductName, xrPackProductNo, xrPackQty, xrPackInside, xrPackOutSide, xrPackSizeOrSpecs, xrPackRemark, xrPackGW });
+            xrTable8.Rows.Add(xrTableRow8);
+            Detail5.Controls.Add(xrTable8);
+            PageFooter.Controls.Add(xr_PageNumber);
+            // 
+            // handlers
+            // 
+            Detail.BeforePrint += Detail_BeforePrint;
+            xrTable2.BeforePrint += xrTable2_BeforePrint;
+            xr_tbcRecord.BeforePrint += xr_tbcRecord_BeforePrint;
+            xrTbcBlocks.BeforePrint += xrTbcBlocks_BeforePrint;
+            xrTbcMDFBlocks.BeforePrint += xrTbcMDFBlocks_BeforePrint;
+            xrTbcPlyWood.BeforePrint += xrTbcPlyWood_BeforePrint;
+            xrTbcPaintA.BeforePrint += xrTbcPaintA_BeforePrint;
+            xrTbcPaintB.BeforePrint += xrTbcPaintB_BeforePrint;
+            xrTbcTotalWoodConsumable.BeforePrint += xrTbcTotalWoodConsumable_BeforePrint;
+            xrSumQty.BeforePrint += xrSumQty_BeforePrint;
+            xrTbcSumBlocks.BeforePrint += xrTbcSumBlocks_BeforePrint;
+            xrTbcSumPaintA.BeforePrint += xrTbcSumPaintA_BeforePrint;
+            xrTbcSumPaintB.BeforePrint += xrTbcSumPaintB_BeforePrint;
+            xrTbcSumTotalWoodConsumable.BeforePrint += xrTbcSumTotalWoodConsumable_BeforePrint;
+            xrTbcAssembleTotalQuantity.BeforePrint += xrTbcAssembleTotalQuantity_BeforePrint;
+            xrPackRecord.BeforePrint += xrPackRecord_BeforePrint;
+            // 
+            // bands and data
+            // 
+            SemiProduct.Bands.AddRange(new DevExpress.XtraReports.UI.Band[] { Detail2, ReportHeader1, ReportFooter1 });
+            SemiProduct.DataSource = bindingSource6;
+            Hardware.Bands.AddRange(new DevExpress.XtraReports.UI.Band[] { Detail3, ReportHeader2, GroupHeader3 });
+            Hardware.DataSource = bindingSource7;
+            IngredientPaint.Bands.Add(Detail4);
+            IngredientPackaging.Bands.AddRange(new DevExpress.XtraReports.UI.Band[] { Detail5, GroupHeader4 });
+            IngredientPackaging.DataSource = bindingSource8;
+            DetailReport.Bands.AddRange(new DevExpress.XtraReports.UI.Band[] { Detail1, GroupHeader1 });
+            Bands.AddRange(new DevExpress.XtraReports.UI.Band[] { Detail, TopMargin, BottomMargin, ReportHeader, PageFooter, SemiProduct, Hardware, IngredientPaint, IngredientPackaging, DetailReport });
+        }
+
         public RPBatchProducts(decimal productionNormItemTotalQty) {
             this.InitializeComponent();
             logoCompany.ImageUrl = System.Windows.Forms.Application.StartupPath + LORSAVIO.BOSApp.CurrentCompanyInfo.CSCompanyLogo;

@@ -16,7 +16,7 @@ namespace DevExpress.XtraReports.UI
         static readonly Font defaultFont = new Font("Times New Roman", 9.75F);
 
         public string Name { get; set; }
-        public string Text { get; set; }
+        public string Text { get; set; } = "";
         public string TextFormatString { get; set; }
         public bool Visible { get; set; } = true;
         public Font Font { get; set; } = defaultFont;
