@@ -78,14 +78,31 @@ namespace TalraNo
             {
                 // Values go by position; null and empty nullable values go as DB nulls.
                 foreach (object value in values)
-                {
-                    DbParameter parameter = command.CreateParameter();
-                    parameter.ParameterName = string.Empty;
-                    parameter.Value = value ?? DBNull.Value;
-                    command.Parameters.Add(parameter);
-                }
+                    AddValue(command, string.Empty, value);
             }
             return command;
+        }
+
+        private static DbParameter AddValue(DbCommand command, string name, object value)
+        {
+            DbParameter parameter = command.CreateParameter();
+            parameter.ParameterName = name;
+            parameter.Value = value ?? DBNull.Value;
+            command.Parameters.Add(parameter);
+            return parameter;
+        }
+
+        /// <summary>
+        /// Runs the command on a new connection, open while it runs.
+        /// </summary>
+        private static T Run<T>(DbCommand command, Func<DbCommand, T> run)
+        {
+            using (DbConnection connection = CreateConnection())
+            {
+                command.Connection = connection;
+                connection.Open();
+                return run(command);
+            }
         }
 
         public DbCommand GetStoredProcedureCommand(string spName)
@@ -95,12 +112,9 @@ namespace TalraNo
 
         public void AddParameter(DbCommand command, string name, DbType dbType, ParameterDirection direction, object value)
         {
-            DbParameter parameter = command.CreateParameter();
-            parameter.ParameterName = "@" + name;
+            DbParameter parameter = AddValue(command, "@" + name, value);
             parameter.DbType = dbType;
             parameter.Direction = direction;
-            parameter.Value = value ?? DBNull.Value;
-            command.Parameters.Add(parameter);
         }
 
         /// <summary>
@@ -118,16 +132,14 @@ namespace TalraNo
 
         public DataSet GetDataSet(DbCommand command)
         {
-            using (DbConnection connection = CreateConnection())
+            return Run(command, c =>
             {
-                command.Connection = connection;
-                connection.Open();
                 DbDataAdapter adapter = Factory.CreateDataAdapter();
-                adapter.SelectCommand = command;
+                adapter.SelectCommand = c;
                 DataSet ds = new DataSet();
                 adapter.Fill(ds);
                 return ds;
-            }
+            });
         }
 
         public DataSet GetDataSet(string spNameOrSql, params object[] values)
@@ -144,13 +156,7 @@ namespace TalraNo
 
         public void ExecuteStoredProcedure(string spName, params object[] values)
         {
-            using (DbConnection connection = CreateConnection())
-            {
-                DbCommand command = CreateCommand(spName, values);
-                command.Connection = connection;
-                connection.Open();
-                command.ExecuteNonQuery();
-            }
+            Run(CreateCommand(spName, values), c => c.ExecuteNonQuery());
         }
 
         /// <summary>
@@ -167,13 +173,7 @@ namespace TalraNo
         /// </summary>
         public object GetSingleValue(string spName, params object[] values)
         {
-            using (DbConnection connection = CreateConnection())
-            {
-                DbCommand command = CreateCommand(spName, values);
-                command.Connection = connection;
-                connection.Open();
-                return command.ExecuteScalar();
-            }
+            return Run(CreateCommand(spName, values), c => c.ExecuteScalar());
         }
 
         public object GetSingleObject(DataTable table)
@@ -208,25 +208,15 @@ namespace TalraNo
         /// </summary>
         internal int ExecuteObject(string spName, object obj)
         {
-            using (DbConnection connection = CreateConnection())
+            DbCommand command = CreateCommand(spName, null);
+            foreach (PropertyInfo property in obj.GetType().GetProperties())
             {
-                DbCommand command = CreateCommand(spName, null);
-                foreach (PropertyInfo property in obj.GetType().GetProperties())
-                {
-                    Type type = Nullable.GetUnderlyingType(property.PropertyType) ?? property.PropertyType;
-                    if ((type.IsPrimitive || type == typeof(string) || type == typeof(decimal) || type == typeof(DateTime) || type == typeof(Guid))
-                        && property.GetIndexParameters().Length == 0 && typeof(BusinessObject).GetProperty(property.Name) == null)
-                    {
-                        DbParameter parameter = command.CreateParameter();
-                        parameter.ParameterName = "@" + property.Name;
-                        parameter.Value = property.GetValue(obj, null) ?? DBNull.Value;
-                        command.Parameters.Add(parameter);
-                    }
-                }
-                command.Connection = connection;
-                connection.Open();
-                return command.ExecuteNonQuery();
+                Type type = Nullable.GetUnderlyingType(property.PropertyType) ?? property.PropertyType;
+                if ((type.IsPrimitive || type == typeof(string) || type == typeof(decimal) || type == typeof(DateTime) || type == typeof(Guid))
+                    && property.GetIndexParameters().Length == 0 && typeof(BusinessObject).GetProperty(property.Name) == null)
+                    AddValue(command, "@" + property.Name, property.GetValue(obj, null));
             }
+            return Run(command, c => c.ExecuteNonQuery());
         }
 
         /// <summary>
