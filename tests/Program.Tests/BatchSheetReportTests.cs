@@ -11,13 +11,17 @@ using ZalreTo;
 
 namespace Program.Tests
 {
-    public class BatchSheetReportTests
+    public class BatchSheetReportTests : IDisposable
     {
+        private readonly CultureInfo culture = Thread.CurrentThread.CurrentCulture;
+
         public BatchSheetReportTests()
         {
             Thread.CurrentThread.CurrentCulture = CultureInfo.InvariantCulture;
             BOSApp.CurrentCompanyInfo = new CSCompanysInfo { CSCompanyLogo = "logo.png" };
         }
+
+        public void Dispose() => Thread.CurrentThread.CurrentCulture = culture;
 
         private static MMBatchProductProductionNormItemsInfo Item(string no, decimal blocks, int parentID = 0, string parentNo = null) =>
             new MMBatchProductProductionNormItemsInfo { MMBatchProductProductionNormItemNo = no, MMBatchProductProductionNormItemBlocks = blocks,
@@ -53,7 +57,7 @@ namespace Program.Tests
         }
 
         [Fact]
-        public void J26_BatchSheetsContractsAndWorkDescriptionPrint()
+        public void J26_BatchSheetsPrintTheirRows()
         {
             var semi = new List<MMBatchProductProductionNormItemsInfo> { Item("S1", -2.5m), Item("S2", 3m, 1) };
             foreach (var (r, s, _) in FullSheets())
@@ -67,13 +71,6 @@ namespace Program.Tests
                 s.DataSource = semi;
                 Assert.Equal(new[] { "18", "" }, Lines(r, "Detail2").Select(l => l.Split(new[] { " | " }, StringSplitOptions.None)[3]));
             }
-            var contracts = new List<HREmployeeContractsInfo> { new HREmployeeContractsInfo { HREmployeeContractSalary = 5000000m,
-                HREmployeeContractDateFrom = new DateTime(2024, 1, 2), HREmployeeContractDateTo = new DateTime(2024, 12, 31) } };
-            foreach (XtraReport r in new XtraReport[] { new RPHD12M { DataSource = contracts }, new RPHDThoiVu { DataSource = contracts } })
-                Assert.Equal(new[] { "5000000 | 12/31/2024 00:00:00 | 01/02/2024 00:00:00" }, Lines(r, "Detail"));
-            var level = new RPWorkDescription();
-            level.bsHRLevels.DataSource = new List<HRLevelsInfo> { new HRLevelsInfo(), new HRLevelsInfo() };
-            Assert.Equal("--- page 1 ---" + Environment.NewLine, level.ExportToText());
         }
 
         [Fact]

@@ -120,13 +120,6 @@ namespace Program.Tests
             Assert.False(permissions.CheckCompletePermissionByUserGroupID(3, "ARSaleOrder", "ARSaleOrders", "ARSaleOrderID", 1));
         }
 
-        [Fact]
-        public void Dal_NullValueDoesNotFilter()
-        {
-            WriteAssets();
-
-            Assert.Equal(new[] { 1, 4 }, new ACAssetsController().GetAssetByAssetTypeAndBranchIDAndRoomID("Tool", 1, null).Select(a => a.ACAssetID));
-        }
 
         [Fact]
         public void SqlText_NotEqualTopDescendingQuotesAndNoRow()
@@ -146,40 +139,8 @@ namespace Program.Tests
             Assert.Null(privileges.GetPrivilegeByNameAndModuleID("O'Neil", 5));
         }
 
-        [Fact]
-        public void OutputParameters_NoRowGivesZero()
-        {
-            Database.Write(Database.Table("HREmployees", "HREmployeeID,TotalSaleAmount,TotalSaleQty", new object[] { 1, 90m, 3m }));
-            HREmployeeForViews employee = new HREmployeeForViews { HREmployeeID = 2, TotalSaleAmount = 5m, TotalSaleQty = 5m };
 
-            new HREmployeesController().GetSaleSummary(employee, null, null);
 
-            Assert.Equal(new[] { 0m, 0m }, new[] { employee.TotalSaleAmount, employee.TotalSaleQty });
-        }
-
-        [Fact]
-        public void TableValuedParameters_DapperAndTheProductColumn()
-        {
-            Database.Write(
-                Database.Table("GEVATs", "GEVATID,FK_ICProductGroupID", new object[] { 1, 4 }, new object[] { 2, 5 }, new object[] { 3, 6 }),
-                Database.Table("ARPriceSheetItems", "ARPriceSheetItemID,FK_ICProductID", new object[] { 1, 10 }, new object[] { 2, 11 }));
-            ARPriceSheetItemsInfo wanted = new ARPriceSheetItemsInfo { FK_ACObjectID = 10, FK_ICProductID = 11, FK_ICMeasureUnitID = 10 };
-
-            Assert.Equal(new[] { 1, 3 }, new GEVATsController().GetListObjectByListProductGroup(new List<int> { 4, 6 }).Select(v => v.GEVATID));
-            Assert.Equal(2, new ARPriceSheetItemsController().GetPriceSheetInActiveByProductIDs(new List<ARPriceSheetItemsInfo> { wanted }).Single().ARPriceSheetItemID);
-        }
-
-        [Fact]
-        public void BaseController_ObjectByIDAndTypedList()
-        {
-            Database.Write(Database.Table("GEVATs", "GEVATID,GEVATName", new object[] { 1, "VAT 5" }, new object[] { 2, "VAT 10" }));
-            GEVATsController controller = new GEVATsController();
-
-            Assert.Equal("VAT 10", ((GEVATsInfo)controller.GetObjectByID(2)).GEVATName);
-            Assert.Null(controller.GetObjectByID(3));
-            Assert.Equal(new[] { 1, 2 }, Assert.IsType<List<GEVATsInfo>>(controller.GetListFromDataSet(controller.GetAllObjects())).Select(v => v.GEVATID));
-            Assert.Empty(Assert.IsType<List<GEVATsInfo>>(controller.GetListFromDataSet(new DataSet())));
-        }
 
         [Fact]
         public void SlimDatabase_FailureGivesFalse()

@@ -68,18 +68,6 @@ namespace Program.Tests
             Assert.False(new STScreenPermissionsController().CheckPermissionDisplayModuleByUserGroupID(4, "Sales"));
         }
 
-        [Fact]
-        public void J23_IsInPeriodTrueInsideASpanFalseOutside()
-        {
-            List<HistoryTimeSpan> spans = new List<HistoryTimeSpan>
-            {
-                new HistoryTimeSpan(new DateTime(2024, 1, 1), new DateTime(2024, 1, 31)),
-                new HistoryTimeSpan(new DateTime(2024, 3, 1), new DateTime(2024, 3, 31))
-            };
-
-            Assert.True(new GEObjectHistoryController().IsInPeriod(spans, Day));
-            Assert.False(new GEObjectHistoryController().IsInPeriod(spans, new DateTime(2024, 2, 10)));
-        }
 
         [Fact]
         public void J24_ValidationGivesTheMessagesForEmptyAndTooLongFields()
@@ -136,7 +124,7 @@ namespace Program.Tests
         }
 
         [Fact]
-        public void HistoryPeriodBoundsAreInclusiveToTheTick()
+        public void J23_HistoryPeriodBoundsAreInclusiveToTheTick()
         {
             GEObjectHistoryController controller = new GEObjectHistoryController();
             List<HistoryTimeSpan> january = new List<HistoryTimeSpan> { new HistoryTimeSpan(new DateTime(2024, 1, 1), new DateTime(2024, 1, 31)) };

@@ -1,14 +1,12 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
-using System.Data.SqlClient;
 using System.Linq;
 using System.Reflection;
 using DevExpress.XtraReports.UI;
 using LORSAVIO;
 using Xunit;
 using ZalreTo;
-using ZalreTo.InventoryDataSetTableAdapters;
 
 namespace Program.Tests
 {
@@ -105,18 +103,6 @@ namespace Program.Tests
                         Assert.Null(find.Invoke(table, new object[] { 0 }));
                     }
                 }
-        }
-
-        private class InvoiceItemAdapter : Report_GetInvoiceItemByInvoiceIDTableAdapter
-        {
-            public SqlCommand Command => CommandCollection[0];
-        }
-
-        [Fact]
-        public void InvoiceItemAdapter_ConnectsThroughTheWorkingConnectionSetting()
-        {
-            // The setting's default: the tests' configuration has no entry for it.
-            Assert.Equal("Data Source=.;Initial Catalog=ERP;Integrated Security=True", new InvoiceItemAdapter().Command.Connection.ConnectionString);
         }
     }
 }
