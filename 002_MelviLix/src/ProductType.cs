@@ -10,8 +10,6 @@ namespace MelviLix
 
         Carcass,
 
-        Detail,
-
         ExpensesProduct,
 
         KVU,
@@ -27,8 +25,6 @@ namespace MelviLix
         Other,
 
         PPE,
-
-        Print,
 
         ProductionMaterial,
 

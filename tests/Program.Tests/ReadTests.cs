@@ -120,6 +120,32 @@ namespace Program.Tests
             Assert.False(permissions.CheckCompletePermissionByUserGroupID(3, "ARSaleOrder", "ARSaleOrders", "ARSaleOrderID", 1));
         }
 
+        [Fact]
+        public void ReceiptItems_ReadAndUpdateByTheIdsColumn()
+        {
+            Database.Write(Database.Table("ICReceiptItems", "ICReceiptItemID,ICReceiptItemProductQty",
+                new object[] { 1, 5m }, new object[] { 2, 6m }));
+            ICReceiptItemsController controller = new ICReceiptItemsController();
+
+            ICReceiptItemsInfo item = (ICReceiptItemsInfo)controller.GetObjectByID(2);
+            item.ICReceiptItemProductQty = 9m;
+
+            Assert.Equal(2, item.Id);
+            Assert.Equal(1, controller.UpdateObject(item));
+            Assert.Equal(new[] { 5m, 9m }, Database.Read("ICReceiptItems").Rows.Cast<DataRow>().Select(r => (decimal)r["ICReceiptItemProductQty"]));
+        }
+
+        [Fact]
+        public void OutputParameters_AMissingNameIsAnError()
+        {
+            // Every caller reads only the names it added, so only a direct call shows this.
+            TalraNo.DALBaseProvider dal = new TalraNo.DALBaseProvider();
+            System.Data.Common.DbCommand command = dal.GetStoredProcedureCommand("ARCustomers_GetCustomerOrderSummary");
+            dal.AddParameter(command, "TotalOrderAmount", DbType.Decimal, ParameterDirection.Output, null);
+
+            Assert.Null(dal.GetParameterValue(command, "TotalOrderAmount"));
+            Assert.Contains("@TotalOrdrAmount", Assert.Throws<System.ArgumentException>(() => dal.GetParameterValue(command, "TotalOrdrAmount")).Message);
+        }
 
         [Fact]
         public void SqlText_NotEqualTopDescendingQuotesAndNoRow()

@@ -3,8 +3,6 @@ using System;
 namespace TalraNo
 {
     // Marks that describe how a business object maps to its table and how screens show it.
-    // Inside namespace TalraNo System.Attribute is written in full, since the code names a
-    // namespace TalraNo.Attribute.
 
     public enum Storable { DOES_NOT_CARE, NOT_NULL }
 

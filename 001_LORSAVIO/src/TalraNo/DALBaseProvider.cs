@@ -118,7 +118,8 @@ namespace TalraNo
         }
 
         /// <summary>
-        /// The parameter's value after the command has run; null for a DB null.
+        /// The parameter's value after the command has run; null for a DB null. A name that the
+        /// command doesn't hold is an error.
         /// </summary>
         public object GetParameterValue(DbCommand command, string name)
         {
@@ -127,7 +128,7 @@ namespace TalraNo
                 if (parameter.ParameterName == "@" + name)
                     return parameter.Value == DBNull.Value ? null : parameter.Value;
             }
-            return null;
+            throw new ArgumentException("The command has no parameter @" + name + ".", "name");
         }
 
         public DataSet GetDataSet(DbCommand command)
@@ -214,7 +215,7 @@ namespace TalraNo
                 Type type = Nullable.GetUnderlyingType(property.PropertyType) ?? property.PropertyType;
                 if ((type.IsPrimitive || type == typeof(string) || type == typeof(decimal) || type == typeof(DateTime) || type == typeof(Guid))
                     && property.GetIndexParameters().Length == 0 && typeof(BusinessObject).GetProperty(property.Name) == null)
-                    AddValue(command, "@" + property.Name, property.GetValue(obj, null));
+                    AddValue(command, "@" + SqlDatabaseHelper.GetColumnName(property), property.GetValue(obj, null));
             }
             return Run(command, c => c.ExecuteNonQuery());
         }

@@ -8,18 +8,28 @@ namespace TalraNo
     public static class SqlDatabaseHelper
     {
         /// <summary>
-        /// A new object of the type with each writable property filled from the column of the same
-        /// name; DB nulls and columns with no such property are skipped.
+        /// The column a property maps to: the name in its Column (DataAnnotations) or DBColumn
+        /// attribute, else its own name.
+        /// </summary>
+        internal static string GetColumnName(PropertyInfo property)
+        {
+            return property.GetCustomAttribute<System.ComponentModel.DataAnnotations.Schema.ColumnAttribute>()?.Name
+                ?? property.GetCustomAttribute<DBColumnAttribute>()?.Name ?? property.Name;
+        }
+
+        /// <summary>
+        /// A new object of the type with each writable property filled from its column (see
+        /// GetColumnName); DB nulls and columns with no such property are skipped.
         /// </summary>
         public static object GetObjectFromDataRow(DataRow row, Type type)
         {
             object obj = Activator.CreateInstance(type);
-            foreach (DataColumn column in row.Table.Columns)
+            foreach (PropertyInfo property in type.GetProperties())
             {
-                PropertyInfo property = type.GetProperty(column.ColumnName);
-                object value = row[column];
-                if (property == null || !property.CanWrite || value == DBNull.Value)
+                string column = GetColumnName(property);
+                if (!property.CanWrite || !row.Table.Columns.Contains(column) || row.IsNull(column))
                     continue;
+                object value = row[column];
                 Type propertyType = Nullable.GetUnderlyingType(property.PropertyType) ?? property.PropertyType;
                 if (!propertyType.IsInstanceOfType(value))
                     value = propertyType.IsEnum ? Enum.Parse(propertyType, value.ToString()) : Convert.ChangeType(value, propertyType, CultureInfo.InvariantCulture);
