@@ -8,7 +8,8 @@ namespace Example
 {
     /// <summary>
     /// Does the ERP screens' part: loads the company, reads a bank transaction, spells its amount,
-    /// lists its items and prints the payment order over them. Usage: Example [transactionID] [output]
+    /// lists its items and prints the payment order over them, with the amount and its words.
+    /// Usage: Example [transactionID] [output]
     /// </summary>
     public static class Program
     {
@@ -28,7 +29,8 @@ namespace Example
                 return;
             }
             Console.WriteLine("Bank transaction " + transaction.ACBankTransactionNo + ": " + transaction.ACBankTransactionExchangeAmount.ToString("n0"));
-            Console.WriteLine("In words: " + ACBankTransactionsController.ReadAmount(transaction.ACBankTransactionExchangeAmount.ToString(), transaction.FK_GECurrencyID, transaction.FK_GECurrencyID));
+            string words = ACBankTransactionsController.ReadAmount(transaction.ACBankTransactionExchangeAmount.ToString(), transaction.FK_GECurrencyID, transaction.FK_GECurrencyID);
+            Console.WriteLine("In words: " + words);
 
             List<ACBankTransactionItemsInfo> items = new ACBankTransactionItemsController().GetItemsByTransactionID(transactionID);
             foreach (ACBankTransactionItemsInfo item in items)
@@ -36,6 +38,9 @@ namespace Example
 
             RPPaymentOrder report = new RPPaymentOrder();
             report.DataSource = items;
+            // The order keeps its amount labels private; the screens fill them by name.
+            report.FindControl("rp_xrlTotalAmount", true).Text = transaction.ACBankTransactionExchangeAmount.ToString("n0");
+            report.FindControl("xr_lblReadAmount", true).Text = words;
             report.ExportToText(output);
             Console.WriteLine("Payment order printed to " + output + ":");
             Console.WriteLine(System.IO.File.ReadAllText(output));

@@ -209,6 +209,7 @@ namespace ZalreTo
             xrTableCell8.StylePriority.UsePadding = false;
             xrTableCell8.StylePriority.UseTextAlignment = false;
             xrTableCell8.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+            xrTableCell8.TextFormatString = "{0:#}";
             xrTableCell8.Weight = 0.8934244536797009D;
             xrTableCell8.BeforePrint += new System.Drawing.Printing.PrintEventHandler(this.xrTableCellQty_BeforePrint);
             // 
@@ -619,6 +620,7 @@ namespace ZalreTo
             xr_lblSumProductQty.StylePriority.UseTextAlignment = false;
             xr_lblSumProductQty.Text = "sumQty";
             xr_lblSumProductQty.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+            xr_lblSumProductQty.TextFormatString = "{0:#}";
 
             xr_lblSumProductQty.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] { new DevExpress.XtraReports.UI.XRBinding("Text", null, "ICShipmentItemProductQty") });
             xr_lblSumProductQty.Summary = new DevExpress.XtraReports.UI.XRSummary { Running = DevExpress.XtraReports.UI.SummaryRunning.Report };

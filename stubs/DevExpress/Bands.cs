@@ -63,11 +63,14 @@ namespace DevExpress.XtraReports.UI
         public string FieldName { get; }
     }
 
-    /// <summary>Bands printed over the rows of DataSource (a list, or a BindingSource over one).</summary>
+    /// <summary>Bands printed over the rows of DataSource: a list, a BindingSource, a DataTable, or a DataSet
+    /// with DataMember naming its table.</summary>
     public class XtraReportBase : Band
     {
         public List<Band> Bands { get; } = new List<Band>();
         public object DataSource { get; set; }
+        public string DataMember { get; set; }
+        internal override IEnumerable<XRControl> Items => Bands;
 
         internal IList rows;
         internal int row, pageStart;

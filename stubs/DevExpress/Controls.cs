@@ -1,6 +1,7 @@
 // A plain stand-in for DevExpress XtraReports so the reports run here: the report controls.
 // Layout properties are plain storage; Text, Visible, DataBindings, ExpressionBindings, Summary and
 // BeforePrint are what XtraReport.ExportToText prints from.
+using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
@@ -39,7 +40,8 @@ namespace DevExpress.XtraReports.UI
         public List<FormattingRule> FormattingRules { get; } = new List<FormattingRule>();
         public List<XRControl> Controls { get; } = new List<XRControl>();
 
-        /// <summary>Raised as the control prints, after its bindings have set its Text.</summary>
+        /// <summary>Raised as the control prints, after its bindings have set its Text and before its summary
+        /// and TextFormatString apply.</summary>
         public event PrintEventHandler BeforePrint;
 
         /// <summary>The controls printed inside this one.</summary>
@@ -51,6 +53,15 @@ namespace DevExpress.XtraReports.UI
             var e = new PrintEventArgs();
             BeforePrint?.Invoke(this, e);
             return !e.Cancel && Visible;
+        }
+
+        /// <summary>The control named <paramref name="name"/> inside this one (a report's bands and theirs), or null.</summary>
+        public XRControl FindControl(string name, bool ignoreCase)
+        {
+            foreach (var c in Items)
+                if (string.Equals(c.Name, name, ignoreCase ? StringComparison.OrdinalIgnoreCase : StringComparison.Ordinal)) return c;
+                else if (c.FindControl(name, ignoreCase) is XRControl found) return found;
+            return null;
         }
 
         public void BeginInit() { }

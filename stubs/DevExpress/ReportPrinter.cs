@@ -1,11 +1,13 @@
 // A plain stand-in for DevExpress XtraReports so the reports run here: prints a report as text.
 // For each row of a report's DataSource the group headers, the detail band and the detail-report
-// bands print; each printing control gets its bindings from the current row, then its BeforePrint.
+// bands print; each printing control gets its bindings from the current row, then its BeforePrint, then
+// its summary and TextFormatString as it is drawn.
 // Pages start at the report's start and at PageBreak bands only (no page layout by height).
 using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
+using System.Data;
 using System.Drawing;
 using System.Globalization;
 using System.IO;
@@ -34,8 +36,7 @@ namespace DevExpress.XtraReports.UI
 
         void Walk(XtraReportBase r)
         {
-            var ds = r.DataSource;
-            r.rows = ds as IList ?? (ds as IEnumerable)?.Cast<object>().ToList() ?? (IList)(r == report ? new object[1] : null);
+            r.rows = Rows(r.DataSource, r.DataMember) ?? (r == report ? new object[1] : null);
             int n = r.rows?.Count ?? 0;
             if (n == 0 && r != report) return;
             scopes.Add(r);
@@ -103,22 +104,35 @@ namespace DevExpress.XtraReports.UI
 
         static IEnumerable<XRControl> Sorted(IEnumerable<XRControl> cs) => cs.OrderBy(c => c.LocationFloat.Y).ThenBy(c => c.LocationFloat.X);
 
+        /// <summary>Bound values are fetched into Text before BeforePrint; when the control is drawn its summary
+        /// is computed, and TextFormatString formats its value unless a handler set another Text.</summary>
         void Emit(XtraReportBase r, Band b, XRControl c, List<string> texts)
         {
-            foreach (var x in c.DataBindings)
-                Set(c, x.PropertyName, Value(r, b, c, x.DataSource, x.DataMember), x.FormatString ?? c.TextFormatString);
-            foreach (var x in c.ExpressionBindings)
-                Set(c, x.PropertyName, Value(r, b, c, null, x.Expression.Substring(x.Expression.IndexOf('[') + 1).TrimEnd(')', ']')), c.TextFormatString);
+            var sum = (c as XRLabel)?.Summary;
+            if (sum?.Running == SummaryRunning.None) sum = null;
+            List<(string Property, object Source, string Member, string Format)> bindings = c.DataBindings.Select(x => (x.PropertyName, x.DataSource, x.DataMember, x.FormatString))
+                .Concat(c.ExpressionBindings.Select(x => (x.PropertyName, (object)null, x.Expression.Substring(x.Expression.IndexOf('[') + 1).TrimEnd(')', ']'), (string)null))).ToList();
+            object value = null;
+            string fetched = null;
+            foreach (var (property, source, member, format) in bindings.Where(x => sum == null || x.Property != "Text"))
+            {
+                var v = Value(r, source, member);
+                if (format != null) v = string.Format(format, v);
+                if (property == "Text") fetched = c.Text = Convert.ToString(value = v);
+                else Set(c, property, v);
+            }
             if (c is XRPageInfo p) p.Text = string.Format(p.TextFormatString ?? "{0}", p.PageInfo == PageInfo.None ? "" : (object)page);
             if (!c.OnBeforePrint()) return;
+            var summed = bindings.FirstOrDefault(x => sum != null && x.Property == "Text");
+            if (summed.Member != null) c.Text = string.Format(c.TextFormatString ?? "{0}", Summary(r, b, sum, summed.Source, summed.Member));
+            else if (fetched != null && c.Text == fetched && c.TextFormatString != null) c.Text = string.Format(c.TextFormatString, value);
             if (c is XRLabel) texts.Add((c.Text ?? "").Replace("\r\n", " ").Replace('\n', ' '));
             foreach (var k in Sorted(c.Items)) Emit(r, b, k, texts);
         }
 
-        static void Set(XRControl c, string property, object value, string format)
+        static void Set(XRControl c, string property, object value)
         {
-            if (property == "Text") c.Text = format == null ? Convert.ToString(value) : string.Format(format, value);
-            else if (c is XRPictureBox p && property == "ImageUrl") p.ImageUrl = Convert.ToString(value);
+            if (c is XRPictureBox p && property == "ImageUrl") p.ImageUrl = Convert.ToString(value);
             else if (c is XRPictureBox q && property == "ImageSource")
             {
                 var image = value as Image ?? (value is byte[] b ? Image.FromStream(new MemoryStream(b)) : null);
@@ -126,14 +140,31 @@ namespace DevExpress.XtraReports.UI
             }
         }
 
-        /// <summary>The field's value in the current row of the scope printing <paramref name="source"/>
-        /// (null: band <paramref name="b"/>'s scope <paramref name="r"/>), or the control's summary of it.</summary>
-        object Value(XtraReportBase r, Band b, XRControl c, object source, string member)
+        /// <summary>The rows of a data source: a list, a DataTable or another IListSource, or with a DataSet the
+        /// table that <paramref name="member"/> names first.</summary>
+        static IList Rows(object source, string member)
         {
-            var s = source == null ? r : scopes.LastOrDefault(x => x.DataSource == source);
-            if (s == null) return Field((source as IList)?.Count > 0 ? ((IList)source)[0] : null, member);
-            var sum = (c as XRLabel)?.Summary;
-            if (sum == null || sum.Running == SummaryRunning.None) return Field(s.GetCurrentRow(), member);
+            if (source is DataSet set && !string.IsNullOrEmpty(member)) source = set.Tables[member.Split('.')[0]];
+            source = (source as IListSource)?.GetList() ?? source;
+            return source as IList ?? (source as IEnumerable)?.Cast<object>().ToList();
+        }
+
+        /// <summary>The scope printing <paramref name="source"/> (null: the band's scope <paramref name="r"/>).</summary>
+        XtraReportBase Scope(XtraReportBase r, object source) => source == null ? r : scopes.LastOrDefault(x => x.DataSource == source);
+
+        /// <summary>The field's value in the current row of the scope printing <paramref name="source"/>, or
+        /// in its first row when no scope prints it.</summary>
+        object Value(XtraReportBase r, object source, string member)
+        {
+            var s = Scope(r, source);
+            return Field(s != null ? s.GetCurrentRow() : Rows(source, member)?.Cast<object>().FirstOrDefault(), member);
+        }
+
+        /// <summary>The control's summary of the field over its running scope, in band <paramref name="b"/>.</summary>
+        object Summary(XtraReportBase r, Band b, XRSummary sum, object source, string member)
+        {
+            var s = Scope(r, source);
+            if (s == null) return Value(r, source, member);
             bool whole = !(b is DetailBand) || sum.Func == SummaryFunc.Percentage;
             int i = s.row, from = 0, to = whole ? s.rows.Count - 1 : i;
             if (sum.Running == SummaryRunning.Group && s == r)

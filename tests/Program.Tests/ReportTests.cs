@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using DevExpress.XtraReports.UI;
@@ -28,6 +29,31 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void Start_PrintsThePaymentOrderWithTheAmountInFiguresAndWords()
+        {
+            Database.Write(Database.Table("CSCompanys", "CSCompanyID,CSCompanyLogo", new object[] { 1, "logo.png" }),
+                Database.Table("GECurrencies", "GECurrencyID,GECurrencyDesc", new object[] { 1, "đồng" }),
+                Database.Table("ACBankTransactions", "ACBankTransactionID,ACBankTransactionNo,FK_GECurrencyID,ACBankTransactionExchangeAmount", new object[] { 1, "UNC-1", 1, 1500000m }),
+                Database.Table("ACBankTransactionItems", "ACBankTransactionItemID,FK_ACBankTransactionID,ACBankTransactionNo", new object[] { 1, 1, "UNC-1" }));
+            string output = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "RPPaymentOrder.txt");
+
+            Example.Program.Main(new[] { "1", output });
+
+            Assert.EndsWith("| Số tiền bằng số |  | 1,500,000 | Số tiền bằng chữ : | Một triệu năm trăm ngàn đồng", File.ReadAllLines(output)[1]);
+        }
+
+        [Fact]
+        public void Contract_PrintsTheRowsOfTheControllersTableOrDataSet()
+        {
+            Database.Write(Database.Table("HREmployeeContracts", "HREmployeeContractID,FK_HREmployeeID,HREmployeeContractSalary",
+                new object[] { 1, 5, 7000000m }, new object[] { 2, 5, 9000000m }, new object[] { 3, 6, 1m }));
+            DataSet contracts = new HREmployeeContractsController().GetAllDataByForeignColumn("FK_HREmployeeID", 5);
+
+            foreach (RPHD12M report in new[] { new RPHD12M { DataSource = contracts.Tables[0] }, new RPHD12M { DataSource = contracts, DataMember = contracts.Tables[0].TableName } })
+                Assert.Collection(Lines(report).Where(l => l.StartsWith("Detail")), l => Assert.Contains("7000000", l), l => Assert.Contains("9000000", l));
+        }
+
+        [Fact]
         public void PayRollCard_PrintsZeroAmountsAsADash()
         {
             RP_PayRollCard card = new RP_PayRollCard();
@@ -48,7 +74,7 @@ namespace Program.Tests
             Lines(new RP_MaterialShipmentA5Group { DataSource = quantities.Select(q => new ICShipmentItemsInfo { ICShipmentItemProductQty = q }).ToList() });
 
         [Fact]
-        public void MaterialShipment_QuantitiesN3ForFractionsN0ForWholeNumbersAndTheTotal()
+        public void MaterialShipment_QuantitiesN3ForFractionsN0ForWholeNumbersAndTheTotalWhole()
         {
             BOSApp.CurrentCompanyInfo = new CSCompanysInfo();
 
@@ -56,7 +82,7 @@ namespace Program.Tests
 
             Assert.Contains("| 2.500 |", fractional[3]);
             Assert.Contains("| 1,200 |", fractional[4]);
-            Assert.StartsWith("ReportFooter: Tổng cộng: | 1,202.500 |", fractional[5]);
+            Assert.StartsWith("ReportFooter: Tổng cộng: | 1203 |", fractional[5]);
             Assert.StartsWith("ReportFooter: Tổng cộng: | 3 |", whole[5]);
         }
 
