@@ -1,5 +1,4 @@
 using System;
-using DevExpress.XtraReports.UI;
 
 namespace ZalreTo
 {
@@ -21,73 +20,233 @@ namespace ZalreTo
         private void InitializeComponent()
         {
             components = new System.ComponentModel.Container();
-            Detail = new DetailBand { Name = "Detail" };
-            TopMargin = new TopMarginBand { Name = "TopMargin" };
-            BottomMargin = new BottomMarginBand { Name = "BottomMargin" };
-            PageHeader = new PageHeaderBand { Name = "PageHeader" };
-            ReportHeader = new ReportHeaderBand { Name = "ReportHeader" };
-            GroupHeader = new GroupHeaderBand { Name = "GroupHeader" };
-            GroupHeader3 = new GroupHeaderBand { Name = "GroupHeader3" };
-            ReportFooter = new ReportFooterBand { Name = "ReportFooter" };
-            PageFooter = new PageFooterBand { Name = "PageFooter" };
-            SemiProduct = new DetailReportBand { Name = "SemiProduct" };
-            Detail2 = new DetailBand { Name = "Detail2" };
-            ReportHeader1 = new ReportHeaderBand { Name = "ReportHeader1" };
-            bindingSource6 = new System.Windows.Forms.BindingSource(components) { DataSource = typeof(LORSAVIO.MMBatchProductProductionNormItemsInfo) };
-            bindingSource7 = new System.Windows.Forms.BindingSource(components) { DataSource = typeof(LORSAVIO.MMBatchProductProductionNormItemsInfo) };
-            bindingSource8 = new System.Windows.Forms.BindingSource(components) { DataSource = typeof(LORSAVIO.MMBatchProductProductionNormItemsInfo) };
-            xrTable4 = new XRTable { Name = "xrTable4" };
-            xrTableRow3 = new XRTableRow { Name = "xrTableRow3" };
-            xrTableCell1 = new XRTableCell { Name = "xrTableCell1" };
-            xrTableCell2 = new XRTableCell { Name = "xrTableCell2" };
-            xrTableCell3 = new XRTableCell { Name = "xrTableCell3" };
-            xr_tbcProductThick1 = new XRTableCell { Name = "xr_tbcProductThick1" };
-            xr_tblProductWidth1 = new XRTableCell { Name = "xr_tblProductWidth1" };
-            xr_tbcProductLenght1 = new XRTableCell { Name = "xr_tbcProductLenght1" };
-            xr_tblProductJouDesc1 = new XRTableCell { Name = "xr_tblProductJouDesc1" };
-            xrTableCell8 = new XRTableCell { Name = "xrTableCell8" };
-            xrTableCell9 = new XRTableCell { Name = "xrTableCell9" };
-            xrTableCell10 = new XRTableCell { Name = "xrTableCell10" };
-            xrTableCell11 = new XRTableCell { Name = "xrTableCell11" };
-            xrTableCell12 = new XRTableCell { Name = "xrTableCell12" };
-            xrTableCell13 = new XRTableCell { Name = "xrTableCell13" };
-            xrTableCell16 = new XRTableCell { Name = "xrTableCell16" };
-            xrTableCell41 = new XRTableCell { Name = "xrTableCell41" };
-            xrTableCell14 = new XRTableCell { Name = "xrTableCell14" };
-            xrTableCell15 = new XRTableCell { Name = "xrTableCell15" };
-            xrTableCell43 = new XRTableCell { Name = "xrTableCell43" };
-            xrTableCell44 = new XRTableCell { Name = "xrTableCell44" };
-            xrTableCell45 = new XRTableCell { Name = "xrTableCell45" };
-            xrPageInfo1 = new XRPageInfo { Name = "xrPageInfo1" };
-            logoCompany = new XRPictureBox { Name = "logoCompany" };
+            Detail = new DevExpress.XtraReports.UI.DetailBand();
+            TopMargin = new DevExpress.XtraReports.UI.TopMarginBand();
+            BottomMargin = new DevExpress.XtraReports.UI.BottomMarginBand();
+            PageHeader = new DevExpress.XtraReports.UI.PageHeaderBand();
+            ReportHeader = new DevExpress.XtraReports.UI.ReportHeaderBand();
+            GroupHeader = new DevExpress.XtraReports.UI.GroupHeaderBand();
+            GroupHeader3 = new DevExpress.XtraReports.UI.GroupHeaderBand();
+            ReportFooter = new DevExpress.XtraReports.UI.ReportFooterBand();
+            PageFooter = new DevExpress.XtraReports.UI.PageFooterBand();
+            xrPageInfo1 = new DevExpress.XtraReports.UI.XRPageInfo();
+            SemiProduct = new DevExpress.XtraReports.UI.DetailReportBand();
+            Detail2 = new DevExpress.XtraReports.UI.DetailBand();
+            xrTable4 = new DevExpress.XtraReports.UI.XRTable();
+            xrTableRow3 = new DevExpress.XtraReports.UI.XRTableRow();
+            xrTableCell1 = new DevExpress.XtraReports.UI.XRTableCell();
+            xrTableCell2 = new DevExpress.XtraReports.UI.XRTableCell();
+            xrTableCell3 = new DevExpress.XtraReports.UI.XRTableCell();
+            xr_tbcProductThick1 = new DevExpress.XtraReports.UI.XRTableCell();
+            xr_tblProductWidth1 = new DevExpress.XtraReports.UI.XRTableCell();
+            xr_tbcProductLenght1 = new DevExpress.XtraReports.UI.XRTableCell();
+            xr_tblProductJouDesc1 = new DevExpress.XtraReports.UI.XRTableCell();
+            xrTableCell8 = new DevExpress.XtraReports.UI.XRTableCell();
+            xrTableCell9 = new DevExpress.XtraReports.UI.XRTableCell();
+            xrTableCell10 = new DevExpress.XtraReports.UI.XRTableCell();
+            xrTableCell11 = new DevExpress.XtraReports.UI.XRTableCell();
+            xrTableCell12 = new DevExpress.XtraReports.UI.XRTableCell();
+            xrTableCell13 = new DevExpress.XtraReports.UI.XRTableCell();
+            xrTableCell16 = new DevExpress.XtraReports.UI.XRTableCell();
+            xrTableCell41 = new DevExpress.XtraReports.UI.XRTableCell();
+            xrTableCell14 = new DevExpress.XtraReports.UI.XRTableCell();
+            xrTableCell15 = new DevExpress.XtraReports.UI.XRTableCell();
+            xrTableCell43 = new DevExpress.XtraReports.UI.XRTableCell();
+            xrTableCell44 = new DevExpress.XtraReports.UI.XRTableCell();
+            xrTableCell45 = new DevExpress.XtraReports.UI.XRTableCell();
+            ReportHeader1 = new DevExpress.XtraReports.UI.ReportHeaderBand();
+            logoCompany = new DevExpress.XtraReports.UI.XRPictureBox();
+            bindingSource6 = new System.Windows.Forms.BindingSource(components);
+            bindingSource7 = new System.Windows.Forms.BindingSource(components);
+            bindingSource8 = new System.Windows.Forms.BindingSource(components);
+            ((System.ComponentModel.ISupportInitialize)(xrTable4)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(bindingSource6)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(bindingSource7)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(bindingSource8)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this)).BeginInit();
             // 
-            // semi-product rows
+            // Detail
             // 
-            xr_tbcProductThick1.DataBindings.Add(new XRBinding("Text", null, "MMBatchProductProductionNormItemProductHeight"));
-            xr_tblProductWidth1.DataBindings.Add(new XRBinding("Text", null, "MMBatchProductProductionNormItemProductWidth"));
-            xr_tbcProductLenght1.DataBindings.Add(new XRBinding("Text", null, "MMBatchProductProductionNormItemProductLength"));
-            xr_tblProductJouDesc1.DataBindings.Add(new XRBinding("Text", null, "MMBatchProductProductionNormItemProductJoinery"));
-            xrTableRow3.Cells.AddRange(new XRTableCell[] { xrTableCell1, xrTableCell2, xrTableCell3, xr_tbcProductThick1, xr_tblProductWidth1, xr_tbcProductLenght1, xr_tblProductJouDesc1, xrTableCell8, xrTableCell9, xrTableCell10, xrTableCell11, xrTableCell12, xrTableCell13, xrTableCell16, xrTableCell41, xrTableCell14, xrTableCell15, xrTableCell43, xrTableCell44, xrTableCell45 });
-            xrTable4.Rows.Add(xrTableRow3);
-            Detail2.Controls.Add(xrTable4);
-            PageFooter.Controls.Add(xrPageInfo1);
+            Detail.Name = "Detail";
+            Detail.BeforePrint += new System.Drawing.Printing.PrintEventHandler(this.Detail_BeforePrint);
             // 
-            // handlers
+            // TopMargin
             // 
-            Detail.BeforePrint += Detail_BeforePrint;
-            xrTable4.BeforePrint += xrTable4_BeforePrint;
-            xr_tbcProductThick1.BeforePrint += xr_tbcProductThick1_BeforePrint;
-            xr_tblProductWidth1.BeforePrint += xr_tblProductWidth1_BeforePrint;
-            xr_tbcProductLenght1.BeforePrint += xr_tbcProductLenght1_BeforePrint;
-            xrTableCell10.BeforePrint += xrTableCell10_BeforePrint;
-            xrTableCell15.BeforePrint += xrTableCell15_BeforePrint;
-            xrTableCell43.BeforePrint += xrTableCell43_BeforePrint;
+            TopMargin.Name = "TopMargin";
             // 
-            // bands and data
+            // BottomMargin
             // 
-            SemiProduct.Bands.AddRange(new Band[] { Detail2, ReportHeader1 });
+            BottomMargin.Name = "BottomMargin";
+            // 
+            // PageHeader
+            // 
+            PageHeader.Name = "PageHeader";
+            // 
+            // ReportHeader
+            // 
+            ReportHeader.Name = "ReportHeader";
+            // 
+            // GroupHeader
+            // 
+            GroupHeader.Name = "GroupHeader";
+            // 
+            // GroupHeader3
+            // 
+            GroupHeader3.Name = "GroupHeader3";
+            // 
+            // ReportFooter
+            // 
+            ReportFooter.Name = "ReportFooter";
+            // 
+            // PageFooter
+            // 
+            PageFooter.Controls.AddRange(new DevExpress.XtraReports.UI.XRControl[] { xrPageInfo1 });
+            PageFooter.Name = "PageFooter";
+            // 
+            // xrPageInfo1
+            // 
+            xrPageInfo1.Name = "xrPageInfo1";
+            // 
+            // SemiProduct
+            // 
+            SemiProduct.Bands.AddRange(new DevExpress.XtraReports.UI.Band[] { Detail2, ReportHeader1 });
             SemiProduct.DataSource = bindingSource6;
-            Bands.AddRange(new Band[] { Detail, TopMargin, BottomMargin, PageHeader, ReportHeader, GroupHeader, GroupHeader3, ReportFooter, PageFooter, SemiProduct });
+            SemiProduct.Name = "SemiProduct";
+            // 
+            // Detail2
+            // 
+            Detail2.Controls.AddRange(new DevExpress.XtraReports.UI.XRControl[] { xrTable4 });
+            Detail2.Name = "Detail2";
+            // 
+            // xrTable4
+            // 
+            xrTable4.Name = "xrTable4";
+            xrTable4.Rows.AddRange(new DevExpress.XtraReports.UI.XRTableRow[] { xrTableRow3 });
+            xrTable4.BeforePrint += new System.Drawing.Printing.PrintEventHandler(this.xrTable4_BeforePrint);
+            // 
+            // xrTableRow3
+            // 
+            xrTableRow3.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] { xrTableCell1, xrTableCell2, xrTableCell3, xr_tbcProductThick1, xr_tblProductWidth1, xr_tbcProductLenght1, xr_tblProductJouDesc1, xrTableCell8, xrTableCell9, xrTableCell10, xrTableCell11, xrTableCell12, xrTableCell13, xrTableCell16, xrTableCell41, xrTableCell14, xrTableCell15, xrTableCell43, xrTableCell44, xrTableCell45 });
+            xrTableRow3.Name = "xrTableRow3";
+            // 
+            // xrTableCell1
+            // 
+            xrTableCell1.Name = "xrTableCell1";
+            // 
+            // xrTableCell2
+            // 
+            xrTableCell2.Name = "xrTableCell2";
+            // 
+            // xrTableCell3
+            // 
+            xrTableCell3.Name = "xrTableCell3";
+            // 
+            // xr_tbcProductThick1
+            // 
+            xr_tbcProductThick1.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] { new DevExpress.XtraReports.UI.XRBinding("Text", null, "MMBatchProductProductionNormItemProductHeight") });
+            xr_tbcProductThick1.Name = "xr_tbcProductThick1";
+            xr_tbcProductThick1.BeforePrint += new System.Drawing.Printing.PrintEventHandler(this.xr_tbcProductThick1_BeforePrint);
+            // 
+            // xr_tblProductWidth1
+            // 
+            xr_tblProductWidth1.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] { new DevExpress.XtraReports.UI.XRBinding("Text", null, "MMBatchProductProductionNormItemProductWidth") });
+            xr_tblProductWidth1.Name = "xr_tblProductWidth1";
+            xr_tblProductWidth1.BeforePrint += new System.Drawing.Printing.PrintEventHandler(this.xr_tblProductWidth1_BeforePrint);
+            // 
+            // xr_tbcProductLenght1
+            // 
+            xr_tbcProductLenght1.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] { new DevExpress.XtraReports.UI.XRBinding("Text", null, "MMBatchProductProductionNormItemProductLength") });
+            xr_tbcProductLenght1.Name = "xr_tbcProductLenght1";
+            xr_tbcProductLenght1.BeforePrint += new System.Drawing.Printing.PrintEventHandler(this.xr_tbcProductLenght1_BeforePrint);
+            // 
+            // xr_tblProductJouDesc1
+            // 
+            xr_tblProductJouDesc1.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] { new DevExpress.XtraReports.UI.XRBinding("Text", null, "MMBatchProductProductionNormItemProductJoinery") });
+            xr_tblProductJouDesc1.Name = "xr_tblProductJouDesc1";
+            // 
+            // xrTableCell8
+            // 
+            xrTableCell8.Name = "xrTableCell8";
+            // 
+            // xrTableCell9
+            // 
+            xrTableCell9.Name = "xrTableCell9";
+            // 
+            // xrTableCell10
+            // 
+            xrTableCell10.Name = "xrTableCell10";
+            xrTableCell10.BeforePrint += new System.Drawing.Printing.PrintEventHandler(this.xrTableCell10_BeforePrint);
+            // 
+            // xrTableCell11
+            // 
+            xrTableCell11.Name = "xrTableCell11";
+            // 
+            // xrTableCell12
+            // 
+            xrTableCell12.Name = "xrTableCell12";
+            // 
+            // xrTableCell13
+            // 
+            xrTableCell13.Name = "xrTableCell13";
+            // 
+            // xrTableCell16
+            // 
+            xrTableCell16.Name = "xrTableCell16";
+            // 
+            // xrTableCell41
+            // 
+            xrTableCell41.Name = "xrTableCell41";
+            // 
+            // xrTableCell14
+            // 
+            xrTableCell14.Name = "xrTableCell14";
+            // 
+            // xrTableCell15
+            // 
+            xrTableCell15.Name = "xrTableCell15";
+            xrTableCell15.BeforePrint += new System.Drawing.Printing.PrintEventHandler(this.xrTableCell15_BeforePrint);
+            // 
+            // xrTableCell43
+            // 
+            xrTableCell43.Name = "xrTableCell43";
+            xrTableCell43.BeforePrint += new System.Drawing.Printing.PrintEventHandler(this.xrTableCell43_BeforePrint);
+            // 
+            // xrTableCell44
+            // 
+            xrTableCell44.Name = "xrTableCell44";
+            // 
+            // xrTableCell45
+            // 
+            xrTableCell45.Name = "xrTableCell45";
+            // 
+            // ReportHeader1
+            // 
+            ReportHeader1.Name = "ReportHeader1";
+            // 
+            // logoCompany
+            // 
+            logoCompany.Name = "logoCompany";
+            // 
+            // bindingSource6
+            // 
+            bindingSource6.DataSource = typeof(LORSAVIO.MMBatchProductProductionNormItemsInfo);
+            // 
+            // bindingSource7
+            // 
+            bindingSource7.DataSource = typeof(LORSAVIO.MMBatchProductProductionNormItemsInfo);
+            // 
+            // bindingSource8
+            // 
+            bindingSource8.DataSource = typeof(LORSAVIO.MMBatchProductProductionNormItemsInfo);
+            // 
+            // RPBatchProductExcelSemiProductM2
+            // 
+            Bands.AddRange(new DevExpress.XtraReports.UI.Band[] { Detail, TopMargin, BottomMargin, PageHeader, ReportHeader, GroupHeader, GroupHeader3, ReportFooter, PageFooter, SemiProduct });
+            ((System.ComponentModel.ISupportInitialize)(xrTable4)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(bindingSource6)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(bindingSource7)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(bindingSource8)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this)).EndInit();
         }
 
         private void xrTable4_BeforePrint(object sender, System.Drawing.Printing.PrintEventArgs e)
