@@ -94,7 +94,7 @@ namespace Program.Tests
             {
                 s.DataSource = new List<MMBatchProductProductionNormItemsInfo> { Item("S1", -2.5m), Item("S2", 3m), Item("S3", 0m) };
                 List<string> blocks = Watch(r, "xrTbcBlocks", c => c.Text + " " + c.ForeColor.Name);
-                Assert.Equal(new[] { "5 | 0.5 |  | - | - | -" }, Lines(r, "ReportFooter1"));
+                Assert.Equal(new[] { "5 | 0.5 |  | 0 | 0 | 0" }, Lines(r, "ReportFooter1"));
                 Assert.Equal(new[] { "(2.5) Red", "3 Black", "- Black" }, blocks);
             }
         }
