@@ -10,7 +10,13 @@ namespace SqlServerStandIn
 {
     public class StandInParameter : DbParameter
     {
-        public override DbType DbType { get; set; } = DbType.String;
+        private DbType? dbType;
+
+        public override DbType DbType
+        {
+            get => dbType ?? DbType.String;
+            set => dbType = value;
+        }
 
         public override ParameterDirection Direction { get; set; } = ParameterDirection.Input;
 
@@ -39,7 +45,29 @@ namespace SqlServerStandIn
 
         internal bool IsOutput => Direction == ParameterDirection.Output || Direction == ParameterDirection.InputOutput;
 
-        public override void ResetDbType() => DbType = DbType.String;
+        /// <summary>The .NET type of the DbType that the caller set; null when it set none.</summary>
+        internal Type Type
+        {
+            get
+            {
+                switch (dbType)
+                {
+                    case DbType.AnsiString: case DbType.AnsiStringFixedLength: case DbType.String: case DbType.StringFixedLength: return typeof(string);
+                    case DbType.Boolean: return typeof(bool);
+                    case DbType.Byte: return typeof(byte);
+                    case DbType.Int16: return typeof(short);
+                    case DbType.Int32: return typeof(int);
+                    case DbType.Int64: return typeof(long);
+                    case DbType.Decimal: case DbType.Currency: case DbType.VarNumeric: return typeof(decimal);
+                    case DbType.Double: return typeof(double);
+                    case DbType.Single: return typeof(float);
+                    case DbType.Date: case DbType.DateTime: case DbType.DateTime2: return typeof(DateTime);
+                    default: return null;
+                }
+            }
+        }
+
+        public override void ResetDbType() => dbType = null;
     }
 
     public class StandInParameterCollection : DbParameterCollection

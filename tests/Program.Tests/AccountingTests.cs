@@ -18,10 +18,14 @@ namespace Program.Tests
         {
             DataTable log = Database.Table("TransactionLoggers", "STTransactionObjectID,STTransactionObjectRefID,STTransactionErrorMessage");
             MMAllocationPlansController plans = new MMAllocationPlansController();
-            Database.Write(log, Database.Table("IC", "ICID", new object[] { 1 }));
+            Database.Write(log, Database.Table("MMAllocationPlanItems", "MMAllocationPlanItemID,FK_MMAllocationPlanID,MMAllocationPlanItemPostedStatus",
+                    new object[] { 3, 4, "New" }, new object[] { 5, 4, "New" }, new object[] { 7, 4, "New" }),
+                Database.Procedures(new[] { "IC_PostedMMAllocationPlanItems", "@ModuleName, @AllocationPlanID, @PlanItemIDs, @IsPosted",
+                    "UPDATE MMAllocationPlanItems SET MMAllocationPlanItemPostedStatus = 'Posted' WHERE FK_MMAllocationPlanID = @AllocationPlanID AND MMAllocationPlanItemID IN (SELECT ID FROM @PlanItemIDs)" }));
 
             plans.PostedItemTransactions("MM", 4, new List<int> { 3, 7 });
             Assert.Empty(Database.Read("TransactionLoggers").Rows);
+            Assert.Equal(new[] { "Posted", "New", "Posted" }, Database.Read("MMAllocationPlanItems").Rows.Cast<DataRow>().Select(r => (string)r["MMAllocationPlanItemPostedStatus"]));
 
             Database.Write(log.Clone());
             Exception error = Assert.Throws<Exception>(() => plans.PostedItemTransactions("MM", 4, new List<int> { 3, 7 }));
@@ -40,8 +44,9 @@ namespace Program.Tests
         [Fact]
         public void J10_SpellsTheAmountInVietnameseWords()
         {
-            Database.Write(Currency(new object[] { 1, "đồng" }), Database.Table("ACBankTransactions", "ACBankTransactionID,FK_GECurrencyID,ACDocumentEntryExchangeAmount",
-                new object[] { 1, 1, 1500m }));
+            Database.Write(Currency(new object[] { 1, "đồng" }), Database.Table("ACBankTransactions", "ACBankTransactionID,ACBankTransactionDate,FK_GECurrencyID,ACDocumentEntryExchangeAmount",
+                new object[] { 1, Date, 1, 1500m }), Database.Procedures(new[] { "ACBankTransactions_GetBankTransactionsForRP149", "@FromDate, @ToDate, @BankID",
+                "SELECT * FROM ACBankTransactions WHERE ACBankTransactionDate >= @FromDate AND ACBankTransactionDate <= @ToDate" }));
 
             ACBankTransactionsInfo transaction = Assert.Single(new ACBankTransactionsController().GetBankTransactionsForRP149(Date, Date, 0, 1));
 
@@ -85,39 +90,49 @@ namespace Program.Tests
             }
         }
 
-        // The stand-in's debit and credit procedures both return the first entry row (200), and
-        // the initial-balance procedure the first account row (500).
+        // Opening balances by account and branch; 131 and 331 each have a debit and a credit entry.
         private static void WriteLedger()
         {
+            const string Entries = "@AccountNo, @ContraryAccountNo, @ObjectID, @ObjectType, @CurrencyID, @BankID, @LocationID, @BranchID, @FromDate, @ToDate";
             Database.Write(
-                Database.Table("ACAccounts", "ACAccountID,ACAccountNo,ACAccountPostingRule,ACAccountInitialBalance",
-                    new object[] { 1, "131", "IncreasingByDebit", 500m }, new object[] { 2, "331", "IncreasingByCredit", 500m },
-                    new object[] { 3, "911", "", 500m }),
+                Database.Table("ACAccounts", "ACAccountID,ACAccountNo,ACAccountPostingRule",
+                    new object[] { 1, "131", "IncreasingByDebit" }, new object[] { 2, "331", "IncreasingByCredit" }, new object[] { 3, "911", "" }),
+                Database.Table("ACOpeningBalances", "ACAccountNo,FK_ACObjectID,ACAccountInitialBalance",
+                    new object[] { "131", 1, 300m }, new object[] { "131", 2, 200m }, new object[] { "131", 3, 100m }, new object[] { "331", 1, 400m }),
                 Database.Table("ACDocumentEntrys", "ACDocumentEntryID,ACDocumentEntryExchangeAmount,ACDocumentDebitAccount,ACDocumentCreditAccount",
-                    new object[] { 1, 200m, "131", "511" }, new object[] { 2, 300m, "642", "331" }, new object[] { 3, 90m, "642", "111" }),
-                Database.Table("BRBranchs", "BRBranchID,FK_GELocationID", new object[] { 1, 7 }, new object[] { 2, 7 }, new object[] { 3, 8 }));
+                    new object[] { 1, 200m, "131", "511" }, new object[] { 2, 300m, "642", "331" }, new object[] { 3, 50m, "331", "131" }, new object[] { 4, 90m, "642", "111" }),
+                Database.Table("BRBranchs", "BRBranchID,FK_GELocationID", new object[] { 1, 7 }, new object[] { 2, 7 }, new object[] { 3, 8 }),
+                Database.Procedures(
+                    new[] { "ACAccounts_GetAccountInitialBalance", "@AccountNo, @ObjectID, @ObjectType, @CurrencyID, @BankID, @BranchID, @LocationID",
+                        "SELECT SUM(ACAccountInitialBalance) AS ACAccountInitialBalance FROM ACOpeningBalances WHERE ACAccountNo = @AccountNo AND (FK_ACObjectID = @ObjectID OR @ObjectID IS NULL)" },
+                    new[] { "ACDocumentEntrys_GetAccountDebitAmount", Entries,
+                        "SELECT SUM(ACDocumentEntryExchangeAmount) AS ACDocumentEntryExchangeAmount FROM ACDocumentEntrys WHERE ACDocumentDebitAccount = @AccountNo" },
+                    new[] { "ACDocumentEntrys_GetAccountCreditAmount", Entries,
+                        "SELECT SUM(ACDocumentEntryExchangeAmount) AS ACDocumentEntryExchangeAmount FROM ACDocumentEntrys WHERE ACDocumentCreditAccount = @AccountNo" },
+                    new[] { "ACDocumentEntrys_GetOwingEntriesByDate", "@FromDate, @ToDate", "SELECT * FROM ACDocumentEntrys" }));
         }
 
         [Fact]
-        public void J11_BalanceIsOpeningPlusDebitsLessCredits()
-        {
-            WriteLedger();
-
-            Assert.Equal(500m, new ACAccountsController().GetAccountInitialBalance("131"));
-            Assert.Equal(500m + 200m - 200m, new ACDocumentEntrysController().GetAccountBalance("131", Date));
-        }
-
-        [Fact]
-        public void AccountBalance_PostingRulesAndLocationBranches()
+        public void J11_BalanceIsOpeningPlusDebitsLessCreditsByThePostingRule()
         {
             WriteLedger();
             ACDocumentEntrysController entries = new ACDocumentEntrysController();
 
-            Assert.Equal(500m + 200m - 200m, entries.GetAccountBalance("331", Date));
+            Assert.Equal(600m, new ACAccountsController().GetAccountInitialBalance("131"));
+            Assert.Equal(600m + 200m - 50m, entries.GetAccountBalance("131", Date));
+            Assert.Equal(400m + 300m - 50m, entries.GetAccountBalance("331", Date));
+        }
+
+        [Fact]
+        public void AccountBalance_NoPostingRuleNoAccountAndLocationBranches()
+        {
+            WriteLedger();
+            ACDocumentEntrysController entries = new ACDocumentEntrysController();
+
             Assert.Equal(0m, entries.GetAccountBalance("911", Date));
             Assert.Equal(0m, entries.GetAccountBalance("999", Date));
-            // Location 7 has two branches, each adding its initial balance.
-            Assert.Equal(2 * 500m, entries.GetAccountBalance("131", Date, null, 7, null));
+            // Location 7 has branches 1 and 2, each adding its opening balance.
+            Assert.Equal(300m + 200m + 200m - 50m, entries.GetAccountBalance("131", Date, null, 7, null));
         }
 
         [Fact]
@@ -127,8 +142,8 @@ namespace Program.Tests
 
             List<ACDocumentEntrysInfo> entries = new ACDocumentEntrysController().GetOwingEntriesByDate(null, Date);
 
-            Assert.Equal(new[] { true, false, false }, entries.Select(e => e.OwingByDebit));
-            Assert.Equal(new[] { false, true, false }, entries.Select(e => e.OwingByCredit));
+            Assert.Equal(new[] { true, false, true, false }, entries.Select(e => e.OwingByDebit));
+            Assert.Equal(new[] { false, true, true, false }, entries.Select(e => e.OwingByCredit));
         }
 
         // The procedures name the tables ARSaleOders and ARPaymentTimePayments.
@@ -138,8 +153,11 @@ namespace Program.Tests
                 Database.Table("ARSaleOders", "ARSaleOrderID,ARSaleOrderTotalAmount", new object[] { 1, 1000m }, new object[] { 2, 800m }),
                 Database.Table("ARPaymentTimePayments", "FK_ARSaleOrderID,ARCustomerPaymentTimePaymentTotalAmount",
                     new object[] { 1, 300m }, new object[] { 3, 50m }, new object[] { 1, 200m }, new object[] { 1, 100m }),
-                Database.Table("ARDocumentPayments", "ARDocumentPaymentID,ARCustomerPaymentNo,ARDocumentPaymentAmount", new object[] { 1, "DEP1", 10000000m }),
-                Database.Table("ARCustomerPayments", "TransferedDepositAmount,ARCustomerPaymentNo", new object[] { 4000000m, "DEP1" }));
+                Database.Table("ARDocumentPayments", "ARDocumentPaymentID,ARSaleOrderNo,ARCustomerPaymentNo,ARDocumentPaymentAmount", new object[] { 1, "SO1", "DEP1", 10000000m }),
+                Database.Table("ARCustomerPayments", "TransferedDepositAmount,ARCustomerPaymentNo",
+                    new object[] { 3000000m, "DEP1" }, new object[] { 500000m, "DEP2" }, new object[] { 1000000m, "DEP1" }),
+                Database.Procedures(new[] { "ARCustomerPayments_GetTransferedDepositAmountByASpecifiedDeposit", "@DepositNo",
+                    "SELECT SUM(TransferedDepositAmount) FROM ARCustomerPayments WHERE ARCustomerPaymentNo = @DepositNo" }));
         }
 
         [Fact]

@@ -33,6 +33,12 @@ namespace Program.Tests
             return table;
         }
 
+        /// <summary>
+        /// The stand-in's table of declared stored procedures: each row a name, its parameters in
+        /// order ("@A, @B") and its body in SQL text.
+        /// </summary>
+        public static DataTable Procedures(params string[][] rows) => Table("Procedures", "Name,Parameters,Body", rows);
+
         public static void Write(params DataTable[] tables)
         {
             DataSet data = new DataSet("Database");

@@ -18,7 +18,10 @@ namespace Program.Tests
                 Database.Table("ARSaleOrders", "ARSaleOrderID,ARSaleOrderNo,ARSaleOrderDate",
                     new object[] { 7, "SO7", new DateTime(2024, 1, 2) }, new object[] { 5, "SO5", new DateTime(2024, 1, 1) },
                     new object[] { null, "SOX", new DateTime(2024, 1, 3) }),
-                Database.Table("ACDocuments", "ACDocumentID,ACDocumentNo", new object[] { 1, "D1" }));
+                Database.Table("ACDocuments", "ACDocumentID,ACDocumentNo", new object[] { 1, "D1" }),
+                Database.Procedures(
+                    new[] { "ARSaleOrders_GetSaleOrdersDataset", "@SaleOrderNo, @CustomerID, @BranchID, @EmployeeID, @SellerID, @SaleOrderType, @DateFrom, @DateTo", "SELECT * FROM ARSaleOrders" },
+                    new[] { "ACDocuments_GetDocumentListBySomeCriteria", "@DocumentNo, @DocumentTypeID, @EmployeeID, @BranchID, @DateFrom, @DateTo", "SELECT * FROM ACDocuments" }));
 
             DataSet orders = new ARSaleOrdersController().GetSaleOrderListDataSetByListOfBranchID(null, null, null, null, null, null, null, null, Branches(1, 2));
             DataSet documents = new ACDocumentsController().GetDocumentListDataSetByListOfBranchID(null, null, null, null, null, Branches(1, 2));
@@ -28,12 +31,17 @@ namespace Program.Tests
             Assert.Equal(2, documents.Tables[0].Rows.Count);
         }
 
+        // The items the user may see; here every item.
+        private static string[] ByUserPermission(string table, string verb, string more = "") =>
+            new[] { table + "_" + verb, "@UserID, @ModuleName, @DataViewPermissionType" + more, "SELECT * FROM " + table };
+
         [Fact]
         public void J15_RemainingQuantityToOrder()
         {
             Database.Write(Database.Table("APProposalItems",
                 "APProposalItemID,APProposalItemProductQty,APProposalItemPurchaseOrderQty,APPurchaseOrderItemProductQty,APProposalItemWoodQty,APProposalItemPurchaseOrderWoodQty,APPurchaseOrderItemWoodQty,ICProductType",
-                new object[] { 1, 10m, 3m, 2m, 2m, 0.5m, 0.25m, "Machine" }));
+                new object[] { 1, 10m, 3m, 2m, 2m, 0.5m, 0.25m, "Machine" }),
+                Database.Procedures(ByUserPermission("APProposalItems", "GetAllApprovedProposalItemsByUserPermission")));
 
             APProposalItemsInfo item = new APProposalItemsController().GetAllApprovedProposalItemsByUserPermission(1, "AP", "All").Single();
 
@@ -58,12 +66,16 @@ namespace Program.Tests
             Assert.Equal(0, stock.GetStockQuantityByMAProductIDAndMAStockID(7, 2));
         }
 
+        private static DataTable NextNumbers() => Database.Procedures(
+            new[] { "ICProducts_GetNextNoForGroupOrPieceSemiProduct", "@ProductNo, @LengthNo", "SELECT ICProductNo FROM ICProducts WHERE ICProductNo LIKE @ProductNo + '.%'" },
+            new[] { "MMPrintRoutings_GetBarcodeMax", "", "SELECT MAX(MMPrintRoutingBarcode) AS MMPrintRoutingBarcode FROM MMPrintRoutings" });
+
         [Fact]
         public void J17_NextProductAndBarcodeNumbers()
         {
-            Database.Write(
-                Database.Table("ICProducts", "ICProductID,ICProductNo", new object[] { 1, "SP01.03" }, new object[] { 2, "SP01.11" }),
-                Database.Table("MMPrintRoutings", "MMPrintRoutingID,MMPrintRoutingBarcode", new object[] { 1, "000457" }));
+            Database.Write(NextNumbers(),
+                Database.Table("ICProducts", "ICProductID,ICProductNo", new object[] { 1, "SP01.03" }, new object[] { 2, "SP01.11" }, new object[] { 3, "SP02.15" }),
+                Database.Table("MMPrintRoutings", "MMPrintRoutingID,MMPrintRoutingBarcode", new object[] { 1, "000099" }, new object[] { 2, "000457" }));
 
             Assert.Equal("SP01.12", new ICProductsController().GetNextNoForGroupOrPieceSemiProduct("SP01"));
             Assert.Equal(457, new MMPrintRoutingsController().GetBarcodeMax());
@@ -73,7 +85,8 @@ namespace Program.Tests
         public void J18_OrdersOperationsChildrenFirstIntoADataTable()
         {
             Database.Write(Database.Table("MMOperations", "MMOperationID,MMOperationParentID,MMOperationOrder",
-                new object[] { 1, 0, 2 }, new object[] { 2, 0, 1 }, new object[] { 3, 1, 2 }, new object[] { 4, 1, 1 }, new object[] { 5, 2, 1 }));
+                new object[] { 1, 0, 2 }, new object[] { 2, 0, 1 }, new object[] { 3, 1, 2 }, new object[] { 4, 1, 1 }, new object[] { 5, 2, 1 }),
+                Database.Procedures(new[] { "MMOperations_GetAllAliveOperation", "@BranchID", "SELECT * FROM MMOperations" }));
 
             DataTable table = new MMOperationsController().GetDataSetOperationAndSortPeriod(1).Tables[0];
 
@@ -90,7 +103,11 @@ namespace Program.Tests
                     "MMOperationDetailPlanItemChildID,MMOperationDetailPlanItemChildPlanProductQty,MMOperationDetailPlanItemChildCancelQty,ReceiptedQty,MMOperationDetailPlanItemChildProductHeight,MMOperationDetailPlanItemChildProductWidth,MMOperationDetailPlanItemChildProductLength",
                     new object[] { 1, 200m, 50m, 75m, 2000m, 100m, 50m }, new object[] { 2, 100m, 100m, 40m, 0m, 0m, 0m }),
                 Database.Table("MMBatchProductItems", "MMBatchProductItemID,SLSPKeHoach,SLSPDaDongGoi,MMProductionNormProductLoadCont20DC",
-                    new object[] { 1, 10m, 8m, "3/1" }));
+                    new object[] { 1, 10m, 8m, "3/1" }),
+                Database.Procedures(
+                    new[] { "MMBatchProductProductionNormItems_GetSynchronousOperationDetailPlanData", "@BatchProductID, @DetailPlanID, @FromDate, @ToDate, @ProductID, @OperationID",
+                        "SELECT * FROM MMBatchProductProductionNormItems" },
+                    new[] { "MMBatchProductItems_GetBatchProductItemsForReport147", "@CustomerID, @BatchProductID, @DateFrom, @DateTo", "SELECT * FROM MMBatchProductItems" }));
 
             List<MMOperationDetailPlanItemChildsInfo> plan = new MMOperationDetailPlanItemChildsController().GetSynchronousOperationDetailPlanData(1, 1, DateTime.Today, DateTime.Today, 1, 1);
             MMBatchProductItemsInfo packing = new MMBatchProductItemsController().GetBatchProductItemsForReport147(1, 1, DateTime.Today, DateTime.Today).Single();
@@ -109,17 +126,17 @@ namespace Program.Tests
         {
             ICProductsController products = new ICProductsController();
             MMPrintRoutingsController routings = new MMPrintRoutingsController();
-            Database.Write(Database.Table("ICProducts", "ICProductID,ICProductNo"), Database.Table("MMPrintRoutings", "MMPrintRoutingID,MMPrintRoutingBarcode"));
+            Database.Write(NextNumbers(), Database.Table("ICProducts", "ICProductID,ICProductNo"), Database.Table("MMPrintRoutings", "MMPrintRoutingID,MMPrintRoutingBarcode"));
             Assert.Equal("SP01.01", products.GetNextNoForGroupOrPieceSemiProduct("SP01"));
             Assert.Equal(0, routings.GetBarcodeMax());
 
-            Database.Write(Database.Table("ICProducts", "ICProductID,ICProductNo", new object[] { 1, "SP01.07" }, new object[] { 2, "SP01.AB" }),
+            Database.Write(NextNumbers(), Database.Table("ICProducts", "ICProductID,ICProductNo", new object[] { 1, "SP01.07" }, new object[] { 2, "SP01.AB" }),
                 Database.Table("MMPrintRoutings", "MMPrintRoutingID,MMPrintRoutingBarcode", new object[] { 1, "B12" }));
             Assert.Equal("SP01.08", products.GetNextNoForGroupOrPieceSemiProduct("SP01", 2));
             Assert.Throws<FormatException>(() => products.GetNextNoForGroupOrPieceSemiProduct("SP01"));
             Assert.Equal(0, routings.GetBarcodeMax());
 
-            Database.Write(Database.Table("ICProducts", "ICProductID,ICProductNo", new object[] { 1, "SP01.12" }));
+            Database.Write(NextNumbers(), Database.Table("ICProducts", "ICProductID,ICProductNo", new object[] { 1, "SP01.12" }));
             Assert.Equal("SP01.13", products.GetNextNoForGroupOrPieceSemiProduct("SP01", 2));
         }
 
@@ -147,7 +164,10 @@ namespace Program.Tests
                 Database.Table("APProposalItemTotals", "APProposalItemTotalID,APProposalItemTotalProductQty,APProposalItemTotalPurchaseOrderQty,APPurchaseOrderItemTotalProductQty,ICProductType",
                     new object[] { 1, 10m, 3m, 1.12335m, "ProductionMaterial" }, new object[] { 2, 10m, 3m, 1.135m, "Spare" }),
                 Database.Table("ARSaleOrderItems", "ARSaleOrderItemID,ARSaleOrderItemProductQty,ARSaleOrderItemPOIQty,APPurchaseOrderItemProductQty,ICProductType",
-                    new object[] { 1, 10m, 3m, 1.12335m, "LOC" }, new object[] { 2, 10m, 3m, 1.135m, "Spare" }));
+                    new object[] { 1, 10m, 3m, 1.12335m, "LOC" }, new object[] { 2, 10m, 3m, 1.135m, "Spare" }),
+                Database.Procedures(ByUserPermission("APProposalItems", "GetAllApprovedProposalItemsByUserPermission"),
+                    ByUserPermission("APProposalItemTotals", "GetAllAPProposalItemTotalsByUserPermissionAndProductType", ", @ProductType"),
+                    ByUserPermission("ARSaleOrderItems", "GetAllSaleOrderItemsByUserPermission")));
 
             Assert.Equal(new[] { 5.8767m, 5.87m }, new APProposalItemsController().GetAllApprovedProposalItemsByUserPermission(1, "AP", "All").Select(i => i.APProposalItemProductQty));
             Assert.Equal(new[] { 5.8767m, 5.87m }, new APProposalItemTotalsController().GetAllAPProposalItemTotalsByUserPermissionAndProductType(1, null, "All", null).Select(i => i.APProposalItemTotalProductQty));
@@ -161,7 +181,9 @@ namespace Program.Tests
                 Database.Table("ICProducts", "ICProductID,FK_ICProductGroupID,ICProductType",
                     new object[] { 1, 10, "Spare" }, new object[] { 2, 10, "Spare" }, new object[] { 3, 10, "Tools" }, new object[] { 4, 99, "Spare" }),
                 Database.Table("ICStockConfigRates", "ICStockConfigRateID,ICStockConfigRateProduct,ICStockConfigRateGroup,ICStockConfigRateType",
-                    new object[] { 11, null, 10, null }, new object[] { 12, null, 10, "Spare" }, new object[] { 13, 1, 10, "Spare" }, new object[] { 0, 2, null, null }));
+                    new object[] { 11, null, 10, null }, new object[] { 12, null, 10, "Spare" }, new object[] { 13, 1, 10, "Spare" }, new object[] { 0, 2, null, null }),
+                Database.Procedures(new[] { "ICStockConfigRates_GetStockConfigRatesByProduct", "@ProductID, @ProductGroupID, @ProductType",
+                    "SELECT * FROM ICStockConfigRates WHERE ICStockConfigRateProduct = @ProductID" }));
             ICStockConfigRatesController rates = new ICStockConfigRatesController();
 
             Assert.Equal(13, rates.GetStockConfigRatesByProduct(1).ICStockConfigRateID);

@@ -95,7 +95,10 @@ namespace Program.Tests
         public void J07_FillsTotalsFromOutputParameters()
         {
             Database.Write(Database.Table("ARCustomers", "ARCustomerID,TotalPurchaseAmount,TotalRefundAmount,TotalPurchaseQty,TotalRefundQty",
-                new object[] { 1, 10m, 1m, 2m, 0m }, new object[] { 2, 500m, 20m, 7m, 1m }));
+                new object[] { 1, 10m, 1m, 2m, 0m }, new object[] { 2, 500m, 20m, 7m, 1m }),
+                Database.Procedures(new[] { "ARCustomers_GetCustomerInvoiceSummary",
+                    "@ARCustomerID, @DateFrom, @DateTo, @TotalPurchaseAmount, @TotalRefundAmount, @TotalPurchaseQty, @TotalRefundQty",
+                    "SELECT * FROM ARCustomers WHERE ARCustomerID = @ARCustomerID" }));
             ARCustomersInfo customer = new ARCustomersInfo { ARCustomerID = 2 };
 
             new ARCustomersController().GetCustomerInvoiceSummary(customer, null, null);
@@ -110,7 +113,9 @@ namespace Program.Tests
             Database.Write(
                 Database.Table("APPurchaseOrderItems", "APPurchaseOrderItemID,FK_ICProductID",
                     new object[] { 1, 10 }, new object[] { 2, 11 }, new object[] { 3, 12 }),
-                Database.Table("ADCompletePermissionConfigs", "IsCompletePermission,UserGroupID", new object[] { true, 2 }));
+                Database.Table("ADCompletePermissionConfigs", "IsCompletePermission,UserGroupID", new object[] { true, 2 }),
+                Database.Procedures(new[] { "ADCompletePermissionConfigs_CheckCompletePermissionByUserGroupID", "@UserGroupID, @ModuleName, @TableName, @PrimaryColumn, @ObjectId",
+                    "SELECT IsCompletePermission FROM ADCompletePermissionConfigs WHERE UserGroupID = @UserGroupID" }));
             ADCompletePermissionConfigsController permissions = new ADCompletePermissionConfigsController();
 
             List<APPurchaseOrderItemsInfo> items = new APPurchaseOrderItemsController().GetPurchaseOrderNosByProductIDs(new List<int> { 10, 12 });
@@ -143,12 +148,14 @@ namespace Program.Tests
 
 
         [Fact]
-        public void SlimDatabase_FailureGivesFalse()
+        public void SlimDatabase_DeletesByTheCriteriaAndFailureGivesFalse()
         {
-            Database.Write(Database.Table("usp", "uspID", new object[] { 1 }));
-            Assert.True(new SlimDatabaseController().DeleteDataByTableNameAndSomeCriteria("ACAccounts", "ACAccountID = 1"));
-            Database.Write(Database.Table("ACAccounts", "ACAccountID", new object[] { 1 }));
-            Assert.False(new SlimDatabaseController().DeleteDataByTableNameAndSomeCriteria("ACAccounts", "ACAccountID = 1"));
+            Database.Write(Database.Table("ACAccounts", "ACAccountID", new object[] { 1 }, new object[] { 2 }));
+            SlimDatabaseController database = new SlimDatabaseController();
+
+            Assert.True(database.DeleteDataByTableNameAndSomeCriteria("ACAccounts", "ACAccountID = 1"));
+            Assert.Equal(2, (int)Assert.Single(Database.Read("ACAccounts").Rows.Cast<DataRow>())["ACAccountID"]);
+            Assert.False(database.DeleteDataByTableNameAndSomeCriteria("ACAssets", "ACAssetID = 1"));
         }
     }
 }

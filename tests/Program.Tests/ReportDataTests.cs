@@ -14,11 +14,18 @@ namespace Program.Tests
     {
         private static readonly DateTime Day = new DateTime(2024, 3, 5);
 
+        /// <summary>A report procedure that returns the rows of the table given, whatever its values.</summary>
+        private static string[] Report(string name, string parameters, string table) => new[] { name, parameters, "SELECT * FROM " + table };
+
+        private static readonly string[] ModuleNames = { "ADDataViewPermissions_GetModuleNamesByUserIDAndLanguageID", "@UserID, @LanguageID",
+            "SELECT * FROM ADDataViewPermissions WHERE FK_ADUserID = @UserID" };
+
         [Fact]
         public void J20_BudgetReportAddsGroupHeadersAndProfitTotal()
         {
             Database.Write(Database.Table("ADReports", "SegmentType,SegmentTypeValue,SegmentName,ActualCostBudget",
-                new object[] { "Doanh thu", "Revenue", "Bán hàng", 1000d }, new object[] { "Chi phí", "Salary", "Lương", 400d }));
+                new object[] { "Doanh thu", "Revenue", "Bán hàng", 1000d }, new object[] { "Chi phí", "Salary", "Lương", 400d }),
+                Database.Procedures(Report("ADReports_GetDataForReportThucTienNganSach", "@FromDate, @ToDate", "ADReports")));
 
             List<ADReportsInfo> rows = new ADReportsController().GetDataForReportThucTienNganSach(Day, Day);
 
@@ -32,7 +39,10 @@ namespace Program.Tests
         {
             Database.Write(Database.Table("Report", "ICReceiptDate,FK_MMOperationID,FK_MMBatchProductItemID,FK_MMBatchProductID,ICReceiptItemWoodQty,ICProductType,"
                 + "MMBatchProductProductionNormItemBlock,ARSaleOrderItemTotalAmount,ICShipmentItemProductQty,MMBatchProductProductionNormItemQuantityPhoi",
-                new object[] { Day, 1, 5, 7, 50m, "Chitiet", 200m, 4000m, 30m, 60m }));
+                new object[] { Day, 1, 5, 7, 50m, "Chitiet", 200m, 4000m, 30m, 60m }),
+                Database.Procedures(Report("Report_GetDataForReportLabourProductivity", "@ViewType, @DepartmentID, @DepartmentRoomID, @DepartmentRoomGroupItemID, @FromDate, @ToDate", "Report"),
+                    Report("Report_GetBatchItemProductionNormDetail", "@BatchItemIDs", "Report"), Report("Report_GetBatchItemPrice", "@BatchIDs", "Report"),
+                    Report("Report_GetBatchItemForReportProducttionCheckFlow", "@WorkShopID, @FromDate, @ToDate", "Report")));
             int loopsEnded = 0;
             EventHandler ended = (s, e) => loopsEnded++;
             Application.ThreadExit += ended;
@@ -57,7 +67,8 @@ namespace Program.Tests
                 Database.Table("ADDataViewPermissions", "ADDataViewPermissionID,FK_ADUserID,FK_BRBranchID,FK_STModuleOrReportID,STModuleName,ADDataViewPermissionType",
                     new object[] { 1, 7, 1, 10, "Bán hàng", "Module" }),
                 Database.Table("STScreenPermissions", "STScreenPermissionID,FK_ADUserGroupID,STModuleName", new object[] { 1, 3, "Sales" }),
-                Database.Table("HREmployees", "HREmployeeID,FK_ADUserID"));
+                Database.Table("HREmployees", "HREmployeeID,FK_ADUserID"), Database.Procedures(ModuleNames, new[] { "STScreenPermissions_CheckPermissionDisplayModuleByUserGroupID",
+                    "@UserGroupID, @ModuleName", "SELECT * FROM STScreenPermissions WHERE FK_ADUserGroupID = @UserGroupID AND STModuleName = @ModuleName" }));
 
             DataTable grid = new ADDataViewPermissionsController().GetDataViewPermissions(7, "Module");
 
@@ -91,7 +102,8 @@ namespace Program.Tests
             Database.Write(Database.Table("ARSaleOrders", "ARSaleOrderNo,SoNgayQuaHan,SoTienHoaDon,ARSaleOrderTotalAmount,SoTienDatCoc,TienDaTra,TienCocDaTra",
                 new object[] { "A", 5m, 100m, 400m, 40m, 30m, 0m }, new object[] { "B", 15m, 100m, 0m, 50m, 30m, 70m },
                 new object[] { "C", 30m, 80m, 0m, 0m, 0m, 0m }, new object[] { "D", 31m, 90m, 0m, 0m, 0m, 0m },
-                new object[] { "E", -1m, 50m, 0m, 0m, 0m, 0m }, new object[] { "F", 0m, 1m, 0m, 0m, 0m, 0m }));
+                new object[] { "E", -1m, 50m, 0m, 0m, 0m, 0m }, new object[] { "F", 0m, 1m, 0m, 0m, 0m, 0m }),
+                Database.Procedures(Report("ARSaleOrders_GetSaleOrderToReportCNPT", "@ObjectID, @ObjectType, @FromDate, @ToDate, @SaleOrderID", "ARSaleOrders")));
 
             Dictionary<string, ARSaleOrdersInfo> rows = new ADReportsController().GetSaleOrderToReportCNPT(null, null, Day, Day, 0).ToDictionary(r => r.ARSaleOrderNo);
 
@@ -113,7 +125,8 @@ namespace Program.Tests
                 + "TienDaTraDenDK,TienDaTraDenCK,TienDaTraDenDKExchange,TienDaTraDenCKExchange",
                 new object[] { 1, "USD", 2300000m, 23000m, 20m, 30m, 50m, 690000m, 1150000m },
                 new object[] { 2, "VND", 500000m, 1m, 0m, 100m, 100m, 200000m, 300000m },
-                new object[] { 3, "USD", 1000m, 0m, 10m, 100m, 400m, 0m, 0m }));
+                new object[] { 3, "USD", 1000m, 0m, 10m, 100m, 400m, 0m, 0m }),
+                Database.Procedures(Report("Report_GetACLoanReceiptForReport", "@ObjectID, @FromDate, @ToDate", "Report")));
 
             List<ACLoanReceiptsInfo> rows = new ADReportsController().GetACLoanReceiptForReport(1, Day, Day);
 
@@ -142,7 +155,7 @@ namespace Program.Tests
             Database.Write(Database.Table("BRBranchs", "BRBranchID,BRBranchName", new object[] { 1, "HN" }),
                 Database.Table("HREmployees", "HREmployeeID,FK_ADUserID,FK_BRBranchID", new object[] { 1, 8, 1 }),
                 Database.Table("ADDataViewPermissions", "ADDataViewPermissionID,FK_ADUserID,FK_BRBranchID,FK_STModuleOrReportID,STModuleName,ADDataViewPermissionType",
-                    new object[] { 1, 7, 1, 10, "Bán hàng", "Module" }, new object[] { 2, 8, 1, 11, "Kho", "Module" }));
+                    new object[] { 1, 7, 1, 10, "Bán hàng", "Module" }, new object[] { 2, 8, 1, 11, "Kho", "Module" }), Database.Procedures(ModuleNames));
             ADDataViewPermissionsController controller = new ADDataViewPermissionsController();
 
             DataTable full = controller.GetDataViewPermissions(7, "Module");
