@@ -16,6 +16,8 @@ namespace SqlServerStandIn
         public override DbParameter CreateParameter() => new StandInParameter();
 
         public override DbDataAdapter CreateDataAdapter() => new StandInDataAdapter();
+
+        public override DbCommandBuilder CreateCommandBuilder() => new StandInCommandBuilder();
     }
 
     /// <summary>Fills through the command's reader, as the base class does.</summary>

@@ -4,7 +4,9 @@
 // that SqlText runs). A declared procedure binds the values given by position to its parameters in
 // order and named values by name, and runs its body. usp_delete_cascade(table, criteria) deletes the
 // rows of the table that meet the criteria. Any other [dbo.]<Table>_<Verb...> works on that table
-// when its name places every value given, and is an error that says to declare it otherwise.
+// when its name places every value given, and is an error that says to declare it otherwise; its
+// Update and Insert verbs refuse a named value that is no column. Parameters gives a procedure's
+// parameters, as SqlCommandBuilder.DeriveParameters asks the server for them.
 // Output parameters take the first result row's columns of their names, in their DbType.
 using System;
 using System.Collections.Generic;
@@ -22,11 +24,9 @@ namespace SqlServerStandIn
 
         public static DataTable Run(DataSet data, string name, List<StandInParameter> parameters, out int count)
         {
-            name = name.Replace("[", "").Replace("]", "");
-            if (name.StartsWith("dbo.", StringComparison.OrdinalIgnoreCase))
-                name = name.Substring(4);
-            DataTable declarations = data.Tables[Declarations];
-            DataRow declared = declarations?.Rows.Cast<DataRow>().FirstOrDefault(r => string.Equals(Cell(r, "Name"), name, StringComparison.OrdinalIgnoreCase));
+            DataRow declared = Find(data, ref name);
+            // As on SQL Server, a return value is no value given.
+            parameters = parameters.Where(p => p.Direction != ParameterDirection.ReturnValue).ToList();
             DataTable result, outputs;
             if (declared != null)
                 result = outputs = RunDeclared(data, name, declared, parameters, out count);
@@ -50,11 +50,34 @@ namespace SqlServerStandIn
             return result;
         }
 
+        /// <summary>
+        /// The names of the procedure's parameters: a declared procedure's, else, for [dbo.]<Table>_Update
+        /// and <Table>_Insert, the table's columns.
+        /// </summary>
+        public static string[] Parameters(DataSet data, string name)
+        {
+            DataRow declared = Find(data, ref name);
+            DataTable table = data.Tables.Cast<DataTable>().FirstOrDefault(t => new[] { "_Update", "_Insert" }.Any(v => string.Equals(name, t.TableName + v, StringComparison.OrdinalIgnoreCase)));
+            return declared != null ? Names(declared) : table?.Columns.Cast<DataColumn>().Select(c => c.ColumnName).ToArray() ?? throw NotFound(name);
+        }
+
+        /// <summary>The declaration of the procedure, named without brackets and "dbo.".</summary>
+        private static DataRow Find(DataSet data, ref string name)
+        {
+            string bare = name = Regex.Replace(name.Replace("[", "").Replace("]", ""), @"^dbo\.", "", RegexOptions.IgnoreCase);
+            return data.Tables[Declarations]?.Rows.Cast<DataRow>().FirstOrDefault(r => string.Equals(Cell(r, "Name"), bare, StringComparison.OrdinalIgnoreCase));
+        }
+
+        private static string[] Names(DataRow declared) => (Cell(declared, "Parameters") ?? "").Split(',').Select(n => n.Trim().TrimStart('@')).Where(n => n.Length > 0).ToArray();
+
         private static string Cell(DataRow row, string column) => row.Table.Columns.Contains(column) ? row[column] as string : null;
+
+        private static InvalidOperationException NotFound(string name) =>
+            new InvalidOperationException("Could not find stored procedure '" + name + "': declare it in the data file's table " + Declarations + ".");
 
         private static DataTable RunDeclared(DataSet data, string name, DataRow declared, List<StandInParameter> parameters, out int count)
         {
-            string[] names = (Cell(declared, "Parameters") ?? "").Split(',').Select(n => n.Trim().TrimStart('@')).Where(n => n.Length > 0).ToArray();
+            string[] names = Names(declared);
             List<StandInParameter> positional = parameters.Where(p => p.Name.Length == 0).ToList();
             if (positional.Count > names.Length)
                 throw new ArgumentException("Procedure or function " + name + " has too many arguments specified.");
@@ -83,7 +106,7 @@ namespace SqlServerStandIn
                 .OrderByDescending(t => t.TableName.Length).FirstOrDefault();
             // As on SQL Server, a procedure the database doesn't hold is an error.
             if (table == null)
-                throw new InvalidOperationException("Could not find stored procedure '" + name + "': declare it in the data file's table " + Declarations + ".");
+                throw NotFound(name);
             string verb = name.Substring(table.TableName.Length + 1);
             // "GECurrencies" keys on GECurrencyID, as the business objects name it.
             string key = table.TableName.EndsWith("ies") && !table.Columns.Contains(LessS(table.TableName) + "ID")
@@ -92,11 +115,14 @@ namespace SqlServerStandIn
             bool change = verb.StartsWith("Insert") || verb.StartsWith("Update");
             if (change && parameters.Any(p => p.Name.Length == 0))
                 throw Unplaced(name, table, "the values given by position");
+            StandInParameter unknown = named.FirstOrDefault(p => !table.Columns.Contains(p.Name));
+            if (change && unknown != null)
+                throw new ArgumentException("@" + unknown.Name + " is not a parameter for procedure " + name + ".");
             List<DataRow> rows;
             if (verb.StartsWith("Insert"))
             {
                 DataRow row = table.NewRow();
-                foreach (StandInParameter p in named.Where(p => table.Columns.Contains(p.Name)))
+                foreach (StandInParameter p in named)
                     row[p.Name] = p.Value ?? DBNull.Value;
                 // A missing key is numbered after the largest one, as an identity column would be.
                 if (table.Columns.Contains(key) && row.IsNull(key))
@@ -110,7 +136,7 @@ namespace SqlServerStandIn
                 rows = keyValue == null || !table.Columns.Contains(key) ? new List<DataRow>()
                     : table.Rows.Cast<DataRow>().Where(r => SqlText.Compare(r[key], keyValue.Value) == 0).ToList();
                 foreach (DataRow row in rows)
-                    foreach (StandInParameter p in named.Where(p => table.Columns.Contains(p.Name) && !(p.Value is DataTable)))
+                    foreach (StandInParameter p in named.Where(p => !(p.Value is DataTable)))
                         row[p.Name] = p.Value ?? DBNull.Value;
             }
             else

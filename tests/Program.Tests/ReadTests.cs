@@ -141,6 +141,20 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void Update_SendsOnlyTheProceduresParametersAndAnUnsetDateAsNull()
+        {
+            // The object carries properties that are no columns (AAStatus, ACCostBudgetNo, ...), and a date left unset.
+            Database.Write(Database.Table("ACCostBudgets", "ACCostBudgetID,ACCostBudgetDesc,ACCostBudgetFromDate",
+                new object[] { 1, "a", new System.DateTime(2024, 1, 1) }, new object[] { 2, "b", new System.DateTime(2024, 2, 1) }));
+
+            Assert.Equal(1, new ACCostBudgetsController().UpdateObject(new ACCostBudgetsInfo { ACCostBudgetID = 2, ACCostBudgetDesc = "c" }));
+
+            DataTable budgets = Database.Read("ACCostBudgets");
+            Assert.Equal(new object[] { "a", "c" }, budgets.Rows.Cast<DataRow>().Select(r => r["ACCostBudgetDesc"]));
+            Assert.Equal(new[] { false, true }, budgets.Rows.Cast<DataRow>().Select(r => r.IsNull("ACCostBudgetFromDate")));
+        }
+
+        [Fact]
         public void OutputParameters_AMissingNameIsAnError()
         {
             // Every caller reads only the names it added, so only a direct call shows this.

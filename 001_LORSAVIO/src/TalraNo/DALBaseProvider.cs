@@ -2,7 +2,9 @@ using System;
 using System.Configuration;
 using System.Data;
 using System.Data.Common;
+using System.Linq;
 using System.Reflection;
+using System.Runtime.ExceptionServices;
 
 namespace TalraNo
 {
@@ -205,19 +207,35 @@ namespace TalraNo
         }
 
         /// <summary>
-        /// Runs the procedure with one named value per column property of the object.
+        /// Runs the procedure with the parameters that it declares, as the provider's command
+        /// builder derives them (SqlCommandBuilder.DeriveParameters), each given the value of the
+        /// object's property of its column; those that no property fills keep their defaults, and
+        /// an unset date (DateTime.MinValue) goes as a DB null.
         /// </summary>
         internal int ExecuteObject(string spName, object obj)
         {
-            DbCommand command = CreateCommand(spName, null);
-            foreach (PropertyInfo property in obj.GetType().GetProperties())
+            return Run(CreateCommand(spName, null), c =>
             {
-                Type type = Nullable.GetUnderlyingType(property.PropertyType) ?? property.PropertyType;
-                if ((type.IsPrimitive || type == typeof(string) || type == typeof(decimal) || type == typeof(DateTime) || type == typeof(Guid))
-                    && property.GetIndexParameters().Length == 0 && typeof(BusinessObject).GetProperty(property.Name) == null)
-                    AddValue(command, "@" + SqlDatabaseHelper.GetColumnName(property), property.GetValue(obj, null));
-            }
-            return Run(command, c => c.ExecuteNonQuery());
+                try
+                {
+                    Factory.CreateCommandBuilder().GetType().GetMethod("DeriveParameters", BindingFlags.Public | BindingFlags.Static).Invoke(null, new object[] { c });
+                }
+                catch (TargetInvocationException e)
+                {
+                    ExceptionDispatchInfo.Capture(e.InnerException).Throw();
+                }
+                foreach (DbParameter parameter in c.Parameters.Cast<DbParameter>().ToList())
+                {
+                    PropertyInfo property = obj.GetType().GetProperties().FirstOrDefault(p => p.GetIndexParameters().Length == 0
+                        && string.Equals("@" + SqlDatabaseHelper.GetColumnName(p), parameter.ParameterName, StringComparison.OrdinalIgnoreCase));
+                    object value = property?.GetValue(obj, null);
+                    if (property == null || parameter.Direction == ParameterDirection.ReturnValue)
+                        c.Parameters.Remove(parameter);
+                    else
+                        parameter.Value = value == null || value.Equals(DateTime.MinValue) ? DBNull.Value : value;
+                }
+                return c.ExecuteNonQuery();
+            });
         }
 
         /// <summary>
