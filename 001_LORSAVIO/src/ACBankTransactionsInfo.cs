@@ -19,7 +19,7 @@ namespace LORSAVIO
         /// </summary>
         public ACBankTransactionsInfo()
         {
-            // The filter range defaults to the whole current year as NORSAVANUtil computes it.
+            // The filter range defaults to the whole current year as BOSUtil computes it.
             // These two are plain auto-properties, so setting them raises no change notification.
             BankTransactionDateFrom = BOSUtil.GetYearBeginDate();
             BankTransactionDateTo = BOSUtil.GetYearEndDate();

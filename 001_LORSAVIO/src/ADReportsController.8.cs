@@ -477,23 +477,24 @@ namespace LORSAVIO
                         DataRow rowProductivity;
                         foreach (var recieptMonth in recieptMonthList)
                         {
-                            // Month keys hold the year before the '/' and the month after it.
+                            // Month keys hold the month before the '/' and the year after it, as .9
+                            // reads them, so `year` holds the month and `month` the year below.
                             // int.Parse throws FormatException on a non-numeric part, and a key
                             // without '/' throws IndexOutOfRangeException at the second index.
                             string[] recieptMonthNum = recieptMonth.Split('/');
                             var year = int.Parse(recieptMonthNum[0]);
                             var month = int.Parse(recieptMonthNum[1]);
                             //Lay he so thuong
-                            MMQuantityAllocationPercentConfigsInfo quantityAllocationPercentConfigsInfo = mmQuantityAllocationPercentConfigsController.GetDataForReportLabourProductivityByMonth(departmentID, month, year);
+                            MMQuantityAllocationPercentConfigsInfo quantityAllocationPercentConfigsInfo = mmQuantityAllocationPercentConfigsController.GetDataForReportLabourProductivityByMonth(departmentID, year, month);
 
                             //không có thưởng bộ phận thì lấy thưởng gần nhất
                             if (quantityAllocationPercentConfigsInfo == null)
                             {
-                                quantityAllocationPercentConfigsInfo = mmQuantityAllocationPercentConfigsController.GetDataForReportLabourProductivityNearMonth(departmentID, year);
+                                quantityAllocationPercentConfigsInfo = mmQuantityAllocationPercentConfigsController.GetDataForReportLabourProductivityNearMonth(departmentID, month);
                             }
 
                             //Lay cong
-                            hrLabouringConfigItemsInfoList = hrLabouringConfigItemsController.GetDataForReportLabourProductivityByMonth(departmentID, departmentRoomID, departmentRoomGroupItemID, month, year);
+                            hrLabouringConfigItemsInfoList = hrLabouringConfigItemsController.GetDataForReportLabourProductivityByMonth(departmentID, departmentRoomID, departmentRoomGroupItemID, year, month);
                             rowProductivity = resultDataTable.NewRow();
                             rowProductivity["ICReceiptDate"] = recieptMonth;
                             List<int> productIDList = new List<int>();
@@ -1045,7 +1046,10 @@ namespace LORSAVIO
                 }
             }
             else
+            {
+                BOSProgressBar.Close();
                 return null;
+            }
             return resultDataTable;
         }
 

@@ -781,7 +781,10 @@ namespace LORSAVIO
                 return dataSource;
             }
             else
+            {
+                BOSProgressBar.Close();
                 return null;
+            }
         }
 
 

@@ -7,6 +7,7 @@ namespace LORSAVIO
     {
         protected int _gEVersionID;
         protected bool _gEVersionActive;
+        protected string _gEVersionNo = string.Empty;
 
         public int GEVersionID
         {
@@ -32,6 +33,24 @@ namespace LORSAVIO
                     NotifyChanged("GEVersionActive");
                 }
             }
+        }
+
+        public string GEVersionNo
+        {
+            get { return _gEVersionNo; }
+            set
+            {
+                if (value != _gEVersionNo)
+                {
+                    _gEVersionNo = value;
+                    NotifyChanged("GEVersionNo");
+                }
+            }
+        }
+
+        public override string ToString()
+        {
+            return GEVersionNo;
         }
     }
 }

@@ -7,7 +7,7 @@ namespace LORSAVIO
     {
         protected int _iCInventoryStockSerialID;
         protected int _fK_ICStockID;
-        protected int _iCInventoryStockSerialQuantity;
+        protected decimal _iCInventoryStockSerialQuantity;
 
         public int ICInventoryStockSerialID
         {
@@ -35,7 +35,7 @@ namespace LORSAVIO
             }
         }
 
-        public int ICInventoryStockSerialQuantity
+        public decimal ICInventoryStockSerialQuantity
         {
             get { return _iCInventoryStockSerialQuantity; }
             set

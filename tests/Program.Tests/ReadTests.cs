@@ -150,5 +150,16 @@ namespace Program.Tests
             Database.Write(Database.Table("ACAccounts", "ACAccountID", new object[] { 1 }));
             Assert.False(new SlimDatabaseController().DeleteDataByTableNameAndSomeCriteria("ACAccounts", "ACAccountID = 1"));
         }
+
+        [Fact]
+        public void VersionCheckIsTrueOnlyForAnActiveRowOfThatVersion()
+        {
+            Database.Write(Database.Table("GEVersions", "GEVersionID,GEVersionNo,GEVersionActive",
+                new object[] { 1, "1.0", false }, new object[] { 2, "2.0", true }));
+
+            Assert.True(new GEVersionsController().CheckVersion("2.0"));
+            Assert.False(new GEVersionsController().CheckVersion("1.0"));
+            Assert.False(new GEVersionsController().CheckVersion("3.0"));
+        }
     }
 }

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
 using System.Data;
+using System.Data.Common;
 using System.Linq;
 using System.Windows.Forms;
 using LORSAVIO;
@@ -48,6 +49,23 @@ namespace Program.Tests
             Assert.Equal(25m, row["ICReceiptLabourProductivityKTNL"]);
             Assert.Equal(1000m, row["ICReceiptLabourProductivitySLSC"]);
             Assert.Equal(50m, row["ICReceiptLabourProductivityKTSC"]);
+        }
+
+        [Fact]
+        public void MonthViewAsksForTheMonthAndYearOfItsMonthSlashYearKey()
+        {
+            Database.Write(Database.Table("Report", "ICReceiptDate,ICReceiptDateMonth", new object[] { Day, "3/2024" }),
+                Database.Table("MMQuantityAllocationPercentConfigs", "MMQuantityAllocationPercentConfigID"),
+                Database.Table("HRLabouringConfigItems", "FK_MMOperationID,HRLabouringConfigItemQty,HRLabouringConfigItemTotalQty", new object[] { 48, 8m, 8m }));
+            RecordingFactory.Commands.Clear();
+
+            DataTable table = new ADReportsController().GetDataForReportLabourProductivity("Month", null, null, null, Day, Day);
+
+            Func<string, object[]> sent = sp => RecordingFactory.Commands.Single(c => c.CommandText == sp).Parameters.Cast<DbParameter>().Select(p => p.Value).ToArray();
+            Assert.Equal(new object[] { DBNull.Value, 3, 2024 }, sent("MMQuantityAllocationPercentConfigs_GetDataForReportLabourProductivityByMonth"));
+            Assert.Equal(new object[] { DBNull.Value, 2024 }, sent("MMQuantityAllocationPercentConfigs_GetDataForReportLabourProductivityNearMonth"));
+            Assert.Equal(new object[] { DBNull.Value, DBNull.Value, DBNull.Value, 3, 2024 }, sent("HRLabouringConfigItems_GetDataForReportLabourProductivityByMonth"));
+            Assert.Equal(new object[] { "3/2024", 8m }, new[] { table.Rows[0]["ICReceiptDate"], table.Rows[0]["HRLabouringConfigItemTotalQty"] });
         }
 
         [Fact]
