@@ -197,5 +197,16 @@ namespace Program.Tests
             Assert.Equal(2, (int)Assert.Single(Database.Read("ACAccounts").Rows.Cast<DataRow>())["ACAccountID"]);
             Assert.False(database.DeleteDataByTableNameAndSomeCriteria("ACAssets", "ACAssetID = 1"));
         }
+
+        [Fact]
+        public void VersionCheckIsTrueOnlyForAnActiveRowOfThatVersion()
+        {
+            Database.Write(Database.Table("GEVersions", "GEVersionID,GEVersionNo,GEVersionActive",
+                new object[] { 1, "1.0", false }, new object[] { 2, "2.0", true }));
+
+            Assert.True(new GEVersionsController().CheckVersion("2.0"));
+            Assert.False(new GEVersionsController().CheckVersion("1.0"));
+            Assert.False(new GEVersionsController().CheckVersion("3.0"));
+        }
     }
 }
