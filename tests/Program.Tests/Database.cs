@@ -1,9 +1,6 @@
 using System;
-using System.Collections.Generic;
 using System.Data;
-using System.Data.Common;
 using System.IO;
-using SqlServerStandIn;
 using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
@@ -55,31 +52,5 @@ namespace Program.Tests
             data.ReadXml(FilePath, XmlReadMode.ReadSchema);
             return data.Tables[tableName];
         }
-    }
-
-    /// <summary>
-    /// The stand-in's factory, registered in App.config, keeping the commands it makes so that a
-    /// test can see the values sent to a procedure the stand-in doesn't filter by.
-    /// </summary>
-    public sealed class RecordingFactory : DbProviderFactory
-    {
-        public static readonly RecordingFactory Instance = new RecordingFactory();
-        public static readonly List<DbCommand> Commands = new List<DbCommand>();
-        private static readonly DbProviderFactory standIn = StandInProviderFactory.Instance;
-
-        public override DbCommand CreateCommand()
-        {
-            DbCommand command = standIn.CreateCommand();
-            Commands.Add(command);
-            return command;
-        }
-
-        public override DbConnection CreateConnection() => standIn.CreateConnection();
-
-        public override DbParameter CreateParameter() => standIn.CreateParameter();
-
-        public override DbDataAdapter CreateDataAdapter() => standIn.CreateDataAdapter();
-
-        public override DbCommandBuilder CreateCommandBuilder() => standIn.CreateCommandBuilder();
     }
 }

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
 using System.Data;
-using System.Data.Common;
 using System.Linq;
 using System.Windows.Forms;
 using LORSAVIO;
@@ -62,20 +61,22 @@ namespace Program.Tests
         }
 
         [Fact]
-        public void MonthViewAsksForTheMonthAndYearOfItsMonthSlashYearKey()
+        public void MonthViewReadsTheHoursOfTheMonthAndYearOfItsMonthSlashYearKey()
         {
+            string byMonth = " FROM MMQuantityAllocationPercentConfigs WHERE ConfigYear = @Year";
             Database.Write(Database.Table("Report", "ICReceiptDate,ICReceiptDateMonth", new object[] { Day, "3/2024" }),
-                Database.Table("MMQuantityAllocationPercentConfigs", "MMQuantityAllocationPercentConfigID"),
-                Database.Table("HRLabouringConfigItems", "FK_MMOperationID,HRLabouringConfigItemQty,HRLabouringConfigItemTotalQty", new object[] { 48, 8m, 8m }));
-            RecordingFactory.Commands.Clear();
+                Database.Table("MMQuantityAllocationPercentConfigs", "MMQuantityAllocationPercentConfigID,ConfigMonth,ConfigYear", new object[] { 1, 1, 2024 }),
+                Database.Table("HRLabouringConfigItems", "FK_MMOperationID,HRLabouringConfigItemQty,HRLabouringConfigItemTotalQty,ItemMonth,ItemYear",
+                    new object[] { 48, 8m, 8m, 3, 2024 }, new object[] { 48, 5m, 5m, 3, 2023 }),
+                Database.Procedures(Report("Report_GetDataForReportLabourProductivity", "@ViewType, @DepartmentID, @DepartmentRoomID, @DepartmentRoomGroupItemID, @FromDate, @ToDate", "Report"),
+                    new[] { "MMQuantityAllocationPercentConfigs_GetDataForReportLabourProductivityByMonth", "@WorkShopID, @Month, @Year", "SELECT *" + byMonth + " AND ConfigMonth = @Month" },
+                    new[] { "MMQuantityAllocationPercentConfigs_GetDataForReportLabourProductivityNearMonth", "@WorkShopID, @Year", "SELECT *" + byMonth },
+                    new[] { "HRLabouringConfigItems_GetDataForReportLabourProductivityByMonth", "@DepartmentID, @DepartmentRoomID, @DepartmentRoomGroupItemID, @Month, @Year",
+                        "SELECT * FROM HRLabouringConfigItems WHERE ItemMonth = @Month AND ItemYear = @Year" }));
 
-            DataTable table = new ADReportsController().GetDataForReportLabourProductivity("Month", null, null, null, Day, Day);
+            DataRow row = new ADReportsController().GetDataForReportLabourProductivity("Month", null, null, null, Day, Day).Rows[0];
 
-            Func<string, object[]> sent = sp => RecordingFactory.Commands.Single(c => c.CommandText == sp).Parameters.Cast<DbParameter>().Select(p => p.Value).ToArray();
-            Assert.Equal(new object[] { DBNull.Value, 3, 2024 }, sent("MMQuantityAllocationPercentConfigs_GetDataForReportLabourProductivityByMonth"));
-            Assert.Equal(new object[] { DBNull.Value, 2024 }, sent("MMQuantityAllocationPercentConfigs_GetDataForReportLabourProductivityNearMonth"));
-            Assert.Equal(new object[] { DBNull.Value, DBNull.Value, DBNull.Value, 3, 2024 }, sent("HRLabouringConfigItems_GetDataForReportLabourProductivityByMonth"));
-            Assert.Equal(new object[] { "3/2024", 8m }, new[] { table.Rows[0]["ICReceiptDate"], table.Rows[0]["HRLabouringConfigItemTotalQty"] });
+            Assert.Equal(new object[] { "3/2024", 8m }, new[] { row["ICReceiptDate"], row["HRLabouringConfigItemTotalQty"] });
         }
 
         [Fact]
