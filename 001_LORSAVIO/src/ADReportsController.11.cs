@@ -28,7 +28,7 @@ namespace LORSAVIO
             // fromDate reach only this call. The receipts themselves are re-read from
             // yearBeginDate further down.
             DataSet ds = dal.GetDataSet("Report_GetDataForReportLabourProductivity"
-                    , viewType, workShopID, fromDate, toDate);
+                    , viewType, workShopID, null, null, fromDate, toDate);
 
             List<ADReportsInfo> list = new List<ADReportsInfo>();
             DataTable dtbResult = new DataTable();

@@ -477,8 +477,7 @@ namespace LORSAVIO
                         DataRow rowProductivity;
                         foreach (var recieptMonth in recieptMonthList)
                         {
-                            // Month keys hold the month before the '/' and the year after it, as .9
-                            // reads them, so `year` holds the month and `month` the year below.
+                            // Month keys hold the year before the '/' and the month after it.
                             // int.Parse throws FormatException on a non-numeric part, and a key
                             // without '/' throws IndexOutOfRangeException at the second index.
                             string[] recieptMonthNum = recieptMonth.Split('/');

@@ -27,6 +27,8 @@ namespace LORSAVIO
                 {
                   viewType,                  
                   workshopID, 
+                  departmentRoomID,
+                  departmentRoomGroupItemID,
                   fromDate,
                   toDate,
                  });

@@ -20,6 +20,10 @@ namespace Program.Tests
         private static readonly string[] ModuleNames = { "ADDataViewPermissions_GetModuleNamesByUserIDAndLanguageID", "@UserID, @LanguageID",
             "SELECT * FROM ADDataViewPermissions WHERE FK_ADUserID = @UserID" };
 
+        /// <summary>The labour productivity procedure, whose rows are those of its dates, the last two of its six parameters.</summary>
+        private static readonly string[] LabourProductivity = { "Report_GetDataForReportLabourProductivity", "@ViewType, @DepartmentID, @DepartmentRoomID, @DepartmentRoomGroupItemID, @FromDate, @ToDate",
+            "SELECT * FROM Report WHERE ICReceiptDate >= @FromDate AND ICReceiptDate <= @ToDate" };
+
         [Fact]
         public void J20_BudgetReportAddsGroupHeadersAndProfitTotal()
         {
@@ -40,8 +44,7 @@ namespace Program.Tests
             Database.Write(Database.Table("Report", "ICReceiptDate,FK_MMOperationID,FK_MMBatchProductItemID,FK_MMBatchProductID,ICReceiptItemWoodQty,ICProductType,"
                 + "MMBatchProductProductionNormItemBlock,ARSaleOrderItemTotalAmount,ICShipmentItemProductQty,MMBatchProductProductionNormItemQuantityPhoi",
                 new object[] { Day, 1, 5, 7, 50m, "Chitiet", 200m, 4000m, 30m, 60m }),
-                Database.Procedures(Report("Report_GetDataForReportLabourProductivity", "@ViewType, @DepartmentID, @DepartmentRoomID, @DepartmentRoomGroupItemID, @FromDate, @ToDate", "Report"),
-                    Report("Report_GetBatchItemProductionNormDetail", "@BatchItemIDs", "Report"), Report("Report_GetBatchItemPrice", "@BatchIDs", "Report"),
+                Database.Procedures(LabourProductivity, Report("Report_GetBatchItemProductionNormDetail", "@BatchItemIDs", "Report"), Report("Report_GetBatchItemPrice", "@BatchIDs", "Report"),
                     Report("Report_GetBatchItemForReportProducttionCheckFlow", "@WorkShopID, @FromDate, @ToDate", "Report")));
             int loopsEnded = 0;
             EventHandler ended = (s, e) => loopsEnded++;
@@ -68,7 +71,7 @@ namespace Program.Tests
                 Database.Table("MMQuantityAllocationPercentConfigs", "MMQuantityAllocationPercentConfigID,ConfigMonth,ConfigYear", new object[] { 1, 1, 2024 }),
                 Database.Table("HRLabouringConfigItems", "FK_MMOperationID,HRLabouringConfigItemQty,HRLabouringConfigItemTotalQty,ItemMonth,ItemYear",
                     new object[] { 48, 8m, 8m, 3, 2024 }, new object[] { 48, 5m, 5m, 3, 2023 }),
-                Database.Procedures(Report("Report_GetDataForReportLabourProductivity", "@ViewType, @DepartmentID, @DepartmentRoomID, @DepartmentRoomGroupItemID, @FromDate, @ToDate", "Report"),
+                Database.Procedures(LabourProductivity,
                     new[] { "MMQuantityAllocationPercentConfigs_GetDataForReportLabourProductivityByMonth", "@WorkShopID, @Month, @Year", "SELECT *" + byMonth + " AND ConfigMonth = @Month" },
                     new[] { "MMQuantityAllocationPercentConfigs_GetDataForReportLabourProductivityNearMonth", "@WorkShopID, @Year", "SELECT *" + byMonth },
                     new[] { "HRLabouringConfigItems_GetDataForReportLabourProductivityByMonth", "@DepartmentID, @DepartmentRoomID, @DepartmentRoomGroupItemID, @Month, @Year",
@@ -97,7 +100,6 @@ namespace Program.Tests
             Assert.True(new STScreenPermissionsController().CheckPermissionDisplayModuleByUserGroupID(3, "Sales"));
             Assert.False(new STScreenPermissionsController().CheckPermissionDisplayModuleByUserGroupID(4, "Sales"));
         }
-
 
         [Fact]
         public void J24_ValidationGivesTheMessagesForEmptyAndTooLongFields()
