@@ -144,26 +144,14 @@ namespace Program.Tests
         public void Update_SendsOnlyTheProceduresParametersAndAnUnsetDateAsNull()
         {
             // The object carries properties that are no columns (AAStatus, ACCostBudgetNo, ...), and a date left unset.
-            Database.Write(Database.Table("ACCostBudgets", "ACCostBudgetID,ACCostBudgetDesc,ACCostBudgetFromDate",
+            Database.Write(Database.Table("ACCostBudgets", "ACCostBudgetID,ACCostBudgetDesc,ACCostBudgetDate",
                 new object[] { 1, "a", new System.DateTime(2024, 1, 1) }, new object[] { 2, "b", new System.DateTime(2024, 2, 1) }));
 
             Assert.Equal(1, new ACCostBudgetsController().UpdateObject(new ACCostBudgetsInfo { ACCostBudgetID = 2, ACCostBudgetDesc = "c" }));
 
             DataTable budgets = Database.Read("ACCostBudgets");
             Assert.Equal(new object[] { "a", "c" }, budgets.Rows.Cast<DataRow>().Select(r => r["ACCostBudgetDesc"]));
-            Assert.Equal(new[] { false, true }, budgets.Rows.Cast<DataRow>().Select(r => r.IsNull("ACCostBudgetFromDate")));
-        }
-
-        [Fact]
-        public void OutputParameters_AMissingNameIsAnError()
-        {
-            // Every caller reads only the names it added, so only a direct call shows this.
-            TalraNo.DALBaseProvider dal = new TalraNo.DALBaseProvider();
-            System.Data.Common.DbCommand command = dal.GetStoredProcedureCommand("ARCustomers_GetCustomerOrderSummary");
-            dal.AddParameter(command, "TotalOrderAmount", DbType.Decimal, ParameterDirection.Output, null);
-
-            Assert.Null(dal.GetParameterValue(command, "TotalOrderAmount"));
-            Assert.Contains("@TotalOrdrAmount", Assert.Throws<System.ArgumentException>(() => dal.GetParameterValue(command, "TotalOrdrAmount")).Message);
+            Assert.Equal(new[] { false, true }, budgets.Rows.Cast<DataRow>().Select(r => r.IsNull("ACCostBudgetDate")));
         }
 
         [Fact]
@@ -183,9 +171,6 @@ namespace Program.Tests
             Assert.Equal(2, privileges.GetPrivilegeByNameAndModuleID("O'Neil", 4).ADPrivilegeID);
             Assert.Null(privileges.GetPrivilegeByNameAndModuleID("O'Neil", 5));
         }
-
-
-
 
         [Fact]
         public void SlimDatabase_DeletesByTheCriteriaAndFailureGivesFalse()

@@ -210,7 +210,7 @@ namespace TalraNo
         /// Runs the procedure with the parameters that it declares, as the provider's command
         /// builder derives them (SqlCommandBuilder.DeriveParameters), each given the value of the
         /// object's property of its column; those that no property fills keep their defaults, and
-        /// an unset date (DateTime.MinValue) goes as a DB null.
+        /// an unset date (DateTime.MinValue or DateTime.MaxValue) goes as a DB null.
         /// </summary>
         internal int ExecuteObject(string spName, object obj)
         {
@@ -232,7 +232,7 @@ namespace TalraNo
                     if (property == null || parameter.Direction == ParameterDirection.ReturnValue)
                         c.Parameters.Remove(parameter);
                     else
-                        parameter.Value = value == null || value.Equals(DateTime.MinValue) ? DBNull.Value : value;
+                        parameter.Value = value == null || value.Equals(DateTime.MinValue) || value.Equals(DateTime.MaxValue) ? DBNull.Value : value;
                 }
                 return c.ExecuteNonQuery();
             });
