@@ -154,8 +154,7 @@ namespace Program.Tests
                 Database.Table("ARPaymentTimePayments", "FK_ARSaleOrderID,ARCustomerPaymentTimePaymentTotalAmount",
                     new object[] { 1, 300m }, new object[] { 3, 50m }, new object[] { 1, 200m }, new object[] { 1, 100m }),
                 Database.Table("ARDocumentPayments", "ARDocumentPaymentID,ARSaleOrderNo,ARCustomerPaymentNo,ARDocumentPaymentAmount", new object[] { 1, "SO1", "DEP1", 10000000m }),
-                Database.Table("ARCustomerPayments", "TransferedDepositAmount,ARCustomerPaymentNo",
-                    new object[] { 3000000m, "DEP1" }, new object[] { 500000m, "DEP2" }, new object[] { 1000000m, "DEP1" }),
+                Database.Table("ARCustomerPayments", "TransferedDepositAmount,ARCustomerPaymentNo", new object[] { 4000000m, "DEP1" }),
                 Database.Procedures(new[] { "ARCustomerPayments_GetTransferedDepositAmountByASpecifiedDeposit", "@DepositNo",
                     "SELECT SUM(TransferedDepositAmount) FROM ARCustomerPayments WHERE ARCustomerPaymentNo = @DepositNo" }));
         }

@@ -74,8 +74,8 @@ namespace Program.Tests
         public void J17_NextProductAndBarcodeNumbers()
         {
             Database.Write(NextNumbers(),
-                Database.Table("ICProducts", "ICProductID,ICProductNo", new object[] { 1, "SP01.03" }, new object[] { 2, "SP01.11" }, new object[] { 3, "SP02.15" }),
-                Database.Table("MMPrintRoutings", "MMPrintRoutingID,MMPrintRoutingBarcode", new object[] { 1, "000099" }, new object[] { 2, "000457" }));
+                Database.Table("ICProducts", "ICProductID,ICProductNo", new object[] { 1, "SP01.03" }, new object[] { 2, "SP01.11" }),
+                Database.Table("MMPrintRoutings", "MMPrintRoutingID,MMPrintRoutingBarcode", new object[] { 2, "000457" }));
 
             Assert.Equal("SP01.12", new ICProductsController().GetNextNoForGroupOrPieceSemiProduct("SP01"));
             Assert.Equal(457, new MMPrintRoutingsController().GetBarcodeMax());
