@@ -160,6 +160,7 @@ namespace ZalreTo
             // xrTableCell10
             // 
             xrTableCell10.Name = "xrTableCell10";
+            xrTableCell10.BeforePrint += new System.Drawing.Printing.PrintEventHandler(this.xrTableCell10_BeforePrint);
             // 
             // xrTableCell11
             // 
@@ -188,10 +189,12 @@ namespace ZalreTo
             // xrTableCell15
             // 
             xrTableCell15.Name = "xrTableCell15";
+            xrTableCell15.BeforePrint += new System.Drawing.Printing.PrintEventHandler(this.xrTableCell15_BeforePrint);
             // 
             // xrTableCell43
             // 
             xrTableCell43.Name = "xrTableCell43";
+            xrTableCell43.BeforePrint += new System.Drawing.Printing.PrintEventHandler(this.xrTableCell43_BeforePrint);
             // 
             // xrTableCell44
             // 
