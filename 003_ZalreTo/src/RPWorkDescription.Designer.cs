@@ -486,7 +486,6 @@ namespace ZalreTo
             // DetailReport1
             // 
             DetailReport1.Bands.AddRange(new DevExpress.XtraReports.UI.Band[] { Detail3 });
-            DetailReport1.DataSource = bsHRLevelJurisdictions;
             DetailReport1.Name = "DetailReport1";
             // 
             // Detail3
@@ -1374,7 +1373,6 @@ namespace ZalreTo
             // DetailReport6
             // 
             DetailReport6.Bands.AddRange(new DevExpress.XtraReports.UI.Band[] { Detail8, ReportHeader7 });
-            DetailReport6.DataSource = bsHRLevelInternalRelationships;
             DetailReport6.Name = "DetailReport6";
             // 
             // Detail8

@@ -63,13 +63,11 @@ namespace DevExpress.XtraReports.UI
         public string FieldName { get; }
     }
 
-    /// <summary>Bands printed over the rows of DataSource: a list, a BindingSource, a DataTable, or a DataSet
-    /// with DataMember naming its table.</summary>
+    /// <summary>Bands printed over the rows of DataSource (a list, or a BindingSource over one).</summary>
     public class XtraReportBase : Band
     {
         public List<Band> Bands { get; } = new List<Band>();
         public object DataSource { get; set; }
-        public string DataMember { get; set; }
         internal override IEnumerable<XRControl> Items => Bands;
 
         internal IList rows;
@@ -79,7 +77,7 @@ namespace DevExpress.XtraReports.UI
         public object GetCurrentRow() => row < rows?.Count ? rows[row] : null;
     }
 
-    /// <summary>Printed after each detail row of its parent, over its own DataSource.</summary>
+    /// <summary>Printed after each detail row of its parent, over its own DataSource, or once when it has none.</summary>
     public class DetailReportBand : XtraReportBase { }
 
     public class XtraReport : XtraReportBase

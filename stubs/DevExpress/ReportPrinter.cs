@@ -1,13 +1,12 @@
 // A plain stand-in for DevExpress XtraReports so the reports run here: prints a report as text.
 // For each row of a report's DataSource the group headers, the detail band and the detail-report
-// bands print; each printing control gets its bindings from the current row, then its BeforePrint, then
-// its summary and TextFormatString as it is drawn.
+// bands print (once when they have no DataSource); each printing control gets its bindings from the
+// current row, then its BeforePrint, then its summary and TextFormatString as it is drawn.
 // Pages start at the report's start and at PageBreak bands only (no page layout by height).
 using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
-using System.Data;
 using System.Drawing;
 using System.Globalization;
 using System.IO;
@@ -36,8 +35,8 @@ namespace DevExpress.XtraReports.UI
 
         void Walk(XtraReportBase r)
         {
-            r.rows = Rows(r.DataSource, r.DataMember) ?? (r == report ? new object[1] : null);
-            int n = r.rows?.Count ?? 0;
+            r.rows = Rows(r.DataSource) ?? new object[1];
+            int n = r.rows.Count;
             if (n == 0 && r != report) return;
             scopes.Add(r);
             r.row = r.pageStart = 0;
@@ -140,14 +139,8 @@ namespace DevExpress.XtraReports.UI
             }
         }
 
-        /// <summary>The rows of a data source: a list, a DataTable or another IListSource, or with a DataSet the
-        /// table that <paramref name="member"/> names first.</summary>
-        static IList Rows(object source, string member)
-        {
-            if (source is DataSet set && !string.IsNullOrEmpty(member)) source = set.Tables[member.Split('.')[0]];
-            source = (source as IListSource)?.GetList() ?? source;
-            return source as IList ?? (source as IEnumerable)?.Cast<object>().ToList();
-        }
+        /// <summary>The rows of a data source: a list, or a BindingSource over one.</summary>
+        static IList Rows(object source) => source as IList ?? (source as IEnumerable)?.Cast<object>().ToList();
 
         /// <summary>The scope printing <paramref name="source"/> (null: the band's scope <paramref name="r"/>).</summary>
         XtraReportBase Scope(XtraReportBase r, object source) => source == null ? r : scopes.LastOrDefault(x => x.DataSource == source);
@@ -157,7 +150,7 @@ namespace DevExpress.XtraReports.UI
         object Value(XtraReportBase r, object source, string member)
         {
             var s = Scope(r, source);
-            return Field(s != null ? s.GetCurrentRow() : Rows(source, member)?.Cast<object>().FirstOrDefault(), member);
+            return Field(s != null ? s.GetCurrentRow() : Rows(source)?.Cast<object>().FirstOrDefault(), member);
         }
 
         /// <summary>The control's summary of the field over its running scope, in band <paramref name="b"/>.</summary>

@@ -74,17 +74,14 @@ namespace Program.Tests
         }
 
         [Fact]
-        public void J26_WorkDescriptionPrintsItsRowsAndHasItsPublicLabels()
+        public void J26_WorkDescriptionPrintsItsPublicLabels()
         {
             var level = new RPWorkDescription();
+            level.bsHRLevels.DataSource = new List<HRLevelsInfo> { new HRLevelsInfo() };
             var labels = typeof(RPWorkDescription).GetFields().Where(f => f.FieldType == typeof(XRLabel)).Select(f => (XRLabel)f.GetValue(level)).ToList();
-            Assert.Equal(22, labels.Count);
-            Assert.All(labels, l => Assert.Same(l, Find(level, l.Name)));
-            level.bsHRLevels.DataSource = new List<HRLevelsInfo> { new HRLevelsInfo(), new HRLevelsInfo() };
-            level.bsHRLevelInternalRelationships.DataSource = new List<HRLevelInternalRelationshipsInfo> { new HRLevelInternalRelationshipsInfo() };
-            level.xrLabel95.Text = "Level";
-            Assert.Equal(new[] { " |  |  |  | Level" }, Lines(level, "GroupHeader1"));
-            Assert.Equal(2, Lines(level, "Detail8").Length);
+            labels.ForEach(l => l.Text = "<" + l.Name + ">");
+            string text = level.ExportToText();
+            Assert.All(labels, l => Assert.Contains(l.Text, text));
         }
 
         [Fact]

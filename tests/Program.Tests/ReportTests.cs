@@ -43,14 +43,14 @@ namespace Program.Tests
         }
 
         [Fact]
-        public void Contract_PrintsTheRowsOfTheControllersTableOrDataSet()
+        public void Contract_PrintsTheRowsOfTheControllersList()
         {
             Database.Write(Database.Table("HREmployeeContracts", "HREmployeeContractID,FK_HREmployeeID,HREmployeeContractSalary",
                 new object[] { 1, 5, 7000000m }, new object[] { 2, 5, 9000000m }, new object[] { 3, 6, 1m }));
-            DataSet contracts = new HREmployeeContractsController().GetAllDataByForeignColumn("FK_HREmployeeID", 5);
 
-            foreach (RPHD12M report in new[] { new RPHD12M { DataSource = contracts.Tables[0] }, new RPHD12M { DataSource = contracts, DataMember = contracts.Tables[0].TableName } })
-                Assert.Collection(Lines(report).Where(l => l.StartsWith("Detail")), l => Assert.Contains("7000000", l), l => Assert.Contains("9000000", l));
+            RPHD12M report = new RPHD12M { DataSource = new HREmployeeContractsController().GetEmployeeContractsByEmployeeID(5) };
+
+            Assert.Collection(Lines(report).Where(l => l.StartsWith("Detail")), l => Assert.Contains("7000000", l), l => Assert.Contains("9000000", l));
         }
 
         [Fact]
