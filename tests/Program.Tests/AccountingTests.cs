@@ -90,13 +90,13 @@ namespace Program.Tests
             }
         }
 
-        // Opening balances by account and branch; 131 and 331 each have a debit and a credit entry.
+        // Opening balances by account and branch; receivable 131 and payable 331 each have a debit and a credit entry.
         private static void WriteLedger()
         {
             const string Entries = "@AccountNo, @ContraryAccountNo, @ObjectID, @ObjectType, @CurrencyID, @BankID, @LocationID, @BranchID, @FromDate, @ToDate";
             Database.Write(
                 Database.Table("ACAccounts", "ACAccountID,ACAccountNo,ACAccountPostingRule",
-                    new object[] { 1, "131", "IncreasingByDebit" }, new object[] { 2, "331", "IncreasingByCredit" }, new object[] { 3, "911", "" }),
+                    new object[] { 1, "131", "IncreasingByDebit" }, new object[] { 2, "331", "IncreasingByCredit" }, new object[] { 3, "911", "" }, new object[] { 4, "642", "IncreasingByDebit" }),
                 Database.Table("ACOpeningBalances", "ACAccountNo,FK_ACObjectID,ACAccountInitialBalance",
                     new object[] { "131", 1, 300m }, new object[] { "131", 2, 200m }, new object[] { "131", 3, 100m }, new object[] { "331", 1, 400m }),
                 Database.Table("ACDocumentEntrys", "ACDocumentEntryID,ACDocumentEntryExchangeAmount,ACDocumentDebitAccount,ACDocumentCreditAccount",
@@ -109,7 +109,9 @@ namespace Program.Tests
                         "SELECT SUM(ACDocumentEntryExchangeAmount) AS ACDocumentEntryExchangeAmount FROM ACDocumentEntrys WHERE ACDocumentDebitAccount = @AccountNo" },
                     new[] { "ACDocumentEntrys_GetAccountCreditAmount", Entries,
                         "SELECT SUM(ACDocumentEntryExchangeAmount) AS ACDocumentEntryExchangeAmount FROM ACDocumentEntrys WHERE ACDocumentCreditAccount = @AccountNo" },
-                    new[] { "ACDocumentEntrys_GetOwingEntriesByDate", "@FromDate, @ToDate", "SELECT * FROM ACDocumentEntrys" }));
+                    new[] { "ACDocumentEntrys_GetOwingEntriesByDate", "@FromDate, @ToDate", "SELECT * FROM ACDocumentEntrys" },
+                    new[] { "ACAccounts_GetReceivableAccounts", "", "SELECT * FROM ACAccounts WHERE ACAccountNo LIKE '131%'" },
+                    new[] { "ACAccounts_GetPayableAccounts", "", "SELECT * FROM ACAccounts WHERE ACAccountNo LIKE '331%'" }));
         }
 
         [Fact]

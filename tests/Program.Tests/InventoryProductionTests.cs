@@ -56,7 +56,9 @@ namespace Program.Tests
                 Database.Table("ICInventoryStockSerials", "ICInventoryStockSerialID,FK_ICProductID,FK_ICStockID",
                     new object[] { 1, 7, 2 }, new object[] { 2, 7, 2 }, new object[] { 3, 7, 5 }, new object[] { 4, 8, 5 }),
                 Database.Table("AAInventoryStock", "AAInventoryStockID,MAProductID,MAStockID,AAInventoryStockQuantity",
-                    new object[] { 1, 7, 5, 12.5 }));
+                    new object[] { 1, 7, 5, 12.5 }),
+                Database.Procedures(new[] { "AAInventoryStock_SelectTotalStockQuantityByMAProductID", "@MAProductID",
+                    "SELECT SUM(AAInventoryStockQuantity) AS AAInventoryStockQuantity FROM AAInventoryStock WHERE MAProductID = @MAProductID" }));
 
             DataTable serials = new ICInventoryStockSerialsController().GetInventoryStockSerialsByProductIDAndStockID(7, 5).Tables[0];
             AAInventoryStockController stock = new AAInventoryStockController();
@@ -64,6 +66,7 @@ namespace Program.Tests
             Assert.Equal(3, serials.Rows.Cast<DataRow>().Single()["ICInventoryStockSerialID"]);
             Assert.Equal(12.5, stock.GetStockQuantityByMAProductIDAndMAStockID(7, 5));
             Assert.Equal(0, stock.GetStockQuantityByMAProductIDAndMAStockID(7, 2));
+            Assert.Equal(12.5, stock.GetTotalStockQuantityByMAProductID(7));
         }
 
         private static DataTable NextNumbers() => Database.Procedures(
