@@ -4,7 +4,8 @@
 // that SqlText runs). A declared procedure binds the values given by position to its parameters in
 // order and named values by name, and runs its body. usp_delete_cascade(table, criteria) deletes the
 // rows of the table that meet the criteria. Any other [dbo.]<Table>_<Verb...> works on that table
-// when its name places every value given, and is an error that says to declare it otherwise; its
+// when its name places every value given and its verb asks for rows (all rows only GetAll...; no
+// Total, Sum, Max, Min, Count or Next), and is an error that says to declare it otherwise; its
 // Update and Insert verbs refuse a named value that is no column. Parameters gives a procedure's
 // parameters, as SqlCommandBuilder.DeriveParameters asks the server for them.
 // Output parameters take the first result row's columns of their names, in their DbType.
@@ -94,8 +95,8 @@ namespace SqlServerStandIn
         }
 
         /// <summary>
-        /// [dbo.]<Table>_<Verb...>: Update, Delete and Insert change the table; other verbs return its
-        /// rows that match every value given. Outputs are the rows matched (the row inserted).
+        /// [dbo.]<Table>_<Verb...>: Update, Delete and Insert change the table; other verbs that ask
+        /// for rows return its rows that match every value given. Outputs are the rows matched (the row inserted).
         /// </summary>
         private static DataTable RunByName(DataSet data, string name, List<StandInParameter> parameters, out int count, out DataTable outputs)
         {
@@ -115,6 +116,11 @@ namespace SqlServerStandIn
             bool change = verb.StartsWith("Insert") || verb.StartsWith("Update");
             if (change && parameters.Any(p => p.Name.Length == 0))
                 throw Unplaced(name, table, "the values given by position");
+            // Rows answer a verb that asks for no total, sum, maximum, minimum, count or next number,
+            // and all rows only a GetAll... verb.
+            if (!change && !verb.StartsWith("Delete") && (Regex.Split(verb, "(?=[A-Z])").Intersect(new[] { "Total", "Sum", "Max", "Min", "Count", "Next" }).Any()
+                || !verb.StartsWith("GetAll") && !parameters.Any(p => p.IsInput)))
+                throw Unplaced(name, table, "the answer to " + verb);
             StandInParameter unknown = named.FirstOrDefault(p => !table.Columns.Contains(p.Name));
             if (change && unknown != null)
                 throw new ArgumentException("@" + unknown.Name + " is not a parameter for procedure " + name + ".");
