@@ -5,6 +5,8 @@
 //       [ORDER BY expression [ASC | DESC], ...]
 //   UPDATE table SET column = expression, ... [WHERE condition]
 //   DELETE [FROM] table [WHERE condition]
+//   INSERT [INTO] table (column, ...) VALUES (expression, ...) | SELECT ...
+// INSERT numbers a key left out as the procedure <Table>_Insert does.
 // A source is a table or a table-valued @parameter. A condition joins "x op y" (=, <>, !=, <, <=, >,
 // >=, LIKE), "x [NOT] IN (value, ... | SELECT ...)" and "x IS [NOT] NULL" with AND, OR, NOT and
 // parentheses. An expression is a [qualified] column, a number, a 'text' or N'text' literal, NULL, an
@@ -76,7 +78,8 @@ namespace SqlServerStandIn
         {
             SqlText text = new SqlText(data, sql, parameters);
             Func<Row, DataTable> select = text.Peek("SELECT") ? text.Select() : null;
-            Func<int> change = select != null ? null : text.Is("UPDATE") ? text.Update() : text.Is("DELETE") ? text.Delete() : throw text.Unsupported();
+            Func<int> change = select != null ? null : text.Is("UPDATE") ? text.Update() : text.Is("DELETE") ? text.Delete()
+                : text.Is("INSERT") ? text.Insert() : throw text.Unsupported();
             text.Is(";");
             if (text.i < text.tokens.Count)
                 throw text.Unsupported();
@@ -300,6 +303,41 @@ namespace SqlServerStandIn
             {
                 List<Row> rows = Read(target, null, where, null);
                 rows.ForEach(r => target[0].Table.Rows.Remove(r.Rows[0]));
+                return rows.Count;
+            };
+        }
+
+        private Func<int> Insert()
+        {
+            Is("INTO");
+            DataTable table = From().Table;
+            List<string> columns = new List<string>();
+            Expect("(");
+            do columns.Add(Name()); while (Is(","));
+            Expect(")");
+            Func<Row, DataTable> select = Peek("SELECT") ? Select() : null;
+            List<Func<Row, object>> values = new List<Func<Row, object>>();
+            if (select == null)
+            {
+                Expect("VALUES");
+                Expect("(");
+                do values.Add(Expression()); while (Is(","));
+                Expect(")");
+            }
+            return () =>
+            {
+                List<object[]> rows = select != null ? select(null).Rows.Cast<DataRow>().Select(r => r.ItemArray).ToList()
+                    : new List<object[]> { values.Select(v => v(null)).ToArray() };
+                foreach (object[] given in rows)
+                {
+                    if (given.Length != columns.Count)
+                        throw new ArgumentException("The INSERT statement's columns and values differ in number: " + sql);
+                    DataRow row = table.NewRow();
+                    for (int k = 0; k < columns.Count; k++)
+                        row[columns[k]] = given[k];
+                    StoredProcedure.Number(row);
+                    table.Rows.Add(row);
+                }
                 return rows.Count;
             };
         }

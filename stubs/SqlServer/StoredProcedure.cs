@@ -108,9 +108,7 @@ namespace SqlServerStandIn
             if (table == null)
                 throw NotFound(name);
             string verb = name.Substring(table.TableName.Length + 1);
-            // "GECurrencies" keys on GECurrencyID, as the business objects name it.
-            string key = table.TableName.EndsWith("ies") && !table.Columns.Contains(LessS(table.TableName) + "ID")
-                ? table.TableName.Substring(0, table.TableName.Length - 3) + "yID" : LessS(table.TableName) + "ID";
+            string key = Key(table);
             List<StandInParameter> named = parameters.Where(p => p.Name.Length > 0 && p.IsInput).ToList();
             bool change = verb.StartsWith("Insert") || verb.StartsWith("Update");
             if (change && parameters.Any(p => p.Name.Length == 0))
@@ -124,9 +122,7 @@ namespace SqlServerStandIn
                 DataRow row = table.NewRow();
                 foreach (StandInParameter p in named)
                     row[p.Name] = p.Value ?? DBNull.Value;
-                // A missing key is numbered after the largest one, as an identity column would be.
-                if (table.Columns.Contains(key) && row.IsNull(key))
-                    row[key] = table.Rows.Cast<DataRow>().Select(r => r.IsNull(key) ? 0 : Convert.ToInt64(r[key])).DefaultIfEmpty().Max() + 1;
+                Number(row);
                 table.Rows.Add(row);
                 rows = new List<DataRow> { row };
             }
@@ -150,6 +146,19 @@ namespace SqlServerStandIn
                 return outputs;
             count = rows.Count;
             return new DataTable();
+        }
+
+        /// <summary>"GECurrencies" keys on GECurrencyID, as the business objects name it.</summary>
+        private static string Key(DataTable table) =>
+            table.TableName.EndsWith("ies") && !table.Columns.Contains(LessS(table.TableName) + "ID")
+                ? table.TableName.Substring(0, table.TableName.Length - 3) + "yID" : LessS(table.TableName) + "ID";
+
+        /// <summary>A missing key is numbered after the largest one, as an identity column would be.</summary>
+        internal static void Number(DataRow row)
+        {
+            string key = Key(row.Table);
+            if (row.Table.Columns.Contains(key) && row.IsNull(key))
+                row[key] = row.Table.Rows.Cast<DataRow>().Select(r => r.IsNull(key) ? 0 : Convert.ToInt64(r[key])).DefaultIfEmpty().Max() + 1;
         }
 
         private static InvalidOperationException Unplaced(string procedure, DataTable table, string what) =>

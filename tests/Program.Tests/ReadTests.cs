@@ -83,12 +83,15 @@ namespace Program.Tests
         [Fact]
         public void J06_RunsAServerSideOperation()
         {
-            Database.Write(Database.Table("ARSaleOrderItems", "ARSaleOrderItemID,FK_ARSaleOrderID",
-                new object[] { 1, 7 }, new object[] { 2, 8 }, new object[] { 3, 7 }));
+            Database.Write(
+                Database.Table("ARInvoices", "ARInvoiceID,ARInvoiceNo,ARInvoiceTaxAmount", new object[] { 1, "HD001", 10m }, new object[] { 2, "HD002", 25m }),
+                Database.Table("ACVATs", "ACVATID,ACVATNo,ACVATTaxAmount,ACVATModuleName", new object[] { 4, "HD000", 5m, "AR" }),
+                Database.Procedures(new[] { "InsertIntoVATByInvoice", "@InvoiceNo, @ModuleName",
+                    "INSERT INTO ACVATs (ACVATNo, ACVATTaxAmount, ACVATModuleName) SELECT ARInvoiceNo, ARInvoiceTaxAmount, @ModuleName FROM ARInvoices WHERE ARInvoiceNo = @InvoiceNo" }));
 
-            new ARSaleOrderItemsController().DeleteBySaleOrderID(7);
+            new ACVATsController().InsertIntoVATByInvoice("HD002", "Invoice");
 
-            Assert.Equal(2, (int)Assert.Single(Database.Read("ARSaleOrderItems").Rows.Cast<DataRow>())["ARSaleOrderItemID"]);
+            Assert.Equal(new object[] { 5, "HD002", 25m, "Invoice" }, Database.Read("ACVATs").Rows[1].ItemArray);
         }
 
         [Fact]
