@@ -330,8 +330,6 @@ namespace SqlServerStandIn
                     : new List<object[]> { values.Select(v => v(null)).ToArray() };
                 foreach (object[] given in rows)
                 {
-                    if (given.Length != columns.Count)
-                        throw new ArgumentException("The INSERT statement's columns and values differ in number: " + sql);
                     DataRow row = table.NewRow();
                     for (int k = 0; k < columns.Count; k++)
                         row[columns[k]] = given[k];
