@@ -4,10 +4,10 @@
 // that SqlText runs). A declared procedure binds the values given by position to its parameters in
 // order and named values by name, and runs its body. usp_delete_cascade(table, criteria) deletes the
 // rows of the table that meet the criteria. Any other [dbo.]<Table>_<Verb...> works on that table
-// when its name places every value given and its verb asks for rows (all rows only GetAll...; no
-// Total, Sum, Max, Min, Count or Next), and is an error that says to declare it otherwise; its
-// Update and Insert verbs refuse a named value that is no column. Parameters gives a procedure's
-// parameters, as SqlCommandBuilder.DeriveParameters asks the server for them.
+// when its name places every value given and its verb asks for rows (all rows only GetAll... or
+// SelectAll...; no Total, Sum, Max, Min, Count or Next), and is an error that says to declare it
+// otherwise; its Update and Insert verbs refuse a named value that is no column. Parameters gives a
+// procedure's parameters, as SqlCommandBuilder.DeriveParameters asks the server for them.
 // Output parameters take the first result row's columns of their names, in their DbType.
 using System;
 using System.Collections.Generic;
@@ -115,9 +115,9 @@ namespace SqlServerStandIn
             if (change && parameters.Any(p => p.Name.Length == 0))
                 throw Unplaced(name, table, "the values given by position");
             // Rows answer a verb that asks for no total, sum, maximum, minimum, count or next number,
-            // and all rows only a GetAll... verb.
+            // and all rows only a GetAll... or SelectAll... verb.
             if (!change && !verb.StartsWith("Delete") && (Regex.Split(verb, "(?=[A-Z])").Intersect(new[] { "Total", "Sum", "Max", "Min", "Count", "Next" }).Any()
-                || !verb.StartsWith("GetAll") && !parameters.Any(p => p.IsInput)))
+                || !verb.StartsWith("GetAll") && !verb.StartsWith("SelectAll") && !parameters.Any(p => p.IsInput)))
                 throw Unplaced(name, table, "the answer to " + verb);
             StandInParameter unknown = named.FirstOrDefault(p => !table.Columns.Contains(p.Name));
             if (change && unknown != null)
