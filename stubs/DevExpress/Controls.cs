@@ -155,7 +155,7 @@ namespace DevExpress.XtraReports.UI
     }
 
     /// <summary>Binds a property ("Text", "ImageSource", "ImageUrl") to a field of the current row of
-    /// <paramref name="dataSource"/> (null: the band's data); <c>"List.Field"</c> reads Field.</summary>
+    /// <paramref name="dataSource"/> (null: the band's data).</summary>
     public class XRBinding
     {
         public XRBinding(string propertyName, object dataSource, string dataMember, string formatString = null)

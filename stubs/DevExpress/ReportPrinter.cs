@@ -54,7 +54,6 @@ namespace DevExpress.XtraReports.UI
                 for (int l = 0; l <= top; l++)
                     if (i == n - 1 || Breaks(r, i + 1, l)) foreach (var b in r.Bands.OfType<GroupFooterBand>().Where(f => f.Level == l)) Print(r, b);
             }
-            r.row = Math.Max(n - 1, 0);
             Print<ReportFooterBand>(r);
             if (r == report) EndPage();
             scopes.Remove(r);
@@ -123,7 +122,7 @@ namespace DevExpress.XtraReports.UI
             if (c is XRPageInfo p) p.Text = string.Format(p.TextFormatString ?? "{0}", p.PageInfo == PageInfo.None ? "" : (object)page);
             if (!c.OnBeforePrint()) return;
             var summed = bindings.FirstOrDefault(x => sum != null && x.Property == "Text");
-            if (summed.Member != null) c.Text = string.Format(c.TextFormatString ?? "{0}", Summary(r, b, sum, summed.Source, summed.Member));
+            if (summed.Member != null) c.Text = string.Format(c.TextFormatString ?? "{0}", Summary(r, b, sum, summed.Member));
             else if (fetched != null && c.Text == fetched && c.TextFormatString != null) c.Text = string.Format(c.TextFormatString, value);
             if (c is XRLabel) texts.Add((c.Text ?? "").Replace("\r\n", " ").Replace('\n', ' '));
             foreach (var k in Sorted(c.Items)) Emit(r, b, k, texts);
@@ -140,7 +139,7 @@ namespace DevExpress.XtraReports.UI
         }
 
         /// <summary>The rows of a data source: a list, or a BindingSource over one.</summary>
-        static IList Rows(object source) => source as IList ?? (source as IEnumerable)?.Cast<object>().ToList();
+        static IList Rows(object source) => source as IList;
 
         /// <summary>The scope printing <paramref name="source"/> (null: the band's scope <paramref name="r"/>).</summary>
         XtraReportBase Scope(XtraReportBase r, object source) => source == null ? r : scopes.LastOrDefault(x => x.DataSource == source);
@@ -153,14 +152,12 @@ namespace DevExpress.XtraReports.UI
             return Field(s != null ? s.GetCurrentRow() : Rows(source)?.Cast<object>().FirstOrDefault(), member);
         }
 
-        /// <summary>The control's summary of the field over its running scope, in band <paramref name="b"/>.</summary>
-        object Summary(XtraReportBase r, Band b, XRSummary sum, object source, string member)
+        /// <summary>The control's summary of the field over its running scope in <paramref name="s"/>, in band <paramref name="b"/>.</summary>
+        object Summary(XtraReportBase s, Band b, XRSummary sum, string member)
         {
-            var s = Scope(r, source);
-            if (s == null) return Value(r, source, member);
             bool whole = !(b is DetailBand) || sum.Func == SummaryFunc.Percentage;
             int i = s.row, from = 0, to = whole ? s.rows.Count - 1 : i;
-            if (sum.Running == SummaryRunning.Group && s == r)
+            if (sum.Running == SummaryRunning.Group)
             {
                 int level = b is DetailBand ? 0 : b.Level;
                 for (from = i; from > 0 && !Breaks(s, from, level); ) from--;
@@ -174,9 +171,9 @@ namespace DevExpress.XtraReports.UI
                 : (object)total;
         }
 
-        /// <summary>The row's property named by <paramref name="member"/> ("List.Field" reads Field).</summary>
+        /// <summary>The row's property named by <paramref name="member"/>.</summary>
         static object Field(object row, string member) =>
-            row == null ? null : TypeDescriptor.GetProperties(row)[member.Substring(member.LastIndexOf('.') + 1)]?.GetValue(row);
+            row == null ? null : TypeDescriptor.GetProperties(row)[member]?.GetValue(row);
 
         static decimal Number(object value)
         {

@@ -333,8 +333,7 @@ namespace SqlServerStandIn
                     DataRow row = table.NewRow();
                     for (int k = 0; k < columns.Count; k++)
                         row[columns[k]] = given[k];
-                    StoredProcedure.Number(row);
-                    table.Rows.Add(row);
+                    StoredProcedure.Add(row);
                 }
                 return rows.Count;
             };

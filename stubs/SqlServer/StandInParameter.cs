@@ -32,10 +32,10 @@ namespace SqlServerStandIn
 
         public override object Value { get; set; }
 
-        /// <summary>Table type of a table-valued parameter (e.g. "Type_ObjectID"); Dapper sets it by reflection.</summary>
+        /// <summary>Table type of a table-valued parameter (e.g. "Type_ObjectID"); TalraNo and Dapper set it by reflection.</summary>
         public string TypeName { get; set; }
 
-        /// <summary>Set to Structured by Dapper for a table-valued parameter.</summary>
+        /// <summary>Set to Structured by TalraNo and Dapper for a table-valued parameter.</summary>
         public SqlDbType SqlDbType { get; set; }
 
         /// <summary>The name without '@'; empty for a value given by position.</summary>

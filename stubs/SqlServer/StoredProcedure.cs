@@ -128,21 +128,20 @@ namespace SqlServerStandIn
                 DataRow row = table.NewRow();
                 foreach (StandInParameter p in named)
                     row[p.Name] = p.Value ?? DBNull.Value;
-                Number(row);
-                table.Rows.Add(row);
+                Add(row);
                 rows = new List<DataRow> { row };
             }
             else if (verb.StartsWith("Update"))
             {
                 StandInParameter keyValue = named.FirstOrDefault(p => string.Equals(p.Name, key, StringComparison.OrdinalIgnoreCase));
-                rows = keyValue == null || !table.Columns.Contains(key) ? new List<DataRow>()
+                rows = keyValue == null ? new List<DataRow>()
                     : table.Rows.Cast<DataRow>().Where(r => SqlText.Compare(r[key], keyValue.Value) == 0).ToList();
                 foreach (DataRow row in rows)
                     foreach (StandInParameter p in named.Where(p => !(p.Value is DataTable)))
                         row[p.Name] = p.Value ?? DBNull.Value;
             }
             else
-                rows = table.Rows.Cast<DataRow>().Where(Filter(name, table, verb, key, parameters)).ToList();
+                rows = table.Rows.Cast<DataRow>().Where(Filter(name, table, verb, key, named, parameters)).ToList();
 
             outputs = table.Clone();
             rows.ForEach(outputs.ImportRow);
@@ -159,12 +158,13 @@ namespace SqlServerStandIn
             table.TableName.EndsWith("ies") && !table.Columns.Contains(LessS(table.TableName) + "ID")
                 ? table.TableName.Substring(0, table.TableName.Length - 3) + "yID" : LessS(table.TableName) + "ID";
 
-        /// <summary>A missing key is numbered after the largest one, as an identity column would be.</summary>
-        internal static void Number(DataRow row)
+        /// <summary>Adds the row, a missing key numbered after the largest one, as an identity column would be.</summary>
+        internal static void Add(DataRow row)
         {
             string key = Key(row.Table);
             if (row.Table.Columns.Contains(key) && row.IsNull(key))
                 row[key] = row.Table.Rows.Cast<DataRow>().Select(r => r.IsNull(key) ? 0 : Convert.ToInt64(r[key])).DefaultIfEmpty().Max() + 1;
+            row.Table.Rows.Add(row);
         }
 
         private static InvalidOperationException Unplaced(string procedure, DataTable table, string what) =>
@@ -176,10 +176,10 @@ namespace SqlServerStandIn
         /// by position under the names after "By" in the verb, one name a value; a table-valued
         /// value needs no name. A null value does not filter. A value that finds no column is an error.
         /// </summary>
-        private static Func<DataRow, bool> Filter(string procedure, DataTable table, string verb, string key, List<StandInParameter> parameters)
+        private static Func<DataRow, bool> Filter(string procedure, DataTable table, string verb, string key, List<StandInParameter> named, List<StandInParameter> parameters)
         {
             List<Func<DataRow, bool>> tests = new List<Func<DataRow, bool>>();
-            foreach (StandInParameter p in parameters.Where(p => p.Name.Length > 0 && p.IsInput))
+            foreach (StandInParameter p in named)
                 tests.Add(Test(table, p.Name, p.Value, table.Columns.Contains(p.Name) ? p.Name : null) ?? throw Unplaced(procedure, table, "@" + p.Name));
             Match by = Regex.Match(verb, "By([A-Z].*)");
             string[] names = by.Success ? Regex.Split(by.Groups[1].Value, "And(?=[A-Z])") : new string[0];

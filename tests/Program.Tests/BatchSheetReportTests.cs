@@ -43,14 +43,10 @@ namespace Program.Tests
         private static string[] Lines(XtraReport report, string band) =>
             report.ExportToText().Split(new[] { Environment.NewLine }, StringSplitOptions.None).Where(l => l.StartsWith(band + ": ")).Select(l => l.Substring(band.Length + 2)).ToArray();
 
-        private static XRControl Find(XRControl c, string name) => c.Name == name ? c
-            : (c is XtraReportBase r ? r.Bands : c is XRTable t ? t.Rows : c is XRTableRow w ? w.Cells : (IEnumerable<XRControl>)c.Controls)
-                .Select(k => Find(k, name)).FirstOrDefault(k => k != null);
-
         /// <summary>What a control shows each time it prints, once the report's own handlers have run.</summary>
         private static List<string> Watch(XtraReport report, string name, Func<XRControl, string> what)
         {
-            XRControl c = Find(report, name);
+            XRControl c = report.FindControl(name, false);
             var seen = new List<string>();
             c.BeforePrint += (s, e) => seen.Add(what(c));
             return seen;
@@ -74,7 +70,7 @@ namespace Program.Tests
         }
 
         [Fact]
-        public void J26_WorkDescriptionPrintsItsPublicLabels()
+        public void WorkDescription_PrintsItsPublicLabels()
         {
             var level = new RPWorkDescription();
             level.bsHRLevels.DataSource = new List<HRLevelsInfo> { new HRLevelsInfo() };

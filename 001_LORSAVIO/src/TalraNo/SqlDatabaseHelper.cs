@@ -52,7 +52,7 @@ namespace TalraNo
         /// </summary>
         public static void Insert<T>(T entity)
         {
-            new DALBaseProvider(typeof(T).Name + "s", typeof(T)).ExecuteObject(typeof(T).Name + "s_Insert", entity);
+            new DALBaseProvider().ExecuteObject(typeof(T).Name + "s_Insert", entity);
         }
     }
 }
