@@ -269,8 +269,8 @@ namespace LORSAVIO
                     amount = Math.Round(Convert.ToDouble(amount), 0).ToString();
                 }
             }
-            // The integer and fractional parts are each read as whole numbers: "12.5" gives "Mười
-            // hai chấm năm".
+            // The integer and fractional parts are each read as whole numbers, a leading zero of the
+            // fraction as "không": "12.5" gives "Mười hai chấm năm", "12.05" "Mười hai chấm không năm".
             string[] value = amount.Split(new string[] { System.Globalization.NumberFormatInfo.CurrentInfo.NumberDecimalSeparator }, StringSplitOptions.RemoveEmptyEntries);
             string str = string.Empty;
             if (value.Length > 0)
@@ -280,6 +280,8 @@ namespace LORSAVIO
             if (value.Length > 1)
             {
                 string strAfter = ReadAmount(value[1]).ToLower();
+                if (value[1].StartsWith("0"))
+                    strAfter = "không " + strAfter;
                 // The separator word follows the culture: "chấm" for "." and "phẩy" for ",". Any
                 // other separator leaves the fraction unread.
                 if (System.Globalization.NumberFormatInfo.CurrentInfo.NumberDecimalSeparator == ".")
