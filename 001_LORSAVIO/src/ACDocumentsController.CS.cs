@@ -893,8 +893,9 @@ namespace LORSAVIO
             List<ACDocumentsInfo> accDocuments = (List<ACDocumentsInfo>)this.GetListFromDataSet(ds);
             // Only the first returned row is read, and its ACBudgetTrackingItemMonthPerformAmount
             // becomes the total. Any further rows are ignored. FirstOrDefault yields null when the
-            // procedure returns no rows, so this line needs at least one row to produce a value.
-            return accDocuments.FirstOrDefault().ACBudgetTrackingItemMonthPerformAmount;
+            // procedure returns no rows, and the total is then zero.
+            ACDocumentsInfo firstDocument = accDocuments.FirstOrDefault();
+            return firstDocument != null ? firstDocument.ACBudgetTrackingItemMonthPerformAmount : 0;
         }
 
         /// <summary>
@@ -1477,13 +1478,16 @@ namespace LORSAVIO
         public decimal GetDocumentAmountBySomeCriteria(int clearDocumentID, int clearInvoiceInID, string documentNo)
         {
             // The unboxing cast succeeds only when the procedure's single value is boxed as
-            // decimal. A null, DBNull.Value or another numeric type such as double or int makes
-            // the cast throw instead of converting.
-            return (decimal)dal.GetSingleValue("ACDocuments_GetDocumentAmountBySomeCriteria", new object[]{
+            // decimal. A null or DBNull.Value gives zero, while another numeric type such as
+            // double or int makes the cast throw instead of converting.
+            object amount = dal.GetSingleValue("ACDocuments_GetDocumentAmountBySomeCriteria", new object[]{
                 clearDocumentID,
                 clearInvoiceInID,
                 documentNo
             });
+            if (amount == null || amount == DBNull.Value)
+                return 0;
+            return (decimal)amount;
         }
 
         /// <summary>
