@@ -105,7 +105,7 @@ namespace LORSAVIO
         /// </summary> 
         public List<ACEInvoiceGeneralsInfo> GetEInvoiceGeneralForUpdateStatus(DateTime? fromDate, DateTime? toDate)
         {
-            DataSet ds = dal.GetDataSet("ACEInvoiceGenerals_GetEInvoiceGeneralForUpdateStatus");
+            DataSet ds = dal.GetDataSet("ACEInvoiceGenerals_GetEInvoiceGeneralForUpdateStatus", new object[] { fromDate, toDate });
             return (List<ACEInvoiceGeneralsInfo>)GetListFromDataSet(ds);
         }
         #endregion
