@@ -43,7 +43,7 @@ namespace LORSAVIO
             var entries = (List<ACRevenueBudgetDetailsInfo>)GetListFromDataSet(ds);
             // The amount of the first returned row is taken as the total, and any further rows are
             // ignored.
-            return entries.FirstOrDefault().ACBudgetTrackingItemMonthEntryAmount;
+            return entries.FirstOrDefault()?.ACBudgetTrackingItemMonthEntryAmount ?? 0m;
         }
 
         #endregion
