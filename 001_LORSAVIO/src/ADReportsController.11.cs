@@ -140,10 +140,9 @@ namespace LORSAVIO
                         List<ADReportsInfo> ICReceiptItemProductTPList = new List<ADReportsInfo>();
                         // Every list below is filtered from receipts dated from yearBeginDate up
                         // to and including this date, so each row of the report is cumulative, not
-                        // the day's own receipts. The lists hold the same objects as
-                        // listDataInput. Any wood or quantity written to them below therefore
-                        // carries into every later date of this loop.
-                        var tmp = listDataInput.Where(o => o.ICReceiptDate.Date <= item.Date).ToList();
+                        // the day's own receipts. The lists hold copies of the listDataInput rows,
+                        // so wood or quantity written to them below stays with this date.
+                        var tmp = listDataInput.Where(o => o.ICReceiptDate.Date <= item.Date).Select(o => (ADReportsInfo)o.Clone()).ToList();
                         if (tmp != null)
                         {
                             //SC
@@ -201,7 +200,9 @@ namespace LORSAVIO
                                         // unit, WoodTotalConvert is 5.
                                         decimal WoodQty =
                                             dhList.FirstOrDefault(
-                                                x => x.FK_MMBatchProductItemID == ctps.FK_MMBatchProductItemID).MMBatchProductProductionNormItemBlockPerOne;
+                                                x => x.FK_MMBatchProductItemID == ctps.FK_MMBatchProductItemID) != null ?
+                                            dhList.FirstOrDefault(
+                                                x => x.FK_MMBatchProductItemID == ctps.FK_MMBatchProductItemID).MMBatchProductProductionNormItemBlockPerOne : 0;
 
                                         decimal PillowQty = ICReceiptItemProductTPList.Where(
                                                     x => x.FK_MMBatchProductItemID == ctps.FK_MMBatchProductItemID)
@@ -209,7 +210,7 @@ namespace LORSAVIO
 
                                         decimal WoodTotalConvert = WoodQty * PillowQty;
                                         // When the norm is not positive, the TP row keeps the wood
-                                        // it was loaded with or given on an earlier date.
+                                        // it was loaded with.
                                         if (WoodQty > 0)
                                             ctps.ICReceiptItemWoodQty = WoodQty * ctps.ICReceiptItemProductQty;
 
@@ -440,9 +441,7 @@ namespace LORSAVIO
                                             // When no child norm matches, woodQtyChild stays 0 and
                                             // any positive DG wood becomes 0. This runs before the
                                             // DG totals and values further down, so those see the
-                                            // capped wood. The row may be an object from
-                                            // listDataInput, so the cap also persists into later
-                                            // dates.
+                                            // capped wood.
                                             if (woodQtyChild < itemN.ICReceiptItemWoodQty)
                                             {
                                                 itemN.ICReceiptItemWoodQty = woodQtyChild;
@@ -1452,7 +1451,8 @@ namespace LORSAVIO
                                         // TP also takes only the first product-level norm row for
                                         // the item.
                                         countQty =
-                                            dhList.FirstOrDefault(x => x.FK_MMBatchProductItemID == itemPS.FK_MMBatchProductItemID).MMBatchProductProductionNormItemBlock;
+                                            dhList.FirstOrDefault(x => x.FK_MMBatchProductItemID == itemPS.FK_MMBatchProductItemID) != null ?
+                                            dhList.FirstOrDefault(x => x.FK_MMBatchProductItemID == itemPS.FK_MMBatchProductItemID).MMBatchProductProductionNormItemBlock : 0;
                                     }
                                     else
                                     {
