@@ -409,7 +409,7 @@ namespace LORSAVIO
         public List<HREmployeesInfo> GetTotalOrderQtAndTotalOrderAmountByEmployeeID(DateTime? fromdate, DateTime? todate, int? employeeID, int brabchID)
         {
             HREmployeesController controller = new HREmployeesController();
-            DataSet dataset = dal.GetDataSet("Report_GetTotalOrderQtAndTotalOrderAmountByHREmployeeID", fromdate, todate, 0, brabchID);
+            DataSet dataset = dal.GetDataSet("Report_GetTotalOrderQtAndTotalOrderAmountByHREmployeeID", fromdate, todate, employeeID ?? 0, brabchID);
             // The cast requires the HREmployees controller to return a List<HREmployeesInfo>, or
             // it throws InvalidCastException.
             return (List<HREmployeesInfo>)controller.GetListFromDataSet(dataset);
