@@ -565,8 +565,8 @@ namespace LORSAVIO
                         // Store these data in invoice items in order to caculate for return invoices
                         objInvoice.ARInvoiceItemTotalAmount = objInvoiceItemsInfo.ARInvoiceTotalAmount;
                         listInvoices.Add(objInvoiceItemsInfo.FK_ARInvoiceID);
-                        objInvoice.ARInvoicePaymentAmount += objInvoice.CustomerRepaidByOwingExchangeMethod;
-                        objInvoice.ARCustomerRepaid += objInvoice.CustomerPaymentByOwingExchangeMethod;
+                        objInvoice.ARInvoicePaymentAmount = objInvoiceItemsInfo.ARInvoicePaymentAmount + objInvoiceItemsInfo.CustomerRepaidByOwingExchangeMethod;
+                        objInvoice.ARCustomerRepaid = objInvoiceItemsInfo.ARCustomerRepaid + objInvoiceItemsInfo.CustomerPaymentByOwingExchangeMethod;
                         listInvoiceItems.Add(objInvoice);
                     }
                     // These fields are cleared only after the header has copied them. Moving this
