@@ -70,8 +70,8 @@ namespace LORSAVIO
                         // the detail rows have their item total cleared below.
                         itemsInvoice.ARInvoiceItemTotalAmount = objInvoiceItemsInfo.ARInvoiceTotalAmount;
                         lstyt.Add(objInvoiceItemsInfo.FK_ARInvoiceID);
-                        itemsInvoice.ARInvoicePaymentAmount += itemsInvoice.CustomerRepaidByOwingExchangeMethod;
-                        itemsInvoice.ARCustomerRepaid += itemsInvoice.CustomerPaymentByOwingExchangeMethod;
+                        itemsInvoice.ARInvoicePaymentAmount = objInvoiceItemsInfo.ARInvoicePaymentAmount + objInvoiceItemsInfo.CustomerRepaidByOwingExchangeMethod;
+                        itemsInvoice.ARCustomerRepaid = objInvoiceItemsInfo.ARCustomerRepaid + objInvoiceItemsInfo.CustomerPaymentByOwingExchangeMethod;
                         itemsInvoice.ARInvoiceReference = objInvoiceItemsInfo.ARInvoiceReference;
                         itemsInvoice.ARSaleOrderDateString = objInvoiceItemsInfo.ARSaleOrderDateString;
                         items.Add(itemsInvoice);
