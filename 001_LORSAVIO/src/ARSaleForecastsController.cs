@@ -57,21 +57,21 @@ namespace LORSAVIO
        public DataSet GetSaleForecastsByTypeAndDeliveryDateRange(string type, DateTime from, DateTime to)
        {
 
-           // from is rendered as yyyyMMdd and the delivery date is converted with style 112 to the
-           // same eight-digit form, so the string comparison follows date order. Only the lower
-           // bound is applied.
-           string SQLString = string.Format("SELECT * FROM [dbo].[ARSaleForecasts] WHERE CONVERT(VARCHAR(10),[ARSaleForecastDeliveryDate],112)>= CONVERT(VARCHAR(10),'{0}',112) AND [AAStatus]='{1}' AND ARSaleForecastTypeCombo = '{2}'", from.ToString("yyyyMMdd"),BusinessObject.DefaultAAStatus, EscapeSqlLiteral(type));
+           // from and to are rendered as yyyyMMdd and the delivery date is converted with style 112 to the
+           // same eight-digit form, so the string comparison follows date order. Both bounds are
+           // inclusive.
+           string SQLString = string.Format("SELECT * FROM [dbo].[ARSaleForecasts] WHERE CONVERT(VARCHAR(10),[ARSaleForecastDeliveryDate],112)>= CONVERT(VARCHAR(10),'{0}',112) AND CONVERT(VARCHAR(10),[ARSaleForecastDeliveryDate],112)<= CONVERT(VARCHAR(10),'{3}',112) AND [AAStatus]='{1}' AND ARSaleForecastTypeCombo = '{2}'", from.ToString("yyyyMMdd"),BusinessObject.DefaultAAStatus, EscapeSqlLiteral(type), to.ToString("yyyyMMdd"));
            return this.GetDataSet(SQLString);
        }
 
        public DataSet GetSaleForecastsByTypeAndCustomerIDAndDeliveryDateRange(string type, int customerID, DateTime from, DateTime to)
        {
 
-           // Same delivery-date lower bound as the previous query, narrowed further to one
+           // Same delivery-date bounds as the previous query, narrowed further to one
            // customer.
-           string SQLString = string.Format("SELECT * FROM [dbo].[ARSaleForecasts] WHERE CONVERT(VARCHAR(10),[ARSaleForecastDeliveryDate],112)>= CONVERT(VARCHAR(10),'{0}',112) AND [AAStatus]='{1}' AND ARSaleForecastTypeCombo = '{2}' AND FK_ARCustomerID = {3}",
+           string SQLString = string.Format("SELECT * FROM [dbo].[ARSaleForecasts] WHERE CONVERT(VARCHAR(10),[ARSaleForecastDeliveryDate],112)>= CONVERT(VARCHAR(10),'{0}',112) AND CONVERT(VARCHAR(10),[ARSaleForecastDeliveryDate],112)<= CONVERT(VARCHAR(10),'{4}',112) AND [AAStatus]='{1}' AND ARSaleForecastTypeCombo = '{2}' AND FK_ARCustomerID = {3}",
                 from.ToString("yyyyMMdd")
-               , BusinessObject.DefaultAAStatus, EscapeSqlLiteral(type), customerID);
+               , BusinessObject.DefaultAAStatus, EscapeSqlLiteral(type), customerID, to.ToString("yyyyMMdd"));
            return this.GetDataSet(SQLString);
        }
 
