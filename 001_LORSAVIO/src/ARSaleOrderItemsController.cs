@@ -675,7 +675,7 @@ namespace LORSAVIO
         // 31/07/2018 get Sale Order Item By User
         public List<ARSaleOrderItemsInfo> GeSaleOrderItemsForShipmentSaleOrderByUser(int? userID)
         {
-            var ds = dal.GetDataSet("ARSaleOrderItems_GeSaleOrderItemsForShipmentSaleOrderByUser");
+            var ds = dal.GetDataSet("ARSaleOrderItems_GeSaleOrderItemsForShipmentSaleOrderByUser", userID);
             return (List<ARSaleOrderItemsInfo>)GetListFromDataSet(ds);
         }
 
