@@ -65,10 +65,11 @@ namespace LORSAVIO
         {
             // Both sides are compared as yyyyMMdd text, so the test is by day and ignores the time
             // of day. Fixed-width year-month-day text sorts in the same order as the dates it
-            // represents. The from value is formatted to match style 112.
+            // represents. The from and to values are formatted to match style 112.
             string sqlQuery = string.Format("SELECT * FROM [dbo].[ARSaleOrders] " +
-                                            "WHERE CONVERT(VARCHAR(10),[ARSaleOrderDeliveryDate],112)>= CONVERT(VARCHAR(10),'{0}',112) AND [AAStatus]='{1}' AND ARSaleOrderTypeCombo = '{2}'",
-                                            from.ToString("yyyyMMdd"), BusinessObject.DefaultAAStatus, EscapeSqlValue(type));
+                                            "WHERE CONVERT(VARCHAR(10),[ARSaleOrderDeliveryDate],112)>= CONVERT(VARCHAR(10),'{0}',112) AND [AAStatus]='{1}' AND ARSaleOrderTypeCombo = '{2}'" +
+                                            " AND CONVERT(VARCHAR(10),[ARSaleOrderDeliveryDate],112)<= CONVERT(VARCHAR(10),'{3}',112)",
+                                            from.ToString("yyyyMMdd"), BusinessObject.DefaultAAStatus, EscapeSqlValue(type), to.ToString("yyyyMMdd"));
             return this.GetDataSet(sqlQuery);
         }
 
@@ -78,8 +79,9 @@ namespace LORSAVIO
             // integer filter.
             string sqlQuery = string.Format("SELECT * FROM [dbo].[ARSaleOrders] " +
                                             "WHERE CONVERT(VARCHAR(10),[ARSaleOrderDeliveryDate],112)>= CONVERT(VARCHAR(10),'{0}',112) " +
-                                            "AND [AAStatus]='{1}' AND ARSaleOrderTypeCombo = '{2}' AND FK_ARCustomerID = {3}",
-                                            from.ToString("yyyyMMdd"), BusinessObject.DefaultAAStatus, EscapeSqlValue(type), customerID);
+                                            "AND [AAStatus]='{1}' AND ARSaleOrderTypeCombo = '{2}' AND FK_ARCustomerID = {3} " +
+                                            "AND CONVERT(VARCHAR(10),[ARSaleOrderDeliveryDate],112)<= CONVERT(VARCHAR(10),'{4}',112)",
+                                            from.ToString("yyyyMMdd"), BusinessObject.DefaultAAStatus, EscapeSqlValue(type), customerID, to.ToString("yyyyMMdd"));
             return this.GetDataSet(sqlQuery);
         }
 
