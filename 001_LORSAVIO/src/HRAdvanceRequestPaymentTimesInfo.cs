@@ -145,7 +145,7 @@ namespace LORSAVIO
         /// </summary>
         protected decimal _hRAdvanceRequestPaymentTimeAmount;
         /// <summary>
-        /// Get hoặc Set HRAdvanceRequestPaymentAmount (Decimal)
+        /// Get hoặc Set HRAdvanceRequestPaymentTimeAmount (Decimal)
         /// </summary>
         public decimal HRAdvanceRequestPaymentTimeAmount
         {
@@ -155,7 +155,7 @@ namespace LORSAVIO
                 if (value == _hRAdvanceRequestPaymentTimeAmount) return;
 
                 _hRAdvanceRequestPaymentTimeAmount = value;
-                NotifyChanged("HRAdvanceRequestPaymentAmount");
+                NotifyChanged("HRAdvanceRequestPaymentTimeAmount");
             }
         }
 
