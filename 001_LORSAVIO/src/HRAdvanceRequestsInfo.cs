@@ -264,8 +264,8 @@ namespace LORSAVIO
         }
 
         /// <summary>
-        /// The backing field starts as true, so a new request reports IsTransferred until it is set
-        /// to false. Only assigning false to a new instance raises the event.
+        /// The backing field starts as false, so a new request is not reported as transferred until
+        /// it is set to true. Only assigning true to a new instance raises the event.
         /// </summary>
         public bool IsTransferred 
         {
@@ -418,9 +418,9 @@ namespace LORSAVIO
         protected string _hRAdvanceRequestStatus = BusinessObject.DefaultStatus;
 
         /// <summary>
-        /// The default of true here is what makes a new request report IsTransferred.
+        /// The default of false here means a new request is not reported as transferred.
         /// </summary>
-        protected bool _isTransferred = true;
+        protected bool _isTransferred = false;
 
         protected DateTime _hRAdvanceRequestTransferredDate = DateTime.MaxValue;
 
