@@ -68,7 +68,7 @@ namespace LORSAVIO
         {
             // An employee ID of 0 matches all employees. Dates are written as yyyyMMdd, the form
             // style 112 produces, so string comparison orders them like dates. A request matches
-            // if it starts inside the range, or starts before it and ends inside it. Only 'Alive'
+            // if it starts inside the range, or starts before it and ends inside or after it. Only 'Alive'
             // parameters count, and the request must share their AAStatus. In the type, single
             // quotes are doubled so the value stays one string literal, and null becomes an empty
             // string.
@@ -91,6 +91,12 @@ namespace LORSAVIO
 	                                                CONVERT(VARCHAR(10),HRRequestLeaveDayToDate, 112) >= CONVERT(VARCHAR(10),'{1}', 112)
 	                                                AND
 	                                                CONVERT(VARCHAR(10),HRRequestLeaveDayToDate, 112) <= CONVERT(VARCHAR(10),'{2}', 112)
+                                                )
+                                                OR 
+                                                (
+	                                                CONVERT(VARCHAR(10),HRRequestLeaveDayFromDate, 112) < CONVERT(VARCHAR(10),'{1}', 112)
+	                                                AND 
+	                                                CONVERT(VARCHAR(10),HRRequestLeaveDayToDate, 112) > CONVERT(VARCHAR(10),'{2}', 112)
                                                 )
                                             )
                                         ", iEmployeeID, dtFrom.ToString("yyyyMMdd"), dtTo.ToString("yyyyMMdd"), (strTimeSheetParamType ?? string.Empty).Replace("'", "''"));
