@@ -547,7 +547,7 @@ namespace LORSAVIO
 
         public DataSet GetProductByBatch(int batchID)
         {
-            DataSet ds = dal.GetDataSet("ICProducts_GetProductFromProductNameAndDesc", batchID);
+            DataSet ds = dal.GetDataSet("ICProducts_GetProductByBatchProductID", batchID);
             return (DataSet)ds;
         }
         
