@@ -1578,12 +1578,18 @@ namespace LORSAVIO
                         // Example: 45 received against a norm quantity of 60 gives 45 / 60 × 100 =
                         // 75. Receiving more than the base gives a figure above 100; nothing caps
                         // it.
-                        obj.SynchronousPercent = obj.SLNhap / obj.MMBatchProductProductionNormItemQuantity * 100;
+                        if (obj.MMBatchProductProductionNormItemQuantity != 0)
+                        {
+                            obj.SynchronousPercent = obj.SLNhap / obj.MMBatchProductProductionNormItemQuantity * 100;
+                        }
                     }
                     else if (obj.MMBatchProductProductionNormItemGroup == ProductType.Carcass.ToString())
                     {
                         // Example: 30 received against a product quantity of 40 gives 75.
-                        obj.SynchronousPercent = obj.SLNhap / obj.MMBatchProductItemProductQty * 100;
+                        if (obj.MMBatchProductItemProductQty != 0)
+                        {
+                            obj.SynchronousPercent = obj.SLNhap / obj.MMBatchProductItemProductQty * 100;
+                        }
                     }
 
                     lst.Add(obj);
