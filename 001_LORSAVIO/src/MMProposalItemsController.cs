@@ -129,7 +129,7 @@ namespace LORSAVIO
 
         public List<MMProposalItemsInfo> GetProposalItemsForReport198(string proposalType, int proposalID, int objectID, string objectType, DateTime dateFrom, DateTime dateTo)
         {
-            DataSet ds = dal.GetDataSet("MMProposalItems_GetProposalItemsForReport198");
+            DataSet ds = dal.GetDataSet("MMProposalItems_GetProposalItemsForReport198", new object[] { proposalType, proposalID, objectID, objectType, dateFrom, dateTo });
             return (List<MMProposalItemsInfo>)GetListFromDataSet(ds);
         }
 
