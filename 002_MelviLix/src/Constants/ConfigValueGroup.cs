@@ -52,7 +52,7 @@ namespace MelviLix.Constants
         public const string PurchasePlanItemPurchaseType = "PurchasePlanItemPurchaseType";
         public const string ReceiptItemProductAttributeKey = "ReceiptItemProductAttributeKey";
         public const string ReceiptItemProductFSC = "ReceiptItemProductFSC";
-        public const string ReceiptItemProductSource = "ReceiptItemProductFSC";
+        public const string ReceiptItemProductSource = "ReceiptItemProductSource";
         public const string InvoiceInvoiceNo = "InvoiceInvoiceNo";
         public const string InvoiceVATInputDocumentType = "InvoiceVATInputDocumentType";
         /// <summary>
