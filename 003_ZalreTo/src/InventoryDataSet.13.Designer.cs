@@ -585,7 +585,7 @@ namespace ZalreTo {
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
-                this.columnICReceiptItemID = base.Columns["Id"];
+                this.columnICReceiptItemID = base.Columns["ICReceiptItemID"];
                 this.columnAAStatus = base.Columns["AAStatus"];
                 this.columnAACreatedDate = base.Columns["AACreatedDate"];
                 this.columnAACreatedUser = base.Columns["AACreatedUser"];
@@ -653,7 +653,7 @@ namespace ZalreTo {
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
-                this.columnICReceiptItemID = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
+                this.columnICReceiptItemID = new global::System.Data.DataColumn("ICReceiptItemID", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnICReceiptItemID);
                 this.columnAAStatus = new global::System.Data.DataColumn("AAStatus", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnAAStatus);
