@@ -221,7 +221,7 @@ namespace ZalreTo {
                 this.columnAPPurchaseOrderExchangeRate = base.Columns["APPurchaseOrderExchangeRate"];
                 this.columnICMeasureUnitName = base.Columns["ICMeasureUnitName"];
                 this.columnICProductSupplierNumber = base.Columns["ICProductSupplierNumber"];
-                this.columnICProductSupplierNumber = base.Columns["HREmployeeName"];
+                this.columnHREmployeeName = base.Columns["HREmployeeName"];
             }
         }
     }
