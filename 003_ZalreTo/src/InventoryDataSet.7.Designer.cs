@@ -1279,7 +1279,7 @@ namespace ZalreTo {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn HREmployeeName {
                 get {
-                    return this.columnICProductSupplierNumber;
+                    return this.columnHREmployeeName;
                 }
             }
 

@@ -429,11 +429,11 @@ namespace ZalreTo {
                 base.Columns.Add(this.columnICMeasureUnitName);
                 this.columnICProductSupplierNumber = new global::System.Data.DataColumn("ICProductSupplierNumber", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnICProductSupplierNumber);
-                this.columnICProductSupplierNumber = new global::System.Data.DataColumn("HREmployeeName", typeof(string), null, global::System.Data.MappingType.Element);
-                this.columnICProductSupplierNumber.ExtendedProperties.Add("Generator_ColumnPropNameInTable", "HREmployeeName");
-                this.columnICProductSupplierNumber.ExtendedProperties.Add("Generator_ColumnVarNameInTable", "columnICProductSupplierNumber");
-                this.columnICProductSupplierNumber.ExtendedProperties.Add("Generator_UserColumnName", "HREmployeeName");
-                base.Columns.Add(this.columnICProductSupplierNumber);
+                this.columnHREmployeeName = new global::System.Data.DataColumn("HREmployeeName", typeof(string), null, global::System.Data.MappingType.Element);
+                this.columnHREmployeeName.ExtendedProperties.Add("Generator_ColumnPropNameInTable", "HREmployeeName");
+                this.columnHREmployeeName.ExtendedProperties.Add("Generator_ColumnVarNameInTable", "columnICProductSupplierNumber");
+                this.columnHREmployeeName.ExtendedProperties.Add("Generator_UserColumnName", "HREmployeeName");
+                base.Columns.Add(this.columnHREmployeeName);
                 this.columnAPSupplierName.AllowDBNull = false;
                 this.columnAPSupplierName.MaxLength = 100;
                 this.columnAPSupplierContactAddressLine3.MaxLength = 200;
@@ -581,8 +581,8 @@ namespace ZalreTo {
                 this.columnICMeasureUnitName.MaxLength = 50;
                 this.columnICProductSupplierNumber.ReadOnly = true;
                 this.columnICProductSupplierNumber.MaxLength = 50;
-                this.columnICProductSupplierNumber.ReadOnly = true;
-                this.columnICProductSupplierNumber.MaxLength = 100;
+                this.columnHREmployeeName.ReadOnly = true;
+                this.columnHREmployeeName.MaxLength = 100;
             }
         }
     }
