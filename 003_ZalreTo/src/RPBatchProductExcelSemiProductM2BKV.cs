@@ -195,6 +195,11 @@ namespace ZalreTo
         #region paint handle
 
         /// <summary>
+        /// Alignment each cell had before it was first formatted, restored when a value is shown.
+        /// </summary>
+        private readonly Dictionary<XRTableCell, TextAlignment> originalAlignments = new Dictionary<XRTableCell, TextAlignment>();
+
+        /// <summary>
         /// Formats a numeric cell for print. Empty text, or a value that parses to zero, becomes a
         /// centred dash. A negative value is shown in red parentheses and a positive one in black.
         /// Text that does not parse as a decimal is left exactly as it is, with its colour and
@@ -202,6 +207,10 @@ namespace ZalreTo
         /// </summary>
         private void SetTextOfTypedecimalTableCell(XRTableCell tableCell)
         {
+            if (!originalAlignments.ContainsKey(tableCell))
+            {
+                originalAlignments[tableCell] = tableCell.TextAlignment;
+            }
             // A null or empty cell text goes to the else branch and is printed as a centred dash,
             // the same as a zero value.
             if (!string.IsNullOrEmpty(tableCell.Text))
@@ -224,6 +233,7 @@ namespace ZalreTo
                         }
                         tableCell.Text = string.Format("({0})", tableCell.Text);
                         tableCell.ForeColor = Color.Red;
+                        tableCell.TextAlignment = originalAlignments[tableCell];
                     }
                     else if (resultConvertathick > 0)
                     {
@@ -231,12 +241,14 @@ namespace ZalreTo
                         // on the cell control for the rows that follow. Without this line, a
                         // positive value printed after a negative one would inherit the red.
                         tableCell.ForeColor = Color.Black;
+                        tableCell.TextAlignment = originalAlignments[tableCell];
                     }
                     else if (resultConvertathick == 0)
                     {
                         // Any text that parses to zero, such as "0" or "0.00", is replaced by a
-                        // dash. The fore colour is not touched in this branch.
+                        // dash, printed in black.
                         tableCell.Text = string.Format("{0}", "-");
+                        tableCell.ForeColor = Color.Black;
                         tableCell.TextAlignment = TextAlignment.MiddleCenter;
                     }
                 }
@@ -245,6 +257,7 @@ namespace ZalreTo
             else
             {
                 tableCell.Text = string.Format("{0}", "-");
+                tableCell.ForeColor = Color.Black;
                 tableCell.TextAlignment = TextAlignment.MiddleCenter;
             }
         }
