@@ -479,7 +479,7 @@ namespace ZalreTo
             this.xr_tbcRecord.StylePriority.UseFont = false;
             this.xr_tbcRecord.StylePriority.UsePadding = false;
             this.xr_tbcRecord.StylePriority.UseTextAlignment = false;
-            xrSummary1.Func = SummaryFunc.Percentage;
+            xrSummary1.Func = SummaryFunc.RecordNumber;
             xrSummary1.Running = SummaryRunning.Report;
             this.xr_tbcRecord.Summary = xrSummary1;
             // 
