@@ -1511,7 +1511,7 @@ namespace ZalreTo
             xrTableCell2.StylePriority.UseFont = false;
             xrTableCell2.StylePriority.UsePadding = false;
             xrTableCell2.StylePriority.UseTextAlignment = false;
-            xrSummary2.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary2.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             xrTableCell2.Summary = xrSummary2;
             xrTableCell2.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
             xrTableCell2.TextFormatString = "{0:n3}";
