@@ -15,15 +15,15 @@ namespace LORSAVIO
         }
 
         /// <summary>
-        /// Returns ACBudgetTrackingItemMonthEntryAmount from the first row only; any further rows
-        /// are ignored.
+        /// Returns ACBudgetTrackingItemMonthEntryAmount from the first row only, or 0 when there is
+        /// none; any further rows are ignored.
         /// </summary>
         public decimal GetTotalCostBudgetDetailAmountBySomeCriteria(int? ACCostBudgetID, string type, int? brBranchID, int? FK_ACDebitAccountID, int? FK_ACCreditAccountID)
         {
 
             DataSet ds = dal.GetDataSet("ACCostBudgetDetails_GetTotalActualCostBudgetDetailAmountBySomeCriteria", new object[] { ACCostBudgetID, type, brBranchID, FK_ACDebitAccountID, FK_ACCreditAccountID });
             List<ACCostBudgetDetailsInfo> lstACCostBudgetDetailsInfo = (List<ACCostBudgetDetailsInfo>)GetListFromDataSet(ds);
-            return lstACCostBudgetDetailsInfo.FirstOrDefault().ACBudgetTrackingItemMonthEntryAmount;
+            return lstACCostBudgetDetailsInfo.FirstOrDefault()?.ACBudgetTrackingItemMonthEntryAmount ?? 0m;
         }
 
         public override IList GetListFromDataSet(DataSet ds)
