@@ -403,9 +403,9 @@ namespace LORSAVIO
         /// </summary>
         public decimal GetInvoiceInAmountBySomeCriteria(int clearInvoiceInInvoiceInID, int clearInvoiceInID, string InvoiceInID)
         {
-            // The cast unboxes the result, so the procedure must return a non-null decimal. DBNull
-            // or another numeric type throws InvalidCastException.
-            return (decimal)dal.GetSingleValue("APInvoiceIns_GetInvoiceInAmountBySomeCriteria", clearInvoiceInInvoiceInID, clearInvoiceInID, InvoiceInID);
+            // A null or DBNull.Value gives zero; another numeric type throws InvalidCastException.
+            object amount = dal.GetSingleValue("APInvoiceIns_GetInvoiceInAmountBySomeCriteria", clearInvoiceInInvoiceInID, clearInvoiceInID, InvoiceInID);
+            return amount == null || amount == DBNull.Value ? 0 : (decimal)amount;
         }
         public List<APInvoiceInsInfo> GetAllDataByPurchaseOrderID(int PurchaseOrderID)
         {
