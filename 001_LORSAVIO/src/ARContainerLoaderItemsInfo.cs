@@ -494,7 +494,7 @@ namespace LORSAVIO
            { 
               if(value == _aRContainerLoaderItemProductFactor) return;
               _aRContainerLoaderItemProductFactor = value; 
-              NotifyChanged("ARInvoiceItemProductFactor");
+              NotifyChanged("ARContainerLoaderItemProductFactor");
            }
         }        
         
@@ -505,7 +505,7 @@ namespace LORSAVIO
            { 
               if(value == _aRContainerLoaderItemProductExchangeQty) return;
               _aRContainerLoaderItemProductExchangeQty = value; 
-              NotifyChanged("ARInvoiceItemProductExchangeQty");
+              NotifyChanged("ARContainerLoaderItemProductExchangeQty");
            }
         }        
         
@@ -516,7 +516,7 @@ namespace LORSAVIO
            { 
               if(value == _aRContainerLoaderItemExchangeTotalCost) return;
               _aRContainerLoaderItemExchangeTotalCost = value; 
-              NotifyChanged("ARInvoiceItemExchangeTotalCost");
+              NotifyChanged("ARContainerLoaderItemExchangeTotalCost");
            }
         }        
         
@@ -527,7 +527,7 @@ namespace LORSAVIO
            { 
               if(value == _aRContainerLoaderItemExchangeUnitCost) return;
               _aRContainerLoaderItemExchangeUnitCost = value; 
-              NotifyChanged("ARInvoiceItemExchangeUnitCost");
+              NotifyChanged("ARContainerLoaderItemExchangeUnitCost");
            }
         }        
         
