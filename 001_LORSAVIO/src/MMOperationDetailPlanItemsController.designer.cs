@@ -114,7 +114,9 @@ namespace LORSAVIO {
             if ((ds.Tables.Count > 0)) {
                 foreach (System.Data.DataRow dr in ds.Tables[0].Rows) {
                     MMOperationDetailPlanItemsInfo item = ((MMOperationDetailPlanItemsInfo)(this.GetObjectFromDataRow(dr)));
-                    item.MMOperationDetailPlanItemSynchronousPercent = item.ReceiptedQty / item.MMOperationDetailPlanItemChildPlanProductQty * 100;
+                    if ((item.MMOperationDetailPlanItemChildPlanProductQty != 0)) {
+                        item.MMOperationDetailPlanItemSynchronousPercent = item.ReceiptedQty / item.MMOperationDetailPlanItemChildPlanProductQty * 100;
+                    }
                     lstResult.Add(item);
                 }
             }
