@@ -924,7 +924,12 @@ namespace ZalreTo {
             this.ProductionNormItemTotalQty = productionNormItemTotalQty;
         }
         
+        readonly System.Collections.Generic.Dictionary<DevExpress.XtraReports.UI.XRTableCell, DevExpress.XtraPrinting.TextAlignment> originalAlignments = new System.Collections.Generic.Dictionary<DevExpress.XtraReports.UI.XRTableCell, DevExpress.XtraPrinting.TextAlignment>();
+        
         void SetTextOfTypedecimalTableCell(DevExpress.XtraReports.UI.XRTableCell tableCell) {
+            if (!originalAlignments.ContainsKey(tableCell)) {
+                originalAlignments[tableCell] = tableCell.TextAlignment;
+            }
             if (!string.IsNullOrEmpty(tableCell.Text)) {
                 DevExpress.XtraReports.UI.XRBinding binding = tableCell.DataBindings[0];
                 decimal decimalValue = new decimal();
@@ -935,15 +940,19 @@ namespace ZalreTo {
                         }
                         tableCell.Text = string.Format("({0})", tableCell.Text);
                         tableCell.ForeColor = System.Drawing.Color.Red;
+                        tableCell.TextAlignment = originalAlignments[tableCell];
                     } else if (decimalValue > 0) {
                         tableCell.ForeColor = System.Drawing.Color.Black;
+                        tableCell.TextAlignment = originalAlignments[tableCell];
                     } else if (decimalValue == 0) {
                         tableCell.Text = string.Format("{0}", "-");
+                        tableCell.ForeColor = System.Drawing.Color.Black;
                         tableCell.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
                     }
                 }
             } else {
                 tableCell.Text = string.Format("{0}", "-");
+                tableCell.ForeColor = System.Drawing.Color.Black;
                 tableCell.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
             }
         }
