@@ -704,8 +704,13 @@ namespace ZalreTo
             this.ProductionNormItemTotalQty = productionNormItemTotalQty;
         }
         #region Method
+        private readonly Dictionary<XRTableCell, DevExpress.XtraPrinting.TextAlignment> originalAlignments = new Dictionary<XRTableCell, DevExpress.XtraPrinting.TextAlignment>();
         private void SetTextOfTypedecimalTableCell(XRTableCell tableCell)
         {
+            if (!originalAlignments.ContainsKey(tableCell))
+            {
+                originalAlignments[tableCell] = tableCell.TextAlignment;
+            }
             if (!(string.IsNullOrEmpty(tableCell.Text)))
             {
                 DevExpress.XtraReports.UI.XRBinding binding = tableCell.DataBindings[0];
@@ -720,16 +725,19 @@ namespace ZalreTo
                         }
                         tableCell.Text = string.Format("({0})", tableCell.Text);
                         tableCell.ForeColor = Color.Red;
+                        tableCell.TextAlignment = originalAlignments[tableCell];
                     }
                     else
                         if (resultDecimal > 0)
                     {
                         tableCell.ForeColor = Color.Black;
+                        tableCell.TextAlignment = originalAlignments[tableCell];
                     }
                     else
                             if (resultDecimal == 0)
                     {
                         tableCell.Text = string.Format("{0}", "-");
+                        tableCell.ForeColor = Color.Black;
                         tableCell.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
                     }
                 }
@@ -737,6 +745,7 @@ namespace ZalreTo
             else
             {
                 tableCell.Text = string.Format("{0}", "-");
+                tableCell.ForeColor = Color.Black;
                 tableCell.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
             }
         }
