@@ -267,6 +267,11 @@ namespace ZalreTo
         private bool isFirstPrint = false;
 
         /// <summary>
+        /// Alignment each cell had before it was first formatted, restored when a value is shown.
+        /// </summary>
+        private readonly Dictionary<XRTableCell, TextAlignment> originalAlignments = new Dictionary<XRTableCell, TextAlignment>();
+
+        /// <summary>
         /// Shared display rule for every numeric cell in the sheet. A negative value is shown in
         /// red parentheses, a positive one in black, and zero or blank as a centered dash. Text
         /// that does not parse as a decimal is left as it is. For example, "-1,250.50" becomes
@@ -274,6 +279,10 @@ namespace ZalreTo
         /// </summary>
         private void SetTextOfTypedecimalTableCell(XRTableCell tableCell)
         {
+            if (!originalAlignments.ContainsKey(tableCell))
+            {
+                originalAlignments[tableCell] = tableCell.TextAlignment;
+            }
             // Null or empty text skips parsing and falls to the else branch, which prints a dash
             // just as a zero does.
             if (!string.IsNullOrEmpty(tableCell.Text))
@@ -297,7 +306,7 @@ namespace ZalreTo
                             tableCell.Text = tableCell.Text.Remove(0, 1);
                         tableCell.Text = string.Format("({0})", tableCell.Text);
                         tableCell.ForeColor = Color.Red;
-
+                        tableCell.TextAlignment = originalAlignments[tableCell];
                     }
                     else if (dcValue > 0m)
                     {
@@ -305,12 +314,14 @@ namespace ZalreTo
                         // the red from an earlier negative row from carrying over to a positive
                         // one.
                         tableCell.ForeColor = Color.Black;
+                        tableCell.TextAlignment = originalAlignments[tableCell];
                     }
                     else if (dcValue == 0m)
                     {
                         // This matches any value equal to zero, such as "0", "0.00" or "-0", so
                         // all of them print as a single dash.
                         tableCell.Text = string.Format("{0}", "-");
+                        tableCell.ForeColor = Color.Black;
                         tableCell.TextAlignment = TextAlignment.MiddleCenter;
                     }
                 }
@@ -318,6 +329,7 @@ namespace ZalreTo
             else
             {
                 tableCell.Text = string.Format("{0}", "-");
+                tableCell.ForeColor = Color.Black;
                 tableCell.TextAlignment = TextAlignment.MiddleCenter;
             }
         }
