@@ -79,6 +79,7 @@ namespace Program.Tests
             {
                 CultureInfo.CurrentCulture = CultureInfo.InvariantCulture;
                 Assert.Equal("Mười hai chấm năm USD", ACBankTransactionsController.ReadAmount("12.5", 2, 1));
+                Assert.Equal("Mười hai chấm không năm USD", ACBankTransactionsController.ReadAmount("12.05", 2, 1));
                 Assert.Equal("Mười ba USD", ACBankTransactionsController.ReadAmount("12.6", 2, 2));
                 Assert.Equal("", ACBankTransactionsController.ReadAmount("0", 2, 2));
                 CultureInfo.CurrentCulture = new CultureInfo("vi-VN");

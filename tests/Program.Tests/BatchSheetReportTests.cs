@@ -93,6 +93,18 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void ADashAfterANegativePrintsBlackAndANumberAfterADashKeepsItsAlignment()
+        {
+            foreach (var (r, s, _) in FullSheets())
+            {
+                s.DataSource = new List<MMBatchProductProductionNormItemsInfo> { Item("S1", -2.5m), Item("S2", 0m), Item("S3", 3m) };
+                List<string> blocks = Watch(r, "xrTbcBlocks", c => c.Text + " " + c.ForeColor.Name + " " + c.TextAlignment);
+                r.ExportToText();
+                Assert.Equal(new[] { "(2.5) Red TopLeft", "- Black MiddleCenter", "3 Black TopLeft" }, blocks);
+            }
+        }
+
+        [Fact]
         public void ParentAndComponentRowsPrintBold()
         {
             foreach (var (r, s, p) in FullSheets())

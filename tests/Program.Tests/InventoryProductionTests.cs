@@ -125,6 +125,22 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void SyncPercentOfAZeroBaseStaysAsMapped()
+        {
+            Database.Write(
+                Database.Table("SyncReport", "MMBatchProductProductionNormItemID,MMBatchProductProductionNormItemGroup,SLNhap,MMBatchProductProductionNormItemQuantity,MMBatchProductItemProductQty",
+                    new object[] { 1, "Detail_Carcass", 45m, 60m, 0m }, new object[] { 2, "Carcass", 30m, 0m, 0m }, new object[] { 3, "Detail_Carcass", 5m, 0m, 0m }),
+                Database.Table("MMOperationDetailPlanItems", "MMOperationDetailPlanItemID,ReceiptedQty,MMOperationDetailPlanItemChildPlanProductQty",
+                    new object[] { 1, 30m, 40m }, new object[] { 2, 5m, 0m }),
+                Database.Procedures(
+                    new[] { "MMBatchProductProductionNormItems_GetBatchSynchronousReportData", "@BatchProductID, @FromDate, @ToDate", "SELECT * FROM SyncReport" },
+                    new[] { "MMOperationDetailPlanItems_GetOperationDetailPlanItemRP149Detail", "@Serial", "SELECT * FROM MMOperationDetailPlanItems" }));
+
+            Assert.Equal(new[] { 75m, 0m, 0m }, new MMBatchProductProductionNormItemsController().GetBatchSynchronousReportData(1, DateTime.Today, DateTime.Today).Select(r => r.SynchronousPercent));
+            Assert.Equal(new[] { 75m, 0m }, new MMOperationDetailPlanItemsController().GetOperationDetailPlanItemRP149Detail("S").Select(i => i.MMOperationDetailPlanItemSynchronousPercent));
+        }
+
+        [Fact]
         public void NextNumberRule()
         {
             ICProductsController products = new ICProductsController();

@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
@@ -64,6 +65,43 @@ namespace Program.Tests
 
             Assert.Equal(1, (int)Assert.Single(orders.Tables[0].Rows.Cast<DataRow>())["ARSaleOrderID"]);
             Assert.Equal(new[] { "Delete", "Alive" }, Database.Read("HREmployeeLRegs").Rows.Cast<DataRow>().Select(r => (string)r["AAStatus"]));
+        }
+
+        [Fact]
+        public void SqlText_DateRangesKeepBothEndsAndALeaveCoveringTheRange()
+        {
+            DateTime first = new DateTime(2024, 1, 1), last = new DateTime(2024, 1, 31);
+            Database.Write(
+                Database.Table("ARSaleOrders", "ARSaleOrderID,AAStatus,FK_ARCustomerID,ARSaleOrderTypeCombo,ARSaleOrderDeliveryDate",
+                    new object[] { 1, "Alive", 5, "SaleOrder", first }, new object[] { 2, "Alive", 5, "SaleOrder", last }, new object[] { 3, "Alive", 5, "SaleOrder", last.AddDays(1) }),
+                Database.Table("ARSaleForecasts", "ARSaleForecastID,AAStatus,FK_ARCustomerID,ARSaleForecastTypeCombo,ARSaleForecastDeliveryDate",
+                    new object[] { 1, "Alive", 5, "F", first }, new object[] { 2, "Alive", 5, "F", last.AddDays(1) }),
+                Database.Table("HRRequestLeaveDays", "HRRequestLeaveDayID,FK_HREmployeeID,FK_HRTimeSheetParamID,AAStatus,HRRequestLeaveDayFromDate,HRRequestLeaveDayToDate",
+                    new object[] { 1, 7, 1, "Alive", first.AddDays(-10), last.AddDays(20) }, new object[] { 2, 7, 1, "Alive", last.AddDays(3), last.AddDays(4) }),
+                Database.Table("HRTimeSheetParams", "HRTimeSheetParamID,AAStatus,HRTimeSheetParamType", new object[] { 1, "Alive", "Leave" }));
+            Func<DataSet, string, int[]> ids = (ds, column) => ds.Tables[0].Rows.Cast<DataRow>().Select(r => (int)r[column]).ToArray();
+
+            Assert.Equal(new[] { 1, 2 }, ids(new ARSaleOrdersController().GetSaleOrdersByTypeAndCustomerIDAndDeliveryDateRange("SaleOrder", 5, first, last), "ARSaleOrderID"));
+            Assert.Equal(new[] { 1 }, ids(new ARSaleForecastsController().GetSaleForecastsByTypeAndDeliveryDateRange("F", first, last), "ARSaleForecastID"));
+            Assert.Equal(new[] { 1 }, ids(new HRRequestLeaveDaysController().GetAllDataByEmployeeLeaveFromToByLeaveType(7, first, last, "Leave"), "HRRequestLeaveDayID"));
+        }
+
+        [Fact]
+        public void Searches_PassTheirFilterValuesToTheirOwnProcedure()
+        {
+            Database.Write(
+                Database.Table("ICProducts", "ICProductID,FK_MMBatchProductID", new object[] { 1, 3 }, new object[] { 2, 4 }),
+                Database.Table("ARSaleOrderItems", "ARSaleOrderItemID,FK_ADUserID", new object[] { 1, 3 }, new object[] { 2, 4 }),
+                Database.Table("MMProposalItems", "MMProposalItemID,FK_MMProposalID", new object[] { 1, 3 }, new object[] { 2, 4 }),
+                Database.Procedures(
+                    new[] { "ICProducts_GetProductByBatchProductID", "@BatchProductID", "SELECT * FROM ICProducts WHERE FK_MMBatchProductID = @BatchProductID" },
+                    new[] { "ARSaleOrderItems_GeSaleOrderItemsForShipmentSaleOrderByUser", "@UserID", "SELECT * FROM ARSaleOrderItems WHERE FK_ADUserID = @UserID" },
+                    new[] { "MMProposalItems_GetProposalItemsForReport198", "@ProposalType, @ProposalID, @ObjectID, @ObjectType, @DateFrom, @DateTo",
+                        "SELECT * FROM MMProposalItems WHERE FK_MMProposalID = @ProposalID" }));
+
+            Assert.Equal(2, (int)new ICProductsController().GetProductByBatch(4).Tables[0].Rows.Cast<DataRow>().Single()["ICProductID"]);
+            Assert.Equal(2, new ARSaleOrderItemsController().GeSaleOrderItemsForShipmentSaleOrderByUser(4).Single().ARSaleOrderItemID);
+            Assert.Equal(2, new MMProposalItemsController().GetProposalItemsForReport198("T", 4, 0, "", DateTime.Today, DateTime.Today).Single().MMProposalItemID);
         }
 
         [Fact]

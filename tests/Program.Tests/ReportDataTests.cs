@@ -63,6 +63,39 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void TargetReportValuesAFinishedReceiptWithoutAProductNorm()
+        {
+            const string columns = "ICReceiptDate,FK_MMOperationID,FK_MMBatchProductItemID,FK_MMBatchProductID,FK_ICProductID,ICReceiptItemProductQty,ICReceiptItemWoodQty";
+            Database.Write(Database.Table("Report", columns, new object[] { Day, 110, 5, 7, 10, 10m, 0m }),
+                Database.Table("Empty", columns), Database.Table("Norms", "MMBatchProductProductionNormItemID,FK_MMBatchProductID"),
+                Database.Table("Targets", "MMLabourProductivityTargetConfigID"),
+                Database.Procedures(LabourProductivity, Report("Report_GetBatchItemProductionNormDetail", "@BatchItemIDs", "Empty"),
+                    Report("Report_GetDataForReportLabourProductivityByOperationPhatSinhTrongKy", "@WorkShopID, @BatchItemIDs, @FromDate, @ToDate", "Report"),
+                    Report("Report_GetBatchItemPrice", "@BatchIDs", "Empty"), Report("Report_GetDataForReportTargetNhapTruocKyByList", "@WorkShopID, @OperationID, @BatchIDs, @ToDate", "Empty"),
+                    Report("MMBatchProductProductionNormItems_GetItemToConvertReceiptToPrevReceiptOperationByList", "@BatchIDs, @ProductGroup", "Norms"),
+                    Report("MMLabourProductivityTargetConfigs_GetDataForReportLabourProductivityTargetByDate", "@WorkShopID, @Date", "Targets")));
+
+            DataTable table = new ADReportsController().GetDataReportTarget("Date", null, Day, Day, new DateTime(2024, 1, 1));
+
+            Assert.Equal(Day.ToString("dd/MM/yyyy"), table.Rows.Cast<DataRow>().Single()["ICReceiptDate"]);
+            Assert.Empty(Application.OpenForms);
+        }
+
+        [Fact]
+        public void InvoiceItemHeadersCarryThePaidAndRepaidAmounts()
+        {
+            Database.Write(Database.Table("Report", "FK_ARInvoiceID,ARInvoiceNo,ARInvoiceTotalAmount,ARInvoicePaymentAmount,CustomerRepaidByOwingExchangeMethod,ARCustomerRepaid,CustomerPaymentByOwingExchangeMethod,ARInvoiceDate",
+                new object[] { 1, "HD1", 1000m, 500m, 200m, 30m, 20m, Day }, new object[] { 1, "HD1", 1000m, 500m, 200m, 30m, 20m, Day }),
+                Database.Procedures(Report("Report_GetInvoiceItemsList", "@LocationID, @BranchID, @CustomerID, @ObjectType, @ProductID, @DateFrom, @DateTo, @InvoiceType, @EmployeeID", "Report"),
+                    Report("Report_GetInvoiceItemsListBySaleOrder", "@LocationID, @BranchID, @ObjectID, @ObjectType, @ProductID, @DateFrom, @DateTo, @InvoiceType, @EmployeeID", "Report")));
+            ADReportsController controller = new ADReportsController();
+
+            foreach (List<ARInvoiceItemsInfo> rows in new[] { controller.GetInvoiceItemsList1(null, null, null, null, null, Day, Day, null, null),
+                controller.GetInvoiceItemsListBySaleOrder(null, null, null, null, null, Day, Day, null, null) })
+                Assert.Equal(new[] { 700m, 50m, 0m }, new[] { rows[0].ARInvoicePaymentAmount, rows[0].ARCustomerRepaid, rows[1].ARInvoicePaymentAmount });
+        }
+
+        [Fact]
         public void MonthViewReadsTheHoursOfTheMonthAndYearOfItsMonthSlashYearKey()
         {
             string byMonth = " FROM MMQuantityAllocationPercentConfigs WHERE ConfigYear = @Year";

@@ -103,6 +103,33 @@ namespace Program.Tests
                 Lines(report).Where(l => l.StartsWith("Group")));
         }
 
+        [Fact]
+        public void SaleOrderWood_ClosingTotalCoversEveryPage()
+        {
+            RP_PrintSaleOrderWoodHP report = new RP_PrintSaleOrderWoodHP
+            {
+                DataSource = new List<ARSaleOrderItemsInfo>
+                {
+                    new ARSaleOrderItemsInfo { ARSaleOrderItemProductName = "Oak", ARSaleOrderItemProductQty = 3.5m },
+                    new ARSaleOrderItemsInfo { ARSaleOrderItemProductName = "Pine", ARSaleOrderItemProductQty = 0.25m }
+                }
+            };
+            ((Band)report.FindControl("GroupHeader1", false)).PageBreak = PageBreak.BeforeBandExceptFirstEntry;
+
+            Assert.Contains("GroupFooter2: TỔNG GỖ | 3.750 | ", Lines(report));
+        }
+
+        [Fact]
+        public void ProductionNormSemiProduct_NumbersItsRows()
+        {
+            RPProductionNormSemiProduct report = new RPProductionNormSemiProduct(5m);
+            report.bsProductionNorm.DataSource = new List<MMProductionNormsInfo> { new MMProductionNormsInfo() };
+            report.bsSemiProduct.DataSource = new List<MMProductionNormItemsInfo> { new MMProductionNormItemsInfo { MMProductionNormItemParentOrderName = "A" },
+                new MMProductionNormItemsInfo { MMProductionNormItemParentOrderName = "B" } };
+
+            Assert.Equal(new[] { "1", "2" }, Lines(report).Where(l => l.StartsWith("Detail2: ")).Select(l => l.Substring(9).Split('|')[0].Trim()));
+        }
+
         private static object Value(ParameterInfo p)
         {
             Type t = p.ParameterType;
