@@ -611,14 +611,14 @@ namespace LORSAVIO
                 {
                     // The header takes the sum of unit costs over all rows with its invoice ID,
                     // and that set includes the header row itself.
-                    var dis = listInvoiceItems.Where(p => p.FK_ARInvoiceID == item.FK_ARInvoiceID).Select(s => s.ICProductUnitCost).Sum();
-                    item.ICProductUnitCost = dis;
+                    var invoiceUnitCost = listInvoiceItems.Where(p => p.FK_ARInvoiceID == item.FK_ARInvoiceID).Select(s => s.ICProductUnitCost).Sum();
+                    item.ICProductUnitCost = invoiceUnitCost;
 
                     // This sum runs after the header's unit cost was overwritten just above, so
                     // the header's own product of unit cost and quantity is taken with the new
                     // value.
-                    var dis2 = listInvoiceItems.Where(p => p.FK_ARInvoiceID == item.FK_ARInvoiceID).Select(s => s.ICProductUnitCost * s.ARInvoiceItemProductQty).Sum();
-                    item.ICProductTotalUnitCost = dis2;
+                    var invoiceTotalUnitCost = listInvoiceItems.Where(p => p.FK_ARInvoiceID == item.FK_ARInvoiceID).Select(s => s.ICProductUnitCost * s.ARInvoiceItemProductQty).Sum();
+                    item.ICProductTotalUnitCost = invoiceTotalUnitCost;
 
                     item.ICProductGrossProfit = item.ARInvoiceItemNetAmount - item.ICProductTotalUnitCost;
                 }

@@ -29,7 +29,7 @@ namespace LORSAVIO
             // Only the first table is read. When it has no rows, the method returns an empty list.
             if (dataset.Tables[0].Rows.Count > 0)
             {
-                List<int> lstyt = new List<int>();
+                List<int> invoiceIDsWithHeader = new List<int>();
                 List<ARInvoiceItemsInfo> lstSum = new List<ARInvoiceItemsInfo>();
                 int sott = 0;
                 foreach (DataRow dr in dataset.Tables[0].Rows)
@@ -47,7 +47,7 @@ namespace LORSAVIO
                 {
                     // An invoice gets a header row only the first time its ID is met, so the
                     // header always comes before that invoice's detail rows in the output.
-                    var exists = lstyt.Exists(e => e == objInvoiceItemsInfo.FK_ARInvoiceID);
+                    var exists = invoiceIDsWithHeader.Exists(e => e == objInvoiceItemsInfo.FK_ARInvoiceID);
                     if (!exists)
                     {
                         sott++;
@@ -69,7 +69,7 @@ namespace LORSAVIO
                         // On the header, the item total carries the whole invoice total, because
                         // the detail rows have their item total cleared below.
                         itemsInvoice.ARInvoiceItemTotalAmount = objInvoiceItemsInfo.ARInvoiceTotalAmount;
-                        lstyt.Add(objInvoiceItemsInfo.FK_ARInvoiceID);
+                        invoiceIDsWithHeader.Add(objInvoiceItemsInfo.FK_ARInvoiceID);
                         itemsInvoice.ARInvoicePaymentAmount = objInvoiceItemsInfo.ARInvoicePaymentAmount + objInvoiceItemsInfo.CustomerRepaidByOwingExchangeMethod;
                         itemsInvoice.ARCustomerRepaid = objInvoiceItemsInfo.ARCustomerRepaid + objInvoiceItemsInfo.CustomerPaymentByOwingExchangeMethod;
                         itemsInvoice.ARInvoiceReference = objInvoiceItemsInfo.ARInvoiceReference;

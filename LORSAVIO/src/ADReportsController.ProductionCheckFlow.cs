@@ -85,37 +85,37 @@ namespace LORSAVIO
 
                     #region LSX Nhan luc
                     
-                    List<int> lstBatachID = new List<int>();
-                    List<int> lstFeetID = new List<int>();
-                    lstBatachID = lstData.Select(x => x.FK_MMBatchProductItemID).Distinct().ToList();
-                    lstFeetID = lstData.Select(x => x.FK_MMBatchProductID).Distinct().ToList();
+                    List<int> batchProductItemIDs = new List<int>();
+                    List<int> batchProductIDs = new List<int>();
+                    batchProductItemIDs = lstData.Select(x => x.FK_MMBatchProductItemID).Distinct().ToList();
+                    batchProductIDs = lstData.Select(x => x.FK_MMBatchProductID).Distinct().ToList();
                     // Norm lines are fetched once for every product item in the result, passed as
                     // a comma-separated ID list. The exact ICProductType strings "Chitiet" and
                     // "Product" decide which stages a norm line feeds.
-                    List<ADReportsInfo> lstDeltailNormDetail = GetBatchItemProductionNormDetail(string.Join(",", lstBatachID.ToArray()));
+                    List<ADReportsInfo> lstDeltailNormDetail = GetBatchItemProductionNormDetail(string.Join(",", batchProductItemIDs.ToArray()));
                    
                     List<ADReportsInfo> lstPriceNormDetail = new List<ADReportsInfo>();
-                    lstPriceNormDetail = GetBatchItemPrice(string.Join(",", lstFeetID.ToArray()));
+                    lstPriceNormDetail = GetBatchItemPrice(string.Join(",", batchProductIDs.ToArray()));
 
                     List<ADReportsInfo> lstNormDetailSC = lstDeltailNormDetail.Where(p => p.ICProductType == "Chitiet").ToList();
                     List<ADReportsInfo> lstNormDetailDH = lstDeltailNormDetail.Where(p => p.ICProductType == "Cum").ToList();
                     List<ADReportsInfo> lstNormDetail = lstDeltailNormDetail.Where(p => p.ICProductType == "Product").ToList();
 
-                    if (lstFeetID != null)
+                    if (batchProductIDs != null)
                     {
-                        ADReportsInfo feetDetail = new ADReportsInfo();
-                        DataSet feetDataSet = new DataSet();
+                        ADReportsInfo batchItemDetail = new ADReportsInfo();
+                        DataSet batchItemDataSet = new DataSet();
                         // Loaded once for the whole range and independent of viewType; each period
                         // below filters it in memory. If the call returns null, the list stays
                         // empty and the new-labour columns are 0.
-                        feetDataSet = dal.GetDataSet("Report_GetBatchItemForReportProducttionCheckFlow", new object[]{workshopID, fromDate, toDate});
+                        batchItemDataSet = dal.GetDataSet("Report_GetBatchItemForReportProducttionCheckFlow", new object[]{workshopID, fromDate, toDate});
 
-                        if (feetDataSet != null)
+                        if (batchItemDataSet != null)
                         {
-                            foreach (DataRow rowItem in feetDataSet.Tables[0].Rows)
+                            foreach (DataRow rowItem in batchItemDataSet.Tables[0].Rows)
                             {
-                                feetDetail = (ADReportsInfo)GetObjectFromDataRow(rowItem);
-                                lstDataNL.Add(feetDetail);
+                                batchItemDetail = (ADReportsInfo)GetObjectFromDataRow(rowItem);
+                                lstDataNL.Add(batchItemDetail);
                             }
                         }
                     }
@@ -163,7 +163,7 @@ namespace LORSAVIO
                                     {
                                         foreach (int batchID in lstBatach)
                                         {
-                                            ADReportsInfo feetDetail = lstDetailNL.Where(x => x.FK_MMBatchProductID == batchID).FirstOrDefault();
+                                            ADReportsInfo batchItemDetail = lstDetailNL.Where(x => x.FK_MMBatchProductID == batchID).FirstOrDefault();
                                             if (lstDetailNL != null)
                                             {
                                                 List<ADReportsInfo> lstFeets = new List<ADReportsInfo>();
@@ -228,7 +228,7 @@ namespace LORSAVIO
                                     // rowIndex restarts for each period, so the progress text
                                     // counts products within one day, not across the report.
                                     Int32 rowIndex = 0;
-                                    string tiltle = item.ToString("dd/MM/yyyy");
+                                    string progressTitle = item.ToString("dd/MM/yyyy");
 
                                     foreach (int ProductID in lstProduct)
                                     {
@@ -237,7 +237,7 @@ namespace LORSAVIO
                                         // percentage is truncated: product 2 of 3 shows 66 %, not
                                         // 67. Count is at least 1 inside the loop.
                                         decimal value = (decimal)(rowIndex * 100 / lstProduct.Count);
-                                        BOSProgressBar.Start(tiltle + ": " + Math.Round(value).ToString() + " % ");
+                                        BOSProgressBar.Start(progressTitle + ": " + Math.Round(value).ToString() + " % ");
 
                                         List<ADReportsInfo> lstDetailNormSC = new List<ADReportsInfo>();
                                         List<ADReportsInfo> lstDetailNormDH = new List<ADReportsInfo>();
@@ -412,7 +412,7 @@ namespace LORSAVIO
                                     {
                                         foreach (int batchID in lstBatach)
                                         {
-                                            ADReportsInfo feetDetail = lstDetailNL.Where(x => x.FK_MMBatchProductID == batchID).FirstOrDefault();
+                                            ADReportsInfo batchItemDetail = lstDetailNL.Where(x => x.FK_MMBatchProductID == batchID).FirstOrDefault();
                                             if (lstDetailNL != null)
                                             {
                                                 List<ADReportsInfo> lstFeets = new List<ADReportsInfo>();
@@ -457,13 +457,13 @@ namespace LORSAVIO
                                 if (lstProduct != null)
                                 {
                                     Int32 rowIndex = 0;
-                                    string tiltle = item;
+                                    string progressTitle = item;
 
                                     foreach (int ProductID in lstProduct)
                                     {
                                         rowIndex++;
                                         decimal value = (decimal)(rowIndex * 100 / lstProduct.Count);
-                                        BOSProgressBar.Start(tiltle + ": " + Math.Round(value).ToString() + " % ");
+                                        BOSProgressBar.Start(progressTitle + ": " + Math.Round(value).ToString() + " % ");
 
                                         List<ADReportsInfo> lstDetailNormSC = new List<ADReportsInfo>();
                                         List<ADReportsInfo> lstDetailNormDH = new List<ADReportsInfo>();
@@ -616,7 +616,7 @@ namespace LORSAVIO
                                     {
                                         foreach (int batchID in lstBatach)
                                         {
-                                            ADReportsInfo feetDetail = lstDetailNL.Where(x => x.FK_MMBatchProductID == batchID).FirstOrDefault();
+                                            ADReportsInfo batchItemDetail = lstDetailNL.Where(x => x.FK_MMBatchProductID == batchID).FirstOrDefault();
                                             if (lstDetailNL != null)
                                             {
                                                 List<ADReportsInfo> lstFeets = new List<ADReportsInfo>();
@@ -661,13 +661,13 @@ namespace LORSAVIO
                                 if (lstProduct != null)
                                 {
                                     Int32 rowIndex = 0;
-                                    string tiltle = item;
+                                    string progressTitle = item;
 
                                     foreach (int ProductID in lstProduct)
                                     {
                                         rowIndex++;
                                         decimal value = (decimal)(rowIndex * 100 / lstProduct.Count);
-                                        BOSProgressBar.Start(tiltle + ": " + Math.Round(value).ToString() + " % ");
+                                        BOSProgressBar.Start(progressTitle + ": " + Math.Round(value).ToString() + " % ");
 
                                         List<ADReportsInfo> lstDetailNormSC = new List<ADReportsInfo>();
                                         List<ADReportsInfo> lstDetailNormDH = new List<ADReportsInfo>();

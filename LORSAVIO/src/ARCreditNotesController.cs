@@ -65,13 +65,13 @@ namespace LORSAVIO
         /// </summary>
         public DataSet GetCreditNoteListByListOfBranchID(string creditNoteNo, int? objectID, string objectType, int? employeeID, string creditNoteType, DateTime? fromDate, DateTime? toDate, List<BRBranchsInfo> branchList)
         {
-            DataSet temdataset = new DataSet();
+            DataSet creditNotes = new DataSet();
             foreach (BRBranchsInfo branchItem in branchList)
             {
-                DataSet materialdataTamp = GetCreditNoteList(creditNoteNo, objectID, objectType, employeeID, creditNoteType, fromDate, toDate, branchItem.BRBranchID);
-                temdataset.Merge(materialdataTamp);
+                DataSet branchCreditNotes = GetCreditNoteList(creditNoteNo, objectID, objectType, employeeID, creditNoteType, fromDate, toDate, branchItem.BRBranchID);
+                creditNotes.Merge(branchCreditNotes);
             }
-            return temdataset;
+            return creditNotes;
         }
 
         /// <summary>

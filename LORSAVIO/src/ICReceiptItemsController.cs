@@ -1121,12 +1121,12 @@ namespace LORSAVIO
         {
             bool res = false;
             // The new instance is replaced by the result of GetDataObject on the next line.
-            ICReceiptItemsInfo influence = new ICReceiptItemsInfo();
-            influence = (ICReceiptItemsInfo)dal.GetDataObject("ICReceiptItems_GetTypeReceiptByProductSeries", ProductID, ProductSeries);
+            ICReceiptItemsInfo receiptItem = new ICReceiptItemsInfo();
+            receiptItem = (ICReceiptItemsInfo)dal.GetDataObject("ICReceiptItems_GetTypeReceiptByProductSeries", ProductID, ProductSeries);
             // The result is false only when a receipt record exists for this product and series
             // and its type combo equals the name of ReceiptType.CG. When no record is found, the
             // answer is true.
-            if (influence != null && influence.ICReceiptTypeCombo.Equals(ReceiptType.CG.ToString()))
+            if (receiptItem != null && receiptItem.ICReceiptTypeCombo.Equals(ReceiptType.CG.ToString()))
             {
                 res = false;//Neu ma nhan hang theo don cong muc san xuat thi ko dc can tru
             }

@@ -215,14 +215,14 @@ namespace ZalreTo
             if (!string.IsNullOrEmpty(tableCell.Text))
             {
                 XRBinding binding = tableCell.DataBindings[0];
-                decimal QtyOutput = 0;
+                decimal cellValue = 0;
 
                 // Parsing uses the current culture and the default Number style, which accepts a
                 // sign and thousands separators but not brackets. A cell already turned into
                 // "(12.5)" therefore fails to parse and is left as it is.
-                if (decimal.TryParse(tableCell.Text, out QtyOutput))
+                if (decimal.TryParse(tableCell.Text, out cellValue))
                 {
-                    if (QtyOutput < 0)
+                    if (cellValue < 0)
                     {
                         // Drops the leading minus so that the brackets alone mark the sign. For
                         // example, "-12.5" becomes "(12.5)".
@@ -231,13 +231,13 @@ namespace ZalreTo
                         tableCell.Text = string.Format("({0})", tableCell.Text);
                         tableCell.ForeColor = Color.Red;
                     }
-                    else if (QtyOutput > 0)
+                    else if (cellValue > 0)
                     {
                         // The same cell object prints every row, so a cell left red by an earlier
                         // negative value has to be set back to black here.
                         tableCell.ForeColor = Color.Black;
                     }
-                    else if (QtyOutput == 0)
+                    else if (cellValue == 0)
                     {
                         // A zero value such as "0.00" is shown as "-" rather than a number,
                         // matching how empty cells are shown.

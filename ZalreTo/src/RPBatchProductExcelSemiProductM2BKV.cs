@@ -216,14 +216,14 @@ namespace ZalreTo
             if (!string.IsNullOrEmpty(tableCell.Text))
             {
                 XRBinding binding = tableCell.DataBindings[0];
-                decimal resultConvertathick;
-                resultConvertathick = 0;
+                decimal cellValue;
+                cellValue = 0;
                 // Parsing uses the current culture, so grouping and decimal separators in the
                 // bound text must match it. For example, "1,234.50" parses under a culture that
                 // uses a comma for grouping and a dot for decimals.
-                if (decimal.TryParse(tableCell.Text, out resultConvertathick))
+                if (decimal.TryParse(tableCell.Text, out cellValue))
                 {
-                    if (resultConvertathick < 0)
+                    if (cellValue < 0)
                     {
                         // Only a leading minus is dropped before wrapping, so "-12.5" becomes
                         // "(12.5)". The parentheses alone carry the sign.
@@ -235,7 +235,7 @@ namespace ZalreTo
                         tableCell.ForeColor = Color.Red;
                         tableCell.TextAlignment = originalAlignments[tableCell];
                     }
-                    else if (resultConvertathick > 0)
+                    else if (cellValue > 0)
                     {
                         // The colour is set explicitly because properties set in BeforePrint stay
                         // on the cell control for the rows that follow. Without this line, a
@@ -243,7 +243,7 @@ namespace ZalreTo
                         tableCell.ForeColor = Color.Black;
                         tableCell.TextAlignment = originalAlignments[tableCell];
                     }
-                    else if (resultConvertathick == 0)
+                    else if (cellValue == 0)
                     {
                         // Any text that parses to zero, such as "0" or "0.00", is replaced by a
                         // dash, printed in black.
