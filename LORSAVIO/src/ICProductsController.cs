@@ -548,7 +548,7 @@ namespace LORSAVIO
         public DataSet GetProductByBatch(int batchID)
         {
             DataSet ds = dal.GetDataSet("ICProducts_GetProductByBatchProductID", batchID);
-            return (DataSet)ds;
+            return ds;
         }
         
          public List<ICProductsInfo> GetProductForProductionNormPLDG(int departmentID)

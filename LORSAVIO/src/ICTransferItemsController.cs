@@ -21,7 +21,7 @@ namespace LORSAVIO
 
         public DataSet GetTransferItemsByProductIDAndProductSerialNo(int iProductID, string strProductSerialNo)
         {
-            return (DataSet)dal.GetDataSet("ICTransferItems_SelectByProductIDAndProductSerialNo", iProductID, strProductSerialNo);
+            return dal.GetDataSet("ICTransferItems_SelectByProductIDAndProductSerialNo", iProductID, strProductSerialNo);
         }
 
         public ICTransferItemsInfo GetTransferItemByProductIDAndProductSerialNo(int iProductID, string strProductSerialNo)
@@ -32,14 +32,14 @@ namespace LORSAVIO
 
         public DataSet GetNotCompleteTransferItems()
         {
-            return (DataSet)dal.GetDataSet("ICTransferItems_SelectNotCompleteTransferItems");
+            return dal.GetDataSet("ICTransferItems_SelectNotCompleteTransferItems");
         }
         /// <summary>
         /// Tim phieu xuat theo serial
         /// </summary>
         public DataSet GetTransferItemsByProductSerialNo(string strProductSerialNo)
         {
-            return (DataSet)dal.GetDataSet("ICTransferItems_SelectByProductSerialNo", strProductSerialNo);
+            return dal.GetDataSet("ICTransferItems_SelectByProductSerialNo", strProductSerialNo);
         }
 
         public ICTransferItemsInfo GetTransferItemByProductSerialNo(string strProductSerialNo)
@@ -51,7 +51,7 @@ namespace LORSAVIO
         /// </summary>
         public DataSet GetTransferItemsByProductID(int iProductID)
         {
-            return (DataSet)dal.GetDataSet("ICTransferItems_SelectByProductID", iProductID);
+            return dal.GetDataSet("ICTransferItems_SelectByProductID", iProductID);
         }
 
         public ICTransferItemsInfo GetTransferItemByProductID(int iProductID)

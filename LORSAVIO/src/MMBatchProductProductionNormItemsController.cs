@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using MelviLix;
+using MelviLix.Constants;
 using TalraNo;
 
 namespace LORSAVIO
@@ -1642,7 +1643,7 @@ namespace LORSAVIO
                             item.M3ThucTe = item.MMBatchProductProductionNormItemProductHeight *
                                 item.MMBatchProductProductionNormItemProductLength *
                                 item.MMBatchProductProductionNormItemProductWidth *
-                                item.MMBatchProductProductionNormItemQuantity / 1000000000;
+                                item.MMBatchProductProductionNormItemQuantity / ProductionNormConst.ProducttionNormValue1000000000;
                         }
                         else
                         {

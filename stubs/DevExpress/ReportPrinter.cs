@@ -119,7 +119,7 @@ namespace DevExpress.XtraReports.UI
                 if (property == "Text") fetched = c.Text = Convert.ToString(value = v);
                 else Set(c, property, v);
             }
-            if (c is XRPageInfo p) p.Text = string.Format(p.TextFormatString ?? "{0}", p.PageInfo == PageInfo.None ? "" : (object)page);
+            if (c is XRPageInfo p) p.Text = string.Format(p.TextFormatString ?? "{0}", p.PageInfo == PageInfo.None ? "" : page);
             if (!c.OnBeforePrint()) return;
             var summed = bindings.FirstOrDefault(x => sum != null && x.Property == "Text");
             if (summed.Member != null) c.Text = string.Format(c.TextFormatString ?? "{0}", Summary(r, b, sum, summed.Member));
