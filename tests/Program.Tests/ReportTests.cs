@@ -87,7 +87,7 @@ namespace Program.Tests
         }
 
         [Fact]
-        public void SaleOrderWood_TotalsEachProductGroupAndThePage()
+        public void SaleOrderWood_TotalsEachProductGroupAndTheOrder()
         {
             RP_PrintSaleOrderWoodHP report = new RP_PrintSaleOrderWoodHP
             {
