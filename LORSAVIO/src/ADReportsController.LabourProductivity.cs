@@ -149,7 +149,7 @@ namespace LORSAVIO
                                 // Integer division happens before the cast, so the percentage is
                                 // truncated: the first of 3 products shows 33 and the third shows
                                 // 100. Math.Round then has no fraction to round.
-                                decimal _processComplete = (decimal)(count * 100 / productIDList.Count);
+                                decimal _processComplete = count * 100 / productIDList.Count;
                                 BOSProgressBar.Start(dateConvert4Month + ": " + Math.Round(_processComplete) + " % " );
                                 List<ADReportsInfo> adReportsInfosListSoChe = new List<ADReportsInfo>();
                                 List<ADReportsInfo> adReportsInfosListDinhHinh = new List<ADReportsInfo>();
@@ -221,9 +221,9 @@ namespace LORSAVIO
                                         // Output equal to the norm takes the else branch and also
                                         // gives 0.2.
                                         if (quantityWood > productionNorm)
-                                            productivityForSoChe = ((decimal)1 * (soChePercent / (decimal)100));
+                                            productivityForSoChe = (1 * (soChePercent / 100));
                                         else
-                                            productivityForSoChe = quantityWood / productionNorm * (soChePercent / (decimal)100);
+                                            productivityForSoChe = quantityWood / productionNorm * (soChePercent / 100);
                                         moneyCal = productivityForSoChe * totalAmount;
                                     }
                                     amountBOMSoChe += moneyCal;
@@ -237,9 +237,9 @@ namespace LORSAVIO
                                     if (productionNormDH > 0)
                                     {
                                         if (quantityWoodDH > productionNormDH)
-                                            productivityForDinhHinh = ((decimal)1 * (dinhHinhPercent / (decimal)100));
+                                            productivityForDinhHinh = (1 * (dinhHinhPercent / 100));
                                         else
-                                            productivityForDinhHinh = quantityWoodDH / productionNormDH * (dinhHinhPercent / (decimal)100);
+                                            productivityForDinhHinh = quantityWoodDH / productionNormDH * (dinhHinhPercent / 100);
                                         moneyCal = productivityForDinhHinh * totalAmount;
                                     }
                                     amountBOMDinhHinh += moneyCal;
@@ -253,9 +253,9 @@ namespace LORSAVIO
                                     if (productionNormLR > 0)
                                     {
                                         if (quantityWoodLR > productionNormLR)
-                                            productivityForLapRap = ((decimal)1 * (lapRapPercent / (decimal)100));
+                                            productivityForLapRap = (1 * (lapRapPercent / 100));
                                         else
-                                            productivityForLapRap = quantityWoodLR / productionNormLR * (lapRapPercent / (decimal)100);
+                                            productivityForLapRap = quantityWoodLR / productionNormLR * (lapRapPercent / 100);
                                         moneyCal = productivityForLapRap * totalAmount;
                                     }
                                     amountBOMLapRap += moneyCal;
@@ -269,9 +269,9 @@ namespace LORSAVIO
                                     if (productionNormSon > 0)
                                     {
                                         if (quantityWoodSon > productionNormSon)
-                                            productivityForSon = ((decimal)1 * (sonPercent / (decimal)100));
+                                            productivityForSon = (1 * (sonPercent / 100));
                                         else
-                                            productivityForSon = quantityWoodSon / productionNormSon * (sonPercent / (decimal)100);
+                                            productivityForSon = quantityWoodSon / productionNormSon * (sonPercent / 100);
                                         moneyCal = productivityForSon * totalAmount;
                                     }
                                     amountBOMSon += moneyCal;
@@ -297,12 +297,12 @@ namespace LORSAVIO
                                         // Above the norm both are capped, at 500 and 5000.
                                         if (quantityProduct > productionNormDG)
                                         {
-                                            productivityForDongGoi = (decimal)1 * (dongGoiPercent / (decimal)100);
-                                            moneyCalDG = (decimal)1 * totalAmount;
+                                            productivityForDongGoi = 1 * (dongGoiPercent / 100);
+                                            moneyCalDG = 1 * totalAmount;
                                         }
                                         else
                                         {
-                                            productivityForDongGoi = quantityProduct / productionNormDG * (dongGoiPercent / (decimal)100);
+                                            productivityForDongGoi = quantityProduct / productionNormDG * (dongGoiPercent / 100);
                                             moneyCalDG = quantityProduct / productionNormDG * totalAmount;
                                         }
                                         moneyCalPercentDG = productivityForDongGoi * totalAmount;
@@ -518,7 +518,7 @@ namespace LORSAVIO
                                 foreach (var ProductID in productIDList)
                                 {
                                     count += 1;
-                                    decimal _processComplete = (decimal)(count * 100 / productIDList.Count);
+                                    decimal _processComplete = count * 100 / productIDList.Count;
                                     BOSProgressBar.Start(dateConvert4Month + ": " + Math.Round(_processComplete) + " % ");
 
                                     List<ADReportsInfo> adReportsInfosListSoChe = new List<ADReportsInfo>();
@@ -563,9 +563,9 @@ namespace LORSAVIO
                                         if (productionNorm > 0)
                                         {
                                             if (quantityWood > productionNorm)
-                                                productivityForSoChe = ((decimal)1 * (soChePercent / (decimal)100));
+                                                productivityForSoChe = (1 * (soChePercent / 100));
                                             else
-                                                productivityForSoChe = quantityWood / productionNorm * (soChePercent / (decimal)100);
+                                                productivityForSoChe = quantityWood / productionNorm * (soChePercent / 100);
                                             moneyCal = productivityForSoChe * totalAmount;
                                         }
                                         amountBOMSoChe += moneyCal;
@@ -579,9 +579,9 @@ namespace LORSAVIO
                                         if (productionNormDH > 0)
                                         {
                                             if (quantityWoodDH > productionNormDH)
-                                                productivityForDinhHinh = ((decimal)1 * (dinhHinhPercent / (decimal)100));
+                                                productivityForDinhHinh = (1 * (dinhHinhPercent / 100));
                                             else
-                                                productivityForDinhHinh = quantityWoodDH / productionNormDH * (dinhHinhPercent / (decimal)100);
+                                                productivityForDinhHinh = quantityWoodDH / productionNormDH * (dinhHinhPercent / 100);
                                             moneyCal = productivityForDinhHinh * totalAmount;
                                         }
                                         amountBOMDinhHinh += moneyCal;
@@ -595,9 +595,9 @@ namespace LORSAVIO
                                         if (productionNormLR > 0)
                                         {
                                             if (quantityWoodLR > productionNormLR)
-                                                productivityForLapRap = ((decimal)1 * (lapRapPercent / (decimal)100));
+                                                productivityForLapRap = (1 * (lapRapPercent / 100));
                                             else
-                                                productivityForLapRap = quantityWoodLR / productionNormLR * (lapRapPercent / (decimal)100);
+                                                productivityForLapRap = quantityWoodLR / productionNormLR * (lapRapPercent / 100);
                                             moneyCal = productivityForLapRap * totalAmount;
                                         }
                                         amountBOMLapRap += moneyCal;
@@ -611,9 +611,9 @@ namespace LORSAVIO
                                         if (productionNormSon > 0)
                                         {
                                             if (quantityWoodSon > productionNormSon)
-                                                productivityForSon = ((decimal)1 * (sonPercent / (decimal)100));
+                                                productivityForSon = (1 * (sonPercent / 100));
                                             else
-                                                productivityForSon = quantityWoodSon / productionNormSon * (sonPercent / (decimal)100);
+                                                productivityForSon = quantityWoodSon / productionNormSon * (sonPercent / 100);
                                             moneyCal = productivityForSon * totalAmount;
                                         }
                                         amountBOMSon += moneyCal;
@@ -629,12 +629,12 @@ namespace LORSAVIO
                                         {
                                             if (quantityProduct > productionNormDG)
                                             {
-                                                productivityForDongGoi = (decimal)1 * (dongGoiPercent / (decimal)100);
-                                                moneyCalDG = (decimal)1 * totalAmount;
+                                                productivityForDongGoi = 1 * (dongGoiPercent / 100);
+                                                moneyCalDG = 1 * totalAmount;
                                             }
                                             else
                                             {
-                                                productivityForDongGoi = quantityProduct / productionNormDG * (dongGoiPercent / (decimal)100);
+                                                productivityForDongGoi = quantityProduct / productionNormDG * (dongGoiPercent / 100);
                                                 moneyCalDG = quantityProduct / productionNormDG * totalAmount;
                                             }
                                             moneyCalPercentDG = productivityForDongGoi * totalAmount;
@@ -808,7 +808,7 @@ namespace LORSAVIO
                                 foreach (var ProductID in productIDList)
                                 {
                                     count += 1;
-                                    decimal _processComplete = (decimal)(count * 100 / productIDList.Count);
+                                    decimal _processComplete = count * 100 / productIDList.Count;
                                     BOSProgressBar.Start(dateConvert4Month + ": " + Math.Round(_processComplete) + " % ");
 
                                     List<ADReportsInfo> adReportsInfosListSoChe = new List<ADReportsInfo>();
@@ -850,9 +850,9 @@ namespace LORSAVIO
                                         if (productionNorm > 0)
                                         {
                                             if (quantityWood > productionNorm)
-                                                productivityForSoChe = (decimal)1 * (soChePercent / (decimal)100);
+                                                productivityForSoChe = 1 * (soChePercent / 100);
                                             else
-                                                productivityForSoChe = quantityWood / productionNorm * (soChePercent / (decimal)100);
+                                                productivityForSoChe = quantityWood / productionNorm * (soChePercent / 100);
                                             moneyCal = productivityForSoChe * totalAmount;
                                         }
                                         amountBOMSoChe += moneyCal;
@@ -866,9 +866,9 @@ namespace LORSAVIO
                                         if (productionNormDH > 0)
                                         {
                                             if (quantityWoodDH > productionNormDH)
-                                                productivityForDinhHinh = (decimal)1 * (dinhHinhPercent / (decimal)100);
+                                                productivityForDinhHinh = 1 * (dinhHinhPercent / 100);
                                             else
-                                                productivityForDinhHinh = quantityWoodDH / productionNormDH * (dinhHinhPercent / (decimal)100);
+                                                productivityForDinhHinh = quantityWoodDH / productionNormDH * (dinhHinhPercent / 100);
                                             moneyCal = productivityForDinhHinh * totalAmount;
                                         }
                                         amountBOMDinhHinh += moneyCal;
@@ -882,9 +882,9 @@ namespace LORSAVIO
                                         if (productionNormLR > 0)
                                         {
                                             if (quantityWoodLR > productionNormLR)
-                                                productivityForLapRap = (decimal)1 * (lapRapPercent / (decimal)100);
+                                                productivityForLapRap = 1 * (lapRapPercent / 100);
                                             else
-                                                productivityForLapRap = quantityWoodLR / productionNormLR * (lapRapPercent / (decimal)100);
+                                                productivityForLapRap = quantityWoodLR / productionNormLR * (lapRapPercent / 100);
                                             moneyCal = productivityForLapRap * totalAmount;
                                         }
                                         amountBOMLapRap += moneyCal;
@@ -898,9 +898,9 @@ namespace LORSAVIO
                                         if (productionNormSon > 0)
                                         {
                                             if (quantityWoodSon > productionNormSon)
-                                                productivityForSon = (decimal)1 * (sonPercent / (decimal)100);
+                                                productivityForSon = 1 * (sonPercent / 100);
                                             else
-                                                productivityForSon = quantityWoodSon / productionNormSon * (sonPercent / (decimal)100);
+                                                productivityForSon = quantityWoodSon / productionNormSon * (sonPercent / 100);
                                             moneyCal = productivityForSon * totalAmount;
                                         }
                                         amountBOMSon += moneyCal;
@@ -916,12 +916,12 @@ namespace LORSAVIO
                                         {
                                             if (quantityProduct > productionNormDG)
                                             {
-                                                productivityForDongGoi = (decimal)1 * (dongGoiPercent / (decimal)100);
-                                                moneyCalDG = (decimal)1 * totalAmount;
+                                                productivityForDongGoi = 1 * (dongGoiPercent / 100);
+                                                moneyCalDG = 1 * totalAmount;
                                             }
                                             else
                                             {
-                                                productivityForDongGoi = quantityProduct / productionNormDG * (dongGoiPercent / (decimal)100);
+                                                productivityForDongGoi = quantityProduct / productionNormDG * (dongGoiPercent / 100);
                                                 moneyCalDG = quantityProduct / productionNormDG * totalAmount;
                                             }
                                             moneyCalPercentDG = productivityForDongGoi * totalAmount;

@@ -211,7 +211,7 @@ namespace LORSAVIO
                         // 120 over a TPtrongLSX of 40 gives 3. Rows with a TPtrongLSX of zero skip
                         // this, so there is no division by zero, and the field keeps whatever the
                         // row mapping set.
-                        objARInvoiceItems.BatchProductProductionNormItemBlockPerOne = objARInvoiceItems.MMBatchProductProductionNormItemBlockPerOneTotal / (decimal)objARInvoiceItems.TPtrongLSX;
+                        objARInvoiceItems.BatchProductProductionNormItemBlockPerOne = objARInvoiceItems.MMBatchProductProductionNormItemBlockPerOneTotal / objARInvoiceItems.TPtrongLSX;
                     }
                     listItem.Add(objARInvoiceItems);
                 }

@@ -236,7 +236,7 @@ namespace LORSAVIO
                                         // The integer division happens before the cast, so the
                                         // percentage is truncated: product 2 of 3 shows 66 %, not
                                         // 67. Count is at least 1 inside the loop.
-                                        decimal value = (decimal)(rowIndex * 100 / lstProduct.Count);
+                                        decimal value = rowIndex * 100 / lstProduct.Count;
                                         BOSProgressBar.Start(progressTitle + ": " + Math.Round(value).ToString() + " % ");
 
                                         List<ADReportsInfo> lstDetailNormSC = new List<ADReportsInfo>();
@@ -462,7 +462,7 @@ namespace LORSAVIO
                                     foreach (int ProductID in lstProduct)
                                     {
                                         rowIndex++;
-                                        decimal value = (decimal)(rowIndex * 100 / lstProduct.Count);
+                                        decimal value = rowIndex * 100 / lstProduct.Count;
                                         BOSProgressBar.Start(progressTitle + ": " + Math.Round(value).ToString() + " % ");
 
                                         List<ADReportsInfo> lstDetailNormSC = new List<ADReportsInfo>();
@@ -666,7 +666,7 @@ namespace LORSAVIO
                                     foreach (int ProductID in lstProduct)
                                     {
                                         rowIndex++;
-                                        decimal value = (decimal)(rowIndex * 100 / lstProduct.Count);
+                                        decimal value = rowIndex * 100 / lstProduct.Count;
                                         BOSProgressBar.Start(progressTitle + ": " + Math.Round(value).ToString() + " % ");
 
                                         List<ADReportsInfo> lstDetailNormSC = new List<ADReportsInfo>();

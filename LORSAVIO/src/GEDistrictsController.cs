@@ -48,7 +48,7 @@ namespace LORSAVIO
             }
 
             if (listGEDistricts.Count > 0)
-                return (GEDistrictsInfo)listGEDistricts[0];
+                return listGEDistricts[0];
             else
                 return null;
         }

@@ -67,7 +67,7 @@ namespace LORSAVIO
         {
             // All four filters are nullable and passed positionally: branch, department, room,
             // group item. How a null filter is treated is left to the procedure.
-            return (List<HRDepartmentRoomGroupTeamItemsInfo>)GetListFromDataSet(dal.GetDataSet("HRDepartmentRoomGroupTeamItems_GetListDepartmentRoomGroupTeamItemSet", new object[] { brabchID, departmentID, departmentRoomID, departmentRoomGroupItemID }));
+            return GetListFromDataSet(dal.GetDataSet("HRDepartmentRoomGroupTeamItems_GetListDepartmentRoomGroupTeamItemSet", new object[] { brabchID, departmentID, departmentRoomID, departmentRoomGroupItemID }));
         }
     }
 	#endregion

@@ -12,7 +12,7 @@ namespace LORSAVIO
 	public class HRTimeKeeperCompletesInfo : BusinessObject
 	{
 		//================================================
-		protected int _hRTimeKeeperCompleteID = (int)0;
+		protected int _hRTimeKeeperCompleteID = 0;
 		//Truong maping: HRTimeKeeperCompleteID
 
 		[DataMember]
@@ -38,7 +38,7 @@ namespace LORSAVIO
         /// <summary>
         /// This and the other foreign keys start at 0 until they are assigned.
         /// </summary>
-        protected int _fK_HRMachineTimeKeeperID = (int)0;
+        protected int _fK_HRMachineTimeKeeperID = 0;
         //Truong maping: FK_HRMachineTimeKeeperID
 
         [DataMember]
@@ -62,7 +62,7 @@ namespace LORSAVIO
         /// Starts at 0. HRTimeKeeperCompleteInOutModeName below is a separate unmapped string and
         /// is not kept in step with this value.
         /// </summary>
-        protected int _hRTimeKeeperCompleteInOutMode = (int)0;
+        protected int _hRTimeKeeperCompleteInOutMode = 0;
         //Truong maping: HRTimeKeeperCompleteInOutMode
 
         [DataMember]
@@ -82,7 +82,7 @@ namespace LORSAVIO
             }
         }
 
-        protected int _fK_HRDepartmentID = (int)0;
+        protected int _fK_HRDepartmentID = 0;
         //Truong maping: FK_HRDepartmentID
 
         [DataMember]
@@ -102,7 +102,7 @@ namespace LORSAVIO
             }
         }
 
-        protected int _fK_HRLevelID = (int)0;
+        protected int _fK_HRLevelID = 0;
         //Truong maping: FK_HRLevelID
 
         [DataMember]
@@ -122,7 +122,7 @@ namespace LORSAVIO
             }
         }
 
-        protected int _fK_HRTimeKeeperID = (int)0;
+        protected int _fK_HRTimeKeeperID = 0;
         //Truong maping: FK_HRTimeKeeperID
 
         [DataMember]
@@ -142,7 +142,7 @@ namespace LORSAVIO
             }
         }
 
-        protected int _fK_MMWorkShopID = (int)0;
+        protected int _fK_MMWorkShopID = 0;
         //Truong maping: FK_MMWorkShopID
 
         [DataMember]

@@ -11,7 +11,7 @@ namespace LORSAVIO
 	public class HRTimeKeeperHistoryDetailsInfo : BusinessObject
 	{
 		//================================================
-		protected int _hRTimeKeeperHistoryDetailID = (int)0;
+		protected int _hRTimeKeeperHistoryDetailID = 0;
 		//Truong maping: HRTimeKeeperHistoryDetailID
 
 		[DataMember]
@@ -51,7 +51,7 @@ namespace LORSAVIO
 			}
 		}
 
-		protected int _fK_HRTimeKeeperHistoryID = (int)0;
+		protected int _fK_HRTimeKeeperHistoryID = 0;
 		//Truong maping: FK_HRTimeKeeperHistoryID
 
 		[DataMember]

@@ -11,7 +11,7 @@ namespace LORSAVIO
 	public class HRTimeKeeperHistorysInfo : BusinessObject
 	{
 		//================================================
-		protected int _hRTimeKeeperHistoryID = (int)0;
+		protected int _hRTimeKeeperHistoryID = 0;
 		//Truong maping: HRTimeKeeperHistoryID
 
 		[DataMember]
@@ -51,7 +51,7 @@ namespace LORSAVIO
 			}
 		}
 
-		protected int _aDUserID = (int)0;
+		protected int _aDUserID = 0;
 		//Truong maping: ADUserID
 
 		[DataMember]
@@ -114,7 +114,7 @@ namespace LORSAVIO
 			}
 		}
 
-		protected int _hRTimeKeeperHistoryObjectID = (int)0;
+		protected int _hRTimeKeeperHistoryObjectID = 0;
 		//Truong maping: HRTimeKeeperHistoryObjectID
 
 		[DataMember]
@@ -200,7 +200,7 @@ namespace LORSAVIO
         /// <summary>
         /// Links the entry to an HRTimeKeeperCompletesInfo row. It stays 0 until assigned.
         /// </summary>
-        protected int _fK_HRTimeKeeperCompleteID = (int)0;
+        protected int _fK_HRTimeKeeperCompleteID = 0;
         //Truong maping: FK_HRTimeKeeperCompleteID
 
         [DataMember]

@@ -44,7 +44,7 @@ namespace LORSAVIO
             FK_MMWorkShopID = workShop;
         }
 		//================================================
-		protected int _hRTimeKeeperID = (int)0;
+		protected int _hRTimeKeeperID = 0;
 		//Truong maping: HRTimeKeeperID
 
 		[DataMember]
@@ -64,7 +64,7 @@ namespace LORSAVIO
 			}
 		}
 
-        protected int _fK_HRMachineTimeKeeperID = (int)0;
+        protected int _fK_HRMachineTimeKeeperID = 0;
         //Truong maping: FK_HRMachineTimeKeeperID
 
         [DataMember]
@@ -84,7 +84,7 @@ namespace LORSAVIO
             }
         }
 
-        protected int _hRTimeKeeperTimeInOutMode = (int)0;
+        protected int _hRTimeKeeperTimeInOutMode = 0;
         //Truong maping: HRTimeKeeperTimeInOutMode
 
         [DataMember]
@@ -104,7 +104,7 @@ namespace LORSAVIO
             }
         }
 
-        protected int _fK_MMWorkShopID = (int)0;
+        protected int _fK_MMWorkShopID = 0;
         //Truong maping: FK_MMWorkShopID
 
         [DataMember]

@@ -11,7 +11,7 @@ namespace LORSAVIO
 	public class HRTimeRewardsInfo : BusinessObject
 	{
 		//================================================
-		protected int _hRTimeRewardID = (int)0;
+		protected int _hRTimeRewardID = 0;
 		//Truong maping: HRTimeRewardID
 
 		[DataMember]
@@ -135,7 +135,7 @@ namespace LORSAVIO
 		/// Both bounds start at 0, so a new tier covers only sales of exactly 0. No check here
 		/// keeps From at or below To, or stops tiers from overlapping.
 		/// </summary>
-		protected decimal _hRTimeRewardSalesFrom = (decimal)0;
+		protected decimal _hRTimeRewardSalesFrom = 0;
 		//Truong maping: HRTimeRewardSalesFrom
 
 		[DataMember]
@@ -157,7 +157,7 @@ namespace LORSAVIO
 			}
 		}
 
-		protected decimal _hRTimeRewardSalesTo = (decimal)0;
+		protected decimal _hRTimeRewardSalesTo = 0;
 		//Truong maping: HRTimeRewardSalesTo
 
 		[DataMember]
@@ -177,7 +177,7 @@ namespace LORSAVIO
 			}
 		}
 
-		protected decimal _hRTimeRewardReceiptRate = (decimal)0;
+		protected decimal _hRTimeRewardReceiptRate = 0;
 		//Truong maping: HRTimeRewardReceiptRate
 
 		[DataMember]

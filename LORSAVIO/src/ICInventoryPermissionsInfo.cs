@@ -28,7 +28,7 @@ namespace LORSAVIO
         /// <summary>
         /// The entity properties' ICInventoryPermissionType
         /// </summary>
-        protected byte _iCInventoryPermissionType = (byte)0;
+        protected byte _iCInventoryPermissionType = 0;
 
         /// <summary>
         /// The entity properties' AAStatus

@@ -38,7 +38,7 @@ namespace LORSAVIO
             // NotifyChanged is not called here. The value is 1 whether or not this line runs. If
             // the field initializer were removed, this line would become the one that sets the
             // value, and it would then record a change for ICShipmentItemProductFactor.
-            ICShipmentItemProductFactor = (decimal)1;
+            ICShipmentItemProductFactor = 1;
             // The backing field starts as string.Empty, so this assignment counts as a change. The
             // setter calls NotifyChanged("ICShipmentItemCode08Combo") while the object is still
             // being constructed, so a new instance already has this one change reported. The other

@@ -231,7 +231,7 @@ namespace ZalreTo
 
             try
             {
-                productNormItemRowCurrentInSubReport = (MMProductionNormItemsInfo)((XtraReportBase)this.SemiProduct).GetCurrentRow();
+                productNormItemRowCurrentInSubReport = (MMProductionNormItemsInfo)SemiProduct.GetCurrentRow();
                 // Both conditions must hold: a row with a parent number but a parent ID of 0 still
                 // prints as a detail row.
                 if (productNormItemRowCurrentInSubReport != null && string.IsNullOrEmpty(productNormItemRowCurrentInSubReport.MMProductionNormItemParentNo) && productNormItemRowCurrentInSubReport.MMProductionNormItemParentID == 0)
@@ -361,7 +361,7 @@ namespace ZalreTo
                 // The current row comes from the SemiProduct band, which is bound to
                 // bsSemiProduct. A row of another type makes the cast throw, and the catch below
                 // then leaves the previous row's fonts in place.
-                productNormItemRowCurrentInSubReport = (MMProductionNormItemsInfo)((XtraReportBase)this.SemiProduct).GetCurrentRow();
+                productNormItemRowCurrentInSubReport = (MMProductionNormItemsInfo)SemiProduct.GetCurrentRow();
                 // A row counts as top-level only when it has both no parent number and a parent ID
                 // of 0. A row with either one set prints as a detail row.
                 if (productNormItemRowCurrentInSubReport != null && string.IsNullOrEmpty(productNormItemRowCurrentInSubReport.MMProductionNormItemParentNo) && productNormItemRowCurrentInSubReport.MMProductionNormItemParentID == 0)

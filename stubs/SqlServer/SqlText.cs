@@ -352,7 +352,7 @@ namespace SqlServerStandIn
                     if (x == true)
                         return true;
                     bool? y = b(r);
-                    return y == true ? true : x == null || y == null ? (bool?)null : false;
+                    return y == true ? true : x == null || y == null ? null : false;
                 };
             }
             return left;
@@ -370,7 +370,7 @@ namespace SqlServerStandIn
                     if (x == false)
                         return false;
                     bool? y = b(r);
-                    return y == false ? false : x == null || y == null ? (bool?)null : true;
+                    return y == false ? false : x == null || y == null ? null : true;
                 };
             }
             return left;
@@ -432,15 +432,15 @@ namespace SqlServerStandIn
             if (Is("LIKE"))
             {
                 Func<Row, object> pattern = Expression();
-                return r => left(r) is DBNull || pattern(r) is DBNull ? (bool?)null
+                return r => left(r) is DBNull || pattern(r) is DBNull ? null
                     : Regex.IsMatch(Text(left(r)), "^" + Regex.Escape(Text(pattern(r))).Replace("%", ".*").Replace("_", ".") + "$",
                         RegexOptions.IgnoreCase | RegexOptions.Singleline) != negate;
             }
             string op = negate ? "NOT" : Next();
             Func<int, bool> test = op == "=" ? c => c == 0 : op == "<>" || op == "!=" ? c => c != 0 : op == "<" ? c => c < 0
-                : op == "<=" ? c => c <= 0 : op == ">" ? c => c > 0 : op == ">=" ? (Func<int, bool>)(c => c >= 0) : throw Unsupported(op);
+                : op == "<=" ? c => c <= 0 : op == ">" ? c => c > 0 : op == ">=" ? (c => c >= 0) : throw Unsupported(op);
             Func<Row, object> right = Expression();
-            return r => Compare(left(r), right(r)) is int c ? test(c) : (bool?)null;
+            return r => Compare(left(r), right(r)) is int c ? test(c) : null;
         }
 
         private Func<Row, object> Expression()
@@ -527,7 +527,7 @@ namespace SqlServerStandIn
                 {
                     object v = value(r);
                     string text = v is DBNull ? null : Date(v) is DateTime date ? date.ToString("yyyyMMdd", CultureInfo.InvariantCulture) : Text(v);
-                    return text == null ? DBNull.Value : (object)(text.Length > length ? text.Substring(0, length) : text);
+                    return text == null ? DBNull.Value : text.Length > length ? text.Substring(0, length) : text;
                 };
             }
             if (name == "SUM" || name == "MAX" || name == "MIN" || name == "COUNT")
@@ -573,7 +573,7 @@ namespace SqlServerStandIn
         private static object Add(object a, object b) =>
             a is DBNull || b is DBNull ? DBNull.Value
             : IsNumber(a) || IsNumber(b) ? Convert.ToDecimal(a, CultureInfo.InvariantCulture) + Convert.ToDecimal(b, CultureInfo.InvariantCulture)
-            : (object)(Text(a) + Text(b));
+            : Text(a) + Text(b);
 
         private static string Text(object value) => Convert.ToString(value, CultureInfo.InvariantCulture);
 
@@ -621,13 +621,13 @@ namespace SqlServerStandIn
         private static decimal? Number(object value) =>
             IsNumber(value) ? Convert.ToDecimal(value)
             : value is string text && decimal.TryParse(text, NumberStyles.AllowLeadingSign | NumberStyles.AllowDecimalPoint, CultureInfo.InvariantCulture, out decimal number) ? number
-            : (decimal?)null;
+            : null;
 
         /// <summary>A date, or text that reads as one with its clock time as written.</summary>
         private static DateTime? Date(object value) =>
             value is DateTime date ? date
             : value is string text && text.Length >= 10 && DateTimeOffset.TryParse(text, CultureInfo.InvariantCulture, DateTimeStyles.None, out DateTimeOffset read) ? read.DateTime
-            : (DateTime?)null;
+            : null;
 
         private static bool IsNumber(object value) =>
             Type.GetTypeCode(value.GetType()) >= TypeCode.SByte && Type.GetTypeCode(value.GetType()) <= TypeCode.Decimal;

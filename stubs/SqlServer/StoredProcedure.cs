@@ -202,7 +202,7 @@ namespace SqlServerStandIn
                 return In(table, name, rows);
             if (column == null)
                 return null;
-            return value == null || value is DBNull ? (Func<DataRow, bool>)(r => true) : r => SqlText.Compare(r[column], value) == 0;
+            return value == null || value is DBNull ? (r => true) : r => SqlText.Compare(r[column], value) == 0;
         }
 
         /// <summary>
