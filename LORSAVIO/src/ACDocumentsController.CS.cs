@@ -894,8 +894,7 @@ namespace LORSAVIO
             // Only the first returned row is read, and its ACBudgetTrackingItemMonthPerformAmount
             // becomes the total. Any further rows are ignored. FirstOrDefault yields null when the
             // procedure returns no rows, and the total is then zero.
-            ACDocumentsInfo firstDocument = accDocuments.FirstOrDefault();
-            return firstDocument != null ? firstDocument.ACBudgetTrackingItemMonthPerformAmount : 0;
+            return accDocuments.FirstOrDefault()?.ACBudgetTrackingItemMonthPerformAmount ?? 0m;
         }
 
         /// <summary>
@@ -1485,9 +1484,7 @@ namespace LORSAVIO
                 clearInvoiceInID,
                 documentNo
             });
-            if (amount == null || amount == DBNull.Value)
-                return 0;
-            return (decimal)amount;
+            return amount == null || amount == DBNull.Value ? 0 : (decimal)amount;
         }
 
         /// <summary>

@@ -146,7 +146,7 @@ namespace LORSAVIO
                             foreach (var ProductID in productIDList)
                             {
                                 count += 1;
-                                // Integer division happens before the cast, so the percentage is
+                                // Integer division happens in int, so the percentage is
                                 // truncated: the first of 3 products shows 33 and the third shows
                                 // 100. Math.Round then has no fraction to round.
                                 decimal _processComplete = count * 100 / productIDList.Count;
@@ -477,23 +477,23 @@ namespace LORSAVIO
                         DataRow rowProductivity;
                         foreach (var recieptMonth in recieptMonthList)
                         {
-                            // Month keys hold the year before the '/' and the month after it.
+                            // Month keys hold the month before the '/' and the year after it.
                             // int.Parse throws FormatException on a non-numeric part, and a key
                             // without '/' throws IndexOutOfRangeException at the second index.
                             string[] recieptMonthNum = recieptMonth.Split('/');
-                            var year = int.Parse(recieptMonthNum[0]);
-                            var month = int.Parse(recieptMonthNum[1]);
+                            var month = int.Parse(recieptMonthNum[0]);
+                            var year = int.Parse(recieptMonthNum[1]);
                             //Lay he so thuong
-                            MMQuantityAllocationPercentConfigsInfo quantityAllocationPercentConfigsInfo = mmQuantityAllocationPercentConfigsController.GetDataForReportLabourProductivityByMonth(departmentID, year, month);
+                            MMQuantityAllocationPercentConfigsInfo quantityAllocationPercentConfigsInfo = mmQuantityAllocationPercentConfigsController.GetDataForReportLabourProductivityByMonth(departmentID, month, year);
 
                             //không có thưởng bộ phận thì lấy thưởng gần nhất
                             if (quantityAllocationPercentConfigsInfo == null)
                             {
-                                quantityAllocationPercentConfigsInfo = mmQuantityAllocationPercentConfigsController.GetDataForReportLabourProductivityNearMonth(departmentID, month);
+                                quantityAllocationPercentConfigsInfo = mmQuantityAllocationPercentConfigsController.GetDataForReportLabourProductivityNearMonth(departmentID, year);
                             }
 
                             //Lay cong
-                            hrLabouringConfigItemsInfoList = hrLabouringConfigItemsController.GetDataForReportLabourProductivityByMonth(departmentID, departmentRoomID, departmentRoomGroupItemID, year, month);
+                            hrLabouringConfigItemsInfoList = hrLabouringConfigItemsController.GetDataForReportLabourProductivityByMonth(departmentID, departmentRoomID, departmentRoomGroupItemID, month, year);
                             rowProductivity = resultDataTable.NewRow();
                             rowProductivity["ICReceiptDate"] = recieptMonth;
                             List<int> productIDList = new List<int>();

@@ -163,10 +163,8 @@ namespace LORSAVIO
                                     {
                                         foreach (int batchID in lstBatach)
                                         {
-                                            ADReportsInfo batchItemDetail = lstDetailNL.Where(x => x.FK_MMBatchProductID == batchID).FirstOrDefault();
                                             if (lstDetailNL != null)
                                             {
-                                                List<ADReportsInfo> lstFeets = new List<ADReportsInfo>();
                                                 // This amount is the batch's summed sale-order
                                                 // amount from the new-labour rows. It is separate
                                                 // from the price list the stage blocks use.
@@ -233,7 +231,7 @@ namespace LORSAVIO
                                     foreach (int ProductID in lstProduct)
                                     {
                                         rowIndex++;
-                                        // The integer division happens before the cast, so the
+                                        // The division is done in int, so the
                                         // percentage is truncated: product 2 of 3 shows 66 %, not
                                         // 67. Count is at least 1 inside the loop.
                                         decimal value = rowIndex * 100 / lstProduct.Count;
@@ -412,10 +410,8 @@ namespace LORSAVIO
                                     {
                                         foreach (int batchID in lstBatach)
                                         {
-                                            ADReportsInfo batchItemDetail = lstDetailNL.Where(x => x.FK_MMBatchProductID == batchID).FirstOrDefault();
                                             if (lstDetailNL != null)
                                             {
-                                                List<ADReportsInfo> lstFeets = new List<ADReportsInfo>();
                                                 decimal AmountNLItem = lstDetailNL.Where(x => x.FK_MMBatchProductID == batchID).Sum(x => x.ARSaleOrderItemTotalAmount);
                                                 decimal QTYShipmentItem = lstDetailNL.Where(x => x.FK_MMBatchProductID == batchID).Sum(x => x.ICShipmentItemProductQty);
                                                 decimal WoodQTY = lstDetailNL.Where(x => x.FK_MMBatchProductID == batchID).Sum(x => x.MMBatchProductProductionNormItemQuantityPhoi);
@@ -616,10 +612,8 @@ namespace LORSAVIO
                                     {
                                         foreach (int batchID in lstBatach)
                                         {
-                                            ADReportsInfo batchItemDetail = lstDetailNL.Where(x => x.FK_MMBatchProductID == batchID).FirstOrDefault();
                                             if (lstDetailNL != null)
                                             {
-                                                List<ADReportsInfo> lstFeets = new List<ADReportsInfo>();
                                                 decimal AmountNLItem = lstDetailNL.Where(x => x.FK_MMBatchProductID == batchID).Sum(x => x.ARSaleOrderItemTotalAmount);
                                                 decimal QTYShipmentItem = lstDetailNL.Where(x => x.FK_MMBatchProductID == batchID).Sum(x => x.ICShipmentItemProductQty);
                                                 decimal WoodQTY = lstDetailNL.Where(x => x.FK_MMBatchProductID == batchID).Sum(x => x.MMBatchProductProductionNormItemQuantityPhoi);
