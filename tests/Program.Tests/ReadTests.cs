@@ -34,16 +34,11 @@ namespace Program.Tests
             Assert.Equal(12, items[1].FK_ICProductID);
         }
 
-        private static void WriteAssets()
-        {
-            Database.Write(Database.Table("ACAssets", "ACAssetID,ACAssetType,FK_BRBranchID,FK_HRDepartmentRoomID",
-                new object[] { 1, "Tool", 1, 5 }, new object[] { 2, "Tool", 2, 5 }, new object[] { 3, "Car", 1, 5 }, new object[] { 4, "Tool", 1, 6 }));
-        }
-
         [Fact]
         public void J03_SearchesByValuesInOrder()
         {
-            WriteAssets();
+            Database.Write(Database.Table("ACAssets", "ACAssetID,ACAssetType,FK_BRBranchID,FK_HRDepartmentRoomID",
+                new object[] { 1, "Tool", 1, 5 }, new object[] { 2, "Tool", 2, 5 }, new object[] { 3, "Car", 1, 5 }, new object[] { 4, "Tool", 1, 6 }));
 
             List<ACAssetsInfo> assets = new ACAssetsController().GetAssetByAssetTypeAndBranchIDAndRoomID("Tool", 1, 5);
 
@@ -185,7 +180,7 @@ namespace Program.Tests
         {
             // The object carries properties that are no columns (AAStatus, ACCostBudgetNo, ...), and a date left unset.
             Database.Write(Database.Table("ACCostBudgets", "ACCostBudgetID,ACCostBudgetDesc,ACCostBudgetDate",
-                new object[] { 1, "a", new System.DateTime(2024, 1, 1) }, new object[] { 2, "b", new System.DateTime(2024, 2, 1) }));
+                new object[] { 1, "a", new DateTime(2024, 1, 1) }, new object[] { 2, "b", new DateTime(2024, 2, 1) }));
 
             Assert.Equal(1, new ACCostBudgetsController().UpdateObject(new ACCostBudgetsInfo { ACCostBudgetID = 2, ACCostBudgetDesc = "c" }));
 

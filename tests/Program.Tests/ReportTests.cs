@@ -98,25 +98,10 @@ namespace Program.Tests
                     new ARSaleOrderItemsInfo { ARSaleOrderItemProductName = "Pine", ARSaleOrderItemProductQty = 0.25m }
                 }
             };
+            ((Band)report.FindControl("GroupHeader1", false)).PageBreak = PageBreak.BeforeBandExceptFirstEntry;
 
             Assert.Equal(new[] { "GroupHeader1: TỔNG GỖ Oak | 3.500 | ", "GroupHeader1: TỔNG GỖ Pine | 0.250 | ", "GroupFooter2: TỔNG GỖ | 3.750 | " },
                 Lines(report).Where(l => l.StartsWith("Group")));
-        }
-
-        [Fact]
-        public void SaleOrderWood_ClosingTotalCoversEveryPage()
-        {
-            RP_PrintSaleOrderWoodHP report = new RP_PrintSaleOrderWoodHP
-            {
-                DataSource = new List<ARSaleOrderItemsInfo>
-                {
-                    new ARSaleOrderItemsInfo { ARSaleOrderItemProductName = "Oak", ARSaleOrderItemProductQty = 3.5m },
-                    new ARSaleOrderItemsInfo { ARSaleOrderItemProductName = "Pine", ARSaleOrderItemProductQty = 0.25m }
-                }
-            };
-            ((Band)report.FindControl("GroupHeader1", false)).PageBreak = PageBreak.BeforeBandExceptFirstEntry;
-
-            Assert.Contains("GroupFooter2: TỔNG GỖ | 3.750 | ", Lines(report));
         }
 
         [Fact]
