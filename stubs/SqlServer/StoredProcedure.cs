@@ -26,8 +26,6 @@ namespace SqlServerStandIn
         public static DataTable Run(DataSet data, string name, List<StandInParameter> parameters, out int count)
         {
             DataRow declared = Find(data, ref name);
-            // As on SQL Server, a return value is no value given.
-            parameters = parameters.Where(p => p.Direction != ParameterDirection.ReturnValue).ToList();
             DataTable result, outputs;
             if (declared != null)
                 result = outputs = RunDeclared(data, name, declared, parameters, out count);
@@ -76,6 +74,9 @@ namespace SqlServerStandIn
         private static InvalidOperationException NotFound(string name) =>
             new InvalidOperationException("Could not find stored procedure '" + name + "': declare it in the data file's table " + Declarations + ".");
 
+        private static ArgumentException NotAParameter(string name, StandInParameter unknown) =>
+            new ArgumentException("@" + unknown.Name + " is not a parameter for procedure " + name + ".");
+
         private static DataTable RunDeclared(DataSet data, string name, DataRow declared, List<StandInParameter> parameters, out int count)
         {
             string[] names = Names(declared);
@@ -84,7 +85,7 @@ namespace SqlServerStandIn
                 throw new ArgumentException("Procedure or function " + name + " has too many arguments specified.");
             StandInParameter unknown = parameters.FirstOrDefault(p => p.Name.Length > 0 && !names.Contains(p.Name, StringComparer.OrdinalIgnoreCase));
             if (unknown != null)
-                throw new ArgumentException("@" + unknown.Name + " is not a parameter for procedure " + name + ".");
+                throw NotAParameter(name, unknown);
             List<StandInParameter> bound = names.Select((n, k) => new StandInParameter
             {
                 ParameterName = n,
@@ -121,7 +122,7 @@ namespace SqlServerStandIn
                 throw Unplaced(name, table, "the answer to " + verb);
             StandInParameter unknown = named.FirstOrDefault(p => !table.Columns.Contains(p.Name));
             if (change && unknown != null)
-                throw new ArgumentException("@" + unknown.Name + " is not a parameter for procedure " + name + ".");
+                throw NotAParameter(name, unknown);
             List<DataRow> rows;
             if (verb.StartsWith("Insert"))
             {

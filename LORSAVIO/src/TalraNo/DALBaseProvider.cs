@@ -224,12 +224,13 @@ namespace TalraNo
                 {
                     ExceptionDispatchInfo.Capture(e.InnerException).Throw();
                 }
+                PropertyInfo[] properties = obj.GetType().GetProperties();
                 foreach (DbParameter parameter in c.Parameters.Cast<DbParameter>().ToList())
                 {
-                    PropertyInfo property = obj.GetType().GetProperties().FirstOrDefault(p => p.GetIndexParameters().Length == 0
+                    PropertyInfo property = properties.FirstOrDefault(p => p.GetIndexParameters().Length == 0
                         && string.Equals("@" + SqlDatabaseHelper.GetColumnName(p), parameter.ParameterName, StringComparison.OrdinalIgnoreCase));
                     object value = property?.GetValue(obj, null);
-                    if (property == null || parameter.Direction == ParameterDirection.ReturnValue)
+                    if (property == null)
                         c.Parameters.Remove(parameter);
                     else
                         parameter.Value = value == null || value.Equals(DateTime.MinValue) || value.Equals(DateTime.MaxValue) ? DBNull.Value : value;
