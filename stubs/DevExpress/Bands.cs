@@ -71,7 +71,7 @@ namespace DevExpress.XtraReports.UI
         internal override IEnumerable<XRControl> Items => Bands;
 
         internal IList rows;
-        internal int row, pageStart;
+        internal int row;
 
         /// <summary>The row being printed.</summary>
         public object GetCurrentRow() => row < rows?.Count ? rows[row] : null;

@@ -187,12 +187,12 @@ namespace DevExpress.XtraReports.UI
         public string Expression { get; }
     }
 
-    public enum SummaryFunc { Sum, RecordNumber, Percentage }
+    public enum SummaryFunc { Sum, RecordNumber }
 
-    public enum SummaryRunning { None, Report, Group, Page }
+    public enum SummaryRunning { None, Report, Group }
 
     /// <summary>Totals the bound field over the rows of its running scope: in a detail band up to the current
-    /// row; Percentage gives the current row's share of the whole scope.</summary>
+    /// row.</summary>
     public class XRSummary
     {
         public SummaryFunc Func { get; set; }

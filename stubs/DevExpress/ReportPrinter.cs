@@ -39,7 +39,7 @@ namespace DevExpress.XtraReports.UI
             int n = r.rows.Count;
             if (n == 0 && r != report) return;
             scopes.Add(r);
-            r.row = r.pageStart = 0;
+            r.row = 0;
             if (r == report) StartPage();
             Print<ReportHeaderBand>(r);
             var heads = r.Bands.OfType<GroupHeaderBand>().ToList();
@@ -91,7 +91,6 @@ namespace DevExpress.XtraReports.UI
             if (b.PageBreak == PageBreak.BeforeBand && body || b.PageBreak == PageBreak.BeforeBandExceptFirstEntry && k > 0)
             {
                 EndPage();
-                foreach (var s in scopes) s.pageStart = s.row;
                 StartPage();
             }
             body = true;
@@ -155,7 +154,7 @@ namespace DevExpress.XtraReports.UI
         /// <summary>The control's summary of the field over its running scope in <paramref name="s"/>, in band <paramref name="b"/>.</summary>
         object Summary(XtraReportBase s, Band b, XRSummary sum, string member)
         {
-            bool whole = !(b is DetailBand) || sum.Func == SummaryFunc.Percentage;
+            bool whole = !(b is DetailBand);
             int i = s.row, from = 0, to = whole ? s.rows.Count - 1 : i;
             if (sum.Running == SummaryRunning.Group)
             {
@@ -163,12 +162,8 @@ namespace DevExpress.XtraReports.UI
                 for (from = i; from > 0 && !Breaks(s, from, level); ) from--;
                 if (whole) for (to = i; to < s.rows.Count - 1 && !Breaks(s, to + 1, level); ) to++;
             }
-            if (sum.Running == SummaryRunning.Page) { from = s.pageStart; to = i; }
             var values = Enumerable.Range(from, to - from + 1).Select(k => Number(Field(s.rows[k], member))).ToList();
-            decimal total = values.Sum();
-            return sum.Func == SummaryFunc.RecordNumber ? values.Count
-                : sum.Func == SummaryFunc.Percentage ? (total == 0 ? 0 : Number(Field(s.GetCurrentRow(), member)) / total)
-                : (object)total;
+            return sum.Func == SummaryFunc.RecordNumber ? values.Count : (object)values.Sum();
         }
 
         /// <summary>The row's property named by <paramref name="member"/>.</summary>
