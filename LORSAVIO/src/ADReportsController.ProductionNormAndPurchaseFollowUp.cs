@@ -589,7 +589,7 @@ namespace LORSAVIO
 
         /// <summary>
         /// Packaging version. It sets KLXuatthucBTP and, unlike the other RP152 variants, also
-        /// writes sochenhlenh from KLXuatthuc and SLBTP.
+        /// writes sochenhlenh from KLXuatthucBTP and SLBTP.
         /// </summary>
         public List<MMBatchProductProductionNormItemsInfo> RP152BaoBi(DateTime fromDate, DateTime toDate, int batchProductID)
         {
@@ -605,7 +605,7 @@ namespace LORSAVIO
                 {
                     MMBatchProductProductionNormItemsInfo objInfo = (MMBatchProductProductionNormItemsInfo)objCon.GetObjectFromDataRow(drv);
                     objInfo.KLXuatthucBTP = objInfo.KLXuatPK - objInfo.KLNhapdoitra;
-                    objInfo.sochenhlenh = objInfo.KLXuatthuc - objInfo.SLBTP;
+                    objInfo.sochenhlenh = objInfo.KLXuatthucBTP - objInfo.SLBTP;
                     objInfo.Giatritong = objInfo.Giatri - objInfo.GTNhapdoitra;
                     lstInfo.Add(objInfo);
                 }
