@@ -96,6 +96,17 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void PackagingNormDeviationIsTheNetIssueLessTheSemiProductQuantity()
+        {
+            Database.Write(Database.Table("Report", "KLXuatPK,KLNhapdoitra,SLBTP", new object[] { 10m, 2m, 5m }),
+                Database.Procedures(Report("Report_RP152_BaoBi", "@FromDate, @ToDate, @BatchProductID", "Report")));
+
+            MMBatchProductProductionNormItemsInfo row = new ADReportsController().RP152BaoBi(Day, Day, 1).Single();
+
+            Assert.Equal(new[] { 8m, 3m }, new[] { row.KLXuatthucBTP, row.sochenhlenh });
+        }
+
+        [Fact]
         public void MonthViewReadsTheHoursOfTheMonthAndYearOfItsMonthSlashYearKey()
         {
             string byMonth = " FROM MMQuantityAllocationPercentConfigs WHERE ConfigYear = @Year";
