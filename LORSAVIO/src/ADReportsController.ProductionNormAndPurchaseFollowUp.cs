@@ -474,10 +474,9 @@ namespace LORSAVIO
                         // or negative.
                         objInfo.phantramsoDM = objInfo.KLXuatthuc/objInfo.SLBTP*100;
                     }
-                    // Exact, case-sensitive string comparison. Calling ToString on a string
-                    // literal returns the same text. Any other CPNL value, including null, sends
-                    // the whole quantity to KLXuatthucBTP.
-                    if(objInfo.CPNL == "Chi phí nguyên liệu gỗ".ToString())
+                    // Exact, case-sensitive string comparison. Any other CPNL value, including
+                    // null, sends the whole quantity to KLXuatthucBTP.
+                    if(objInfo.CPNL == "Chi phí nguyên liệu gỗ")
                     {
                         // Exactly one of KLXuatthucGo and KLXuatthucBTP holds the issued quantity,
                         // and the other is 0. A total across both columns therefore counts each
