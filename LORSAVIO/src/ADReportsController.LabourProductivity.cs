@@ -78,6 +78,13 @@ namespace LORSAVIO
                     // taken after sorting by ICReceiptDate.
                     recieptMonthList = labourProductivityList.OrderBy(x => x.ICReceiptDate).Select(x => x.ICReceiptDateMonth).Distinct().ToList();
                     recieptYearList = labourProductivityList.OrderBy(x => x.ICReceiptDate).Select(x => x.ICReceiptDateYear).Distinct().ToList();
+                    // Norm lines of every product item in the result, split as the production flow
+                    // report splits them: "Chitiet" norms for SoChe and DinhHinh, "Product" norms
+                    // for LapRap, Son and DongGoi. The sale values are read per batch.
+                    List<ADReportsInfo> normDetailList = GetBatchItemProductionNormDetail(string.Join(",", labourProductivityList.Select(x => x.FK_MMBatchProductItemID).Distinct().ToArray()));
+                    adReportsInfoListLabourProductivity = normDetailList.Where(p => p.ICProductType == "Chitiet").ToList();
+                    adReportsInfoListLabourProductivityCV = normDetailList.Where(p => p.ICProductType == "Product").ToList();
+                    adReportsInfoListLabourProductivityARSO = GetBatchItemPrice(string.Join(",", labourProductivityList.Select(x => x.FK_MMBatchProductID).Distinct().ToArray()));
                 }
                 //Xem năng suất theo ngày
                 if (viewType == "Date")
@@ -438,13 +445,15 @@ namespace LORSAVIO
                                     // With no positive hours the period's hour columns and NS are
                                     // written as 0. Its amounts stay in the running totals, so
                                     // NSLK still takes in this period's output, divided by the
-                                    // hours of earlier periods only.
+                                    // hours of earlier periods only, and stays empty while no
+                                    // period has had hours.
                                     rowProductivity["ICReceiptLabourProductivityNS"] = 0;
                                     rowProductivity["HRLabouringConfigItemQty"] = 0;
                                     rowProductivity["HRLabouringConfigItemOverTimeQty"] = 0;
                                     rowProductivity["HRLabouringConfigItemTotalQty"] = 0;
                                     rowProductivity["HRLabouringConfigItemOverTimeRate"] = 0;
-                                    rowProductivity["ICReceiptLabourProductivityNSLK"] = (totalAmountBOMSoChe + totalAmountBOMDinhHinh + totalAmountBOMLapRap + totalAmountBOMSon + totalAmountBOMDongGoi) / sumAmountManHourBOM;
+                                    if (sumAmountManHourBOM > 0)
+                                        rowProductivity["ICReceiptLabourProductivityNSLK"] = (totalAmountBOMSoChe + totalAmountBOMDinhHinh + totalAmountBOMLapRap + totalAmountBOMSon + totalAmountBOMDongGoi) / sumAmountManHourBOM;
                                 }
 
                             }
@@ -726,7 +735,8 @@ namespace LORSAVIO
                                 }
 
                                 //Tính năng suất
-                                rowProductivity["ICReceiptLabourProductivityNS"] = (amountBOMSoChe + amountBOMDinhHinh + amountBOMLapRap + amountBOMSon + amountBOMDongGoi) / (manHourBOMSoChe + manHourBOMDinhHinh + manHourBOMLapRap + manHourBOMSon + manHourBOMDongGoi);
+                                if (manHourBOMSoChe + manHourBOMDinhHinh + manHourBOMLapRap + manHourBOMSon + manHourBOMDongGoi > 0)
+                                    rowProductivity["ICReceiptLabourProductivityNS"] = (amountBOMSoChe + amountBOMDinhHinh + amountBOMLapRap + amountBOMSon + amountBOMDongGoi) / (manHourBOMSoChe + manHourBOMDinhHinh + manHourBOMLapRap + manHourBOMSon + manHourBOMDongGoi);
                                 if (hrLabouringConfigItemsQty != null)
                                 {
                                     if (hrLabouringConfigItemsQty.HRLabouringConfigItemTotalQty > 0)
@@ -747,7 +757,8 @@ namespace LORSAVIO
                                         rowProductivity["HRLabouringConfigItemOverTimeQty"] = 0;
                                         rowProductivity["HRLabouringConfigItemTotalQty"] = 0;
                                         rowProductivity["HRLabouringConfigItemOverTimeRate"] = 0;
-                                        rowProductivity["ICReceiptLabourProductivityNSLK"] = (totalAmountBOMSoChe + totalAmountBOMDinhHinh + totalAmountBOMLapRap + totalAmountBOMSon + totalAmountBOMDongGoi) / sumAmountManHourBOM;
+                                        if (sumAmountManHourBOM > 0)
+                                            rowProductivity["ICReceiptLabourProductivityNSLK"] = (totalAmountBOMSoChe + totalAmountBOMDinhHinh + totalAmountBOMLapRap + totalAmountBOMSon + totalAmountBOMDongGoi) / sumAmountManHourBOM;
                                     }
 
                                 }
@@ -841,7 +852,7 @@ namespace LORSAVIO
                                         dongGoiPercent = quantityAllocationPercentConfigsInfo.MMQuantityAllocationPercentConfigDongGoi;
                                     }
 
-                                    adReportsInfosListSoChe = labourProductivityList.Where(x => x.ICReceiptDateMonth == recieptYear && x.FK_MMOperationID == 48 && x.FK_MMBatchProductItemID == ProductID).ToList();
+                                    adReportsInfosListSoChe = labourProductivityList.Where(x => x.ICReceiptDateYear == recieptYear && x.FK_MMOperationID == 48 && x.FK_MMBatchProductItemID == ProductID).ToList();
                                     if (adReportsInfosListSoChe != null)
                                     {
                                         var quantityWood = adReportsInfosListSoChe.Sum(x => x.ICReceiptItemWoodQty);
@@ -857,7 +868,7 @@ namespace LORSAVIO
                                         }
                                         amountBOMSoChe += moneyCal;
                                     }
-                                    adReportsInfosListDinhHinh = labourProductivityList.Where(x => x.ICReceiptDateMonth == recieptYear && x.FK_MMOperationID == 87 && x.FK_MMBatchProductItemID == ProductID).ToList();
+                                    adReportsInfosListDinhHinh = labourProductivityList.Where(x => x.ICReceiptDateYear == recieptYear && x.FK_MMOperationID == 87 && x.FK_MMBatchProductItemID == ProductID).ToList();
                                     if (adReportsInfosListDinhHinh != null)
                                     {
                                         var quantityWoodDH = adReportsInfosListDinhHinh.Sum(x => x.ICReceiptItemWoodQty);
@@ -873,7 +884,7 @@ namespace LORSAVIO
                                         }
                                         amountBOMDinhHinh += moneyCal;
                                     }
-                                    adReportsInfosListLapRap = labourProductivityList.Where(x => x.ICReceiptDateMonth == recieptYear && x.FK_MMOperationID == 103 && x.FK_MMBatchProductItemID == ProductID).ToList();
+                                    adReportsInfosListLapRap = labourProductivityList.Where(x => x.ICReceiptDateYear == recieptYear && x.FK_MMOperationID == 103 && x.FK_MMBatchProductItemID == ProductID).ToList();
                                     if (adReportsInfosListLapRap != null)
                                     {
                                         var quantityWoodLR = adReportsInfosListLapRap.Sum(x => x.ICReceiptItemWoodQty);
@@ -889,7 +900,7 @@ namespace LORSAVIO
                                         }
                                         amountBOMLapRap += moneyCal;
                                     }
-                                    adReportsInfosListSon = labourProductivityList.Where(x => x.ICReceiptDateMonth == recieptYear && x.FK_MMOperationID == 143 && x.FK_MMBatchProductItemID == ProductID).ToList();
+                                    adReportsInfosListSon = labourProductivityList.Where(x => x.ICReceiptDateYear == recieptYear && x.FK_MMOperationID == 143 && x.FK_MMBatchProductItemID == ProductID).ToList();
                                     if (adReportsInfosListSon != null)
                                     {
                                         var quantityWoodSon = adReportsInfosListSon.Sum(x => x.ICReceiptItemWoodQty);
@@ -905,7 +916,7 @@ namespace LORSAVIO
                                         }
                                         amountBOMSon += moneyCal;
                                     }
-                                    adReportsInfosListDongGoi = labourProductivityList.Where(x => x.ICReceiptDateMonth == recieptYear && x.FK_MMOperationID == 144 && x.FK_MMBatchProductItemID == ProductID).ToList();
+                                    adReportsInfosListDongGoi = labourProductivityList.Where(x => x.ICReceiptDateYear == recieptYear && x.FK_MMOperationID == 144 && x.FK_MMBatchProductItemID == ProductID).ToList();
                                     if (adReportsInfosListDongGoi != null)
                                     {
                                         var quantityProduct = adReportsInfosListDongGoi.Sum(x => x.ICReceiptItemProductQty);
@@ -925,7 +936,6 @@ namespace LORSAVIO
                                                 moneyCalDG = quantityProduct / productionNormDG * totalAmount;
                                             }
                                             moneyCalPercentDG = productivityForDongGoi * totalAmount;
-                                            moneyCalDG = quantityProduct / productionNormDG * totalAmount;
                                             amountBOMDongGoi += moneyCalPercentDG;
                                             amountManHourBOMDongGoi += moneyCalDG;
                                         }
@@ -1034,7 +1044,8 @@ namespace LORSAVIO
                                         rowProductivity["HRLabouringConfigItemOverTimeQty"] = 0;
                                         rowProductivity["HRLabouringConfigItemTotalQty"] = 0;
                                         rowProductivity["HRLabouringConfigItemOverTimeRate"] = 0;
-                                        rowProductivity["ICReceiptLabourProductivityNSLK"] = (totalAmountBOMSoChe + totalAmountBOMDinhHinh + totalAmountBOMLapRap + totalAmountBOMSon + totalAmountBOMDongGoi) / sumAmountManHourBOM;
+                                        if (sumAmountManHourBOM > 0)
+                                            rowProductivity["ICReceiptLabourProductivityNSLK"] = (totalAmountBOMSoChe + totalAmountBOMDinhHinh + totalAmountBOMLapRap + totalAmountBOMSon + totalAmountBOMDongGoi) / sumAmountManHourBOM;
                                     }
 
                                 }

@@ -176,16 +176,15 @@ namespace LORSAVIO
                                                 decimal WoodQTY = lstDetailNL.Where(x => x.FK_MMBatchProductID == batchID).Sum(x => x.MMBatchProductProductionNormItemQuantityPhoi);
                                                 decimal WoodReceiptItem = lstDetailNL.Where(x => x.FK_MMBatchProductID == batchID).Sum(x => x.ICReceiptItemWoodQty);
                                                 // The ratio is shipped quantity over the batch's
-                                                // norm wood quantity, so WoodQTY must be non-zero
-                                                // here. Decimal division by zero throws, and the
-                                                // exception leaves this method. Above 1 the batch
+                                                // norm wood quantity. Above 1, or with no norm wood,
+                                                // as for a stage without a norm below, the batch
                                                 // counts at its full amount and full received wood;
                                                 // otherwise both are scaled by the ratio. Example:
                                                 // shipped 30 against norm wood 60 gives 0.5, so an
                                                 // amount of 1,000 adds 500 and received wood of 80
                                                 // adds 40. At exactly 1 the else branch gives the
                                                 // same result as the cap.
-                                                if (QTYShipmentItem / WoodQTY > 1)
+                                                if (WoodQTY == 0 || QTYShipmentItem / WoodQTY > 1)
                                                 {
                                                     SumAmountNL += AmountNLItem;
                                                     SumTotalWoodNL += WoodReceiptItem;
@@ -416,7 +415,7 @@ namespace LORSAVIO
                                                 decimal QTYShipmentItem = lstDetailNL.Where(x => x.FK_MMBatchProductID == batchID).Sum(x => x.ICShipmentItemProductQty);
                                                 decimal WoodQTY = lstDetailNL.Where(x => x.FK_MMBatchProductID == batchID).Sum(x => x.MMBatchProductProductionNormItemQuantityPhoi);
                                                 decimal WoodReceiptItem = lstDetailNL.Where(x => x.FK_MMBatchProductID == batchID).Sum(x => x.ICReceiptItemWoodQty);
-                                                if (QTYShipmentItem / WoodQTY > 1)
+                                                if (WoodQTY == 0 || QTYShipmentItem / WoodQTY > 1)
                                                 {
                                                     SumAmountNL += AmountNLItem;
                                                     SumTotalWoodNL += WoodReceiptItem;
@@ -618,7 +617,7 @@ namespace LORSAVIO
                                                 decimal QTYShipmentItem = lstDetailNL.Where(x => x.FK_MMBatchProductID == batchID).Sum(x => x.ICShipmentItemProductQty);
                                                 decimal WoodQTY = lstDetailNL.Where(x => x.FK_MMBatchProductID == batchID).Sum(x => x.MMBatchProductProductionNormItemQuantityPhoi);
                                                 decimal WoodReceiptItem = lstDetailNL.Where(x => x.FK_MMBatchProductID == batchID).Sum(x => x.ICReceiptItemWoodQty);
-                                                if (QTYShipmentItem / WoodQTY > 1)
+                                                if (WoodQTY == 0 || QTYShipmentItem / WoodQTY > 1)
                                                 {
                                                     SumAmountNL += AmountNLItem;
                                                     SumTotalWoodNL += WoodReceiptItem;

@@ -1294,7 +1294,7 @@ namespace LORSAVIO
                                     int productGroupID,int branchID, string typeGet, int batchProductID, int objectID, string objectType, 
                                     bool isHasBOM, bool isNotBOM, string statusGet, int userID)
         {
-            DataSet ds = dal.GetDataSet("ICProducts_GetProductAndNormBySomeCriteria", productID, productGroupID, branchID,
+            DataSet ds = dal.GetDataSet("ICProducts_GetViewMESProductAndNormBySomeCriteria", productID, productGroupID, branchID,
                                         typeGet, batchProductID, objectID, objectType, isHasBOM, isNotBOM, statusGet,userID);
             return GetListViewMESFromDataSet(ds);
         }

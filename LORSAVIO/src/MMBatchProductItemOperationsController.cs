@@ -98,7 +98,7 @@ namespace LORSAVIO
 
         public void DeleteBatchProductItemOperation(int productionNormID, int batchProductItemID, string createdUser)
         {
-            dal.ExecuteStoredProcedure("MMBatchProductItemOperations_DeleteProductionNormItemToOperation", productionNormID, batchProductItemID, createdUser);
+            dal.ExecuteStoredProcedure("MMBatchProductItemOperations_DeleteBatchProductItemOperation", productionNormID, batchProductItemID, createdUser);
         }
 
         public void DeleteBatchProductItemOperationByID(int BatchProductItemOperationByID, string user)

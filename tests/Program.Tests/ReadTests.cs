@@ -92,11 +92,14 @@ namespace Program.Tests
                     new[] { "ICProducts_GetProductByBatchProductID", "@BatchProductID", "SELECT * FROM ICProducts WHERE FK_MMBatchProductID = @BatchProductID" },
                     new[] { "ARSaleOrderItems_GeSaleOrderItemsForShipmentSaleOrderByUser", "@UserID", "SELECT * FROM ARSaleOrderItems WHERE FK_ADUserID = @UserID" },
                     new[] { "MMProposalItems_GetProposalItemsForReport198", "@ProposalType, @ProposalID, @ObjectID, @ObjectType, @DateFrom, @DateTo",
-                        "SELECT * FROM MMProposalItems WHERE FK_MMProposalID = @ProposalID" }));
+                        "SELECT * FROM MMProposalItems WHERE FK_MMProposalID = @ProposalID" },
+                    new[] { "ICProducts_GetViewMESProductAndNormBySomeCriteria", "@ProductID, @ProductGroupID, @BranchID, @TypeGet, @BatchProductID, @ObjectID, @ObjectType, @IsHasBOM, @IsNotBOM, @StatusGet, @UserID",
+                        "SELECT * FROM ICProducts WHERE FK_MMBatchProductID = @BatchProductID" }));
 
             Assert.Equal(2, (int)new ICProductsController().GetProductByBatch(4).Tables[0].Rows.Cast<DataRow>().Single()["ICProductID"]);
             Assert.Equal(2, new ARSaleOrderItemsController().GeSaleOrderItemsForShipmentSaleOrderByUser(4).Single().ARSaleOrderItemID);
             Assert.Equal(2, new MMProposalItemsController().GetProposalItemsForReport198("T", 4, 0, "", DateTime.Today, DateTime.Today).Single().MMProposalItemID);
+            Assert.Single(new ICProductsController().GetViewMESProductAndNormBySomeCriteria(0, 0, 0, "", 4, 0, "", true, false, "", 1));
         }
 
         [Fact]
@@ -118,12 +121,17 @@ namespace Program.Tests
             Database.Write(
                 Database.Table("ARInvoices", "ARInvoiceID,ARInvoiceNo,ARInvoiceTaxAmount", new object[] { 1, "HD001", 10m }, new object[] { 2, "HD002", 25m }),
                 Database.Table("ACVATs", "ACVATID,ACVATNo,ACVATTaxAmount,ACVATModuleName", new object[] { 4, "HD000", 5m, "AR" }),
+                Database.Table("MMBatchProductItemOperations", "MMBatchProductItemOperationID,FK_MMProductionNormID,FK_MMBatchProductItemID", new object[] { 1, 2, 5 }, new object[] { 2, 3, 5 }),
                 Database.Procedures(new[] { "InsertIntoVATByInvoice", "@InvoiceNo, @ModuleName",
-                    "INSERT INTO ACVATs (ACVATNo, ACVATTaxAmount, ACVATModuleName) SELECT ARInvoiceNo, ARInvoiceTaxAmount, @ModuleName FROM ARInvoices WHERE ARInvoiceNo = @InvoiceNo" }));
+                    "INSERT INTO ACVATs (ACVATNo, ACVATTaxAmount, ACVATModuleName) SELECT ARInvoiceNo, ARInvoiceTaxAmount, @ModuleName FROM ARInvoices WHERE ARInvoiceNo = @InvoiceNo" },
+                    new[] { "MMBatchProductItemOperations_DeleteBatchProductItemOperation", "@ProductionNormID, @BatchProductItemID, @UpdatedUser",
+                        "DELETE FROM MMBatchProductItemOperations WHERE FK_MMProductionNormID = @ProductionNormID AND FK_MMBatchProductItemID = @BatchProductItemID" }));
 
             new ACVATsController().InsertIntoVATByInvoice("HD002", "Invoice");
+            new MMBatchProductItemOperationsController().DeleteBatchProductItemOperation(2, 5, "admin");
 
             Assert.Equal(new object[] { 5, "HD002", 25m, "Invoice" }, Database.Read("ACVATs").Rows[1].ItemArray);
+            Assert.Equal(2, Database.Read("MMBatchProductItemOperations").Rows.Cast<DataRow>().Single()["MMBatchProductItemOperationID"]);
         }
 
         [Fact]

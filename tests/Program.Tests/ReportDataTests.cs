@@ -63,6 +63,19 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void ProductionFlowCountsABatchWithoutNormWoodAtItsFullAmount()
+        {
+            Database.Write(Database.Table("Report", "ICReceiptDate,FK_MMBatchProductID,ICReceiptItemWoodQty,ARSaleOrderItemTotalAmount,ICShipmentItemProductQty,MMBatchProductProductionNormItemQuantityPhoi",
+                new object[] { Day, 7, 50m, 4000m, 30m, 0m }),
+                Database.Procedures(LabourProductivity, Report("Report_GetBatchItemProductionNormDetail", "@BatchItemIDs", "Report"), Report("Report_GetBatchItemPrice", "@BatchIDs", "Report"),
+                    Report("Report_GetBatchItemForReportProducttionCheckFlow", "@WorkShopID, @FromDate, @ToDate", "Report")));
+
+            DataRow row = new ADReportsController().GetDataForReportProducttionCheckFlow("Date", null, null, null, Day, Day).Rows[0];
+
+            Assert.Equal(new object[] { 4000m, 50m }, new[] { row["ICReceiptLabourProductivitySLNL"], row["ICReceiptLabourProductivityKTNL"] });
+        }
+
+        [Fact]
         public void TargetReportValuesAFinishedReceiptWithoutAProductNorm()
         {
             const string columns = "ICReceiptDate,FK_MMOperationID,FK_MMBatchProductItemID,FK_MMBatchProductID,FK_ICProductID,ICReceiptItemProductQty,ICReceiptItemWoodQty";
@@ -107,14 +120,15 @@ namespace Program.Tests
         }
 
         [Fact]
-        public void MonthViewReadsTheHoursOfTheMonthAndYearOfItsMonthSlashYearKey()
+        public void MonthViewValuesItsStagesAndReadsTheHoursOfItsMonthSlashYearKey()
         {
             string byMonth = " FROM MMQuantityAllocationPercentConfigs WHERE ConfigYear = @Year";
-            Database.Write(Database.Table("Report", "ICReceiptDate,ICReceiptDateMonth", new object[] { Day, "3/2024" }),
-                Database.Table("MMQuantityAllocationPercentConfigs", "MMQuantityAllocationPercentConfigID,ConfigMonth,ConfigYear", new object[] { 1, 1, 2024 }),
+            Database.Write(Database.Table("Report", "ICReceiptDate,ICReceiptDateMonth,FK_MMOperationID,FK_MMBatchProductItemID,FK_MMBatchProductID,ICReceiptItemWoodQty,ICProductType,MMBatchProductProductionNormItemBlock,ARSaleOrderItemTotalAmount",
+                new object[] { Day, "3/2024", 48, 5, 7, 30m, "Chitiet", 40m, 1000m }),
+                Database.Table("MMQuantityAllocationPercentConfigs", "MMQuantityAllocationPercentConfigID,ConfigMonth,ConfigYear,MMQuantityAllocationPercentConfigSoChe", new object[] { 1, 1, 2024, 20m }),
                 Database.Table("HRLabouringConfigItems", "FK_MMOperationID,HRLabouringConfigItemQty,HRLabouringConfigItemTotalQty,ItemMonth,ItemYear",
-                    new object[] { 48, 8m, 8m, 3, 2024 }, new object[] { 48, 5m, 5m, 3, 2023 }),
-                Database.Procedures(LabourProductivity,
+                    new object[] { 1, 8m, 8m, 3, 2024 }, new object[] { 1, 5m, 5m, 3, 2023 }),
+                Database.Procedures(LabourProductivity, Report("Report_GetBatchItemProductionNormDetail", "@BatchItemIDs", "Report"), Report("Report_GetBatchItemPrice", "@BatchIDs", "Report"),
                     new[] { "MMQuantityAllocationPercentConfigs_GetDataForReportLabourProductivityByMonth", "@WorkShopID, @Month, @Year", "SELECT *" + byMonth + " AND ConfigMonth = @Month" },
                     new[] { "MMQuantityAllocationPercentConfigs_GetDataForReportLabourProductivityNearMonth", "@WorkShopID, @Year", "SELECT *" + byMonth },
                     new[] { "HRLabouringConfigItems_GetDataForReportLabourProductivityByMonth", "@DepartmentID, @DepartmentRoomID, @DepartmentRoomGroupItemID, @Month, @Year",
@@ -122,7 +136,23 @@ namespace Program.Tests
 
             DataRow row = new ADReportsController().GetDataForReportLabourProductivity("Month", null, null, null, Day, Day).Rows[0];
 
-            Assert.Equal(new object[] { "3/2024", 8m }, new[] { row["ICReceiptDate"], row["HRLabouringConfigItemTotalQty"] });
+            Assert.Equal(new object[] { "3/2024", 150m, 8m }, new[] { row["ICReceiptDate"], row["ICReceiptLabourProductivitySL"], row["HRLabouringConfigItemTotalQty"] });
+        }
+
+        [Fact]
+        public void YearViewCapsThePackedValueOfItsYearWhenNoHoursAreRecorded()
+        {
+            Database.Write(Database.Table("Report", "ICReceiptDate,ICReceiptDateYear,FK_MMOperationID,FK_MMBatchProductItemID,FK_MMBatchProductID,ICReceiptItemProductQty,ICProductType,MMBatchProductProductionNormItemQuantity,ARSaleOrderItemTotalAmount",
+                new object[] { Day, "2024", 144, 5, 7, 12m, "Product", 10m, 1000m }),
+                Database.Table("MMQuantityAllocationPercentConfigs", "MMQuantityAllocationPercentConfigID,MMQuantityAllocationPercentConfigDongGoi", new object[] { 1, 10m }),
+                Database.Table("HRLabouringConfigItems", "FK_MMOperationID"),
+                Database.Procedures(LabourProductivity, Report("Report_GetBatchItemProductionNormDetail", "@BatchItemIDs", "Report"), Report("Report_GetBatchItemPrice", "@BatchIDs", "Report"),
+                    Report("MMQuantityAllocationPercentConfigs_GetDataForReportLabourProductivityByYear", "@WorkShopID, @Year", "MMQuantityAllocationPercentConfigs"),
+                    Report("HRLabouringConfigItems_GetDataForReportLabourProductivityByYear", "@DepartmentID, @DepartmentRoomID, @DepartmentRoomGroupItemID, @Year", "HRLabouringConfigItems")));
+
+            DataRow row = new ADReportsController().GetDataForReportLabourProductivity("Year", null, null, null, Day, Day).Rows[0];
+
+            Assert.Equal(new object[] { "2024", 100m, 1000m, DBNull.Value }, new[] { row["ICReceiptDate"], row["ICReceiptLabourProductivitySL"], row["ICReceiptLabourProductivitySLDG"], row["ICReceiptLabourProductivityNSLK"] });
         }
 
         [Fact]
