@@ -23,6 +23,10 @@ namespace Program.Tests
         private static readonly string[] LabourProductivity = { "Report_GetDataForReportLabourProductivity", "@ViewType, @DepartmentID, @DepartmentRoomID, @DepartmentRoomGroupItemID, @FromDate, @ToDate",
             "SELECT * FROM Report WHERE ICReceiptDate >= @FromDate AND ICReceiptDate <= @ToDate" };
 
+        /// <summary>The norm lines and the sale values of the reports' batches, both the rows of Report.</summary>
+        private static readonly string[] NormDetails = Report("Report_GetBatchItemProductionNormDetail", "@BatchItemIDs", "Report"),
+            Prices = Report("Report_GetBatchItemPrice", "@BatchIDs", "Report");
+
         [Fact]
         public void J20_BudgetReportAddsGroupHeadersAndProfitTotal()
         {
@@ -43,7 +47,7 @@ namespace Program.Tests
             Database.Write(Database.Table("Report", "ICReceiptDate,FK_MMOperationID,FK_MMBatchProductItemID,FK_MMBatchProductID,ICReceiptItemWoodQty,ICProductType,"
                 + "MMBatchProductProductionNormItemBlock,ARSaleOrderItemTotalAmount,ICShipmentItemProductQty,MMBatchProductProductionNormItemQuantityPhoi",
                 new object[] { Day, 1, 5, 7, 50m, "Chitiet", 200m, 4000m, 30m, 60m }),
-                Database.Procedures(LabourProductivity, Report("Report_GetBatchItemProductionNormDetail", "@BatchItemIDs", "Report"), Report("Report_GetBatchItemPrice", "@BatchIDs", "Report"),
+                Database.Procedures(LabourProductivity, NormDetails, Prices,
                     Report("Report_GetBatchItemForReportProducttionCheckFlow", "@WorkShopID, @FromDate, @ToDate", "Report")));
             int loopsEnded = 0;
             EventHandler ended = (s, e) => loopsEnded++;
@@ -67,7 +71,7 @@ namespace Program.Tests
         {
             Database.Write(Database.Table("Report", "ICReceiptDate,FK_MMBatchProductID,ICReceiptItemWoodQty,ARSaleOrderItemTotalAmount,ICShipmentItemProductQty,MMBatchProductProductionNormItemQuantityPhoi",
                 new object[] { Day, 7, 50m, 4000m, 30m, 0m }),
-                Database.Procedures(LabourProductivity, Report("Report_GetBatchItemProductionNormDetail", "@BatchItemIDs", "Report"), Report("Report_GetBatchItemPrice", "@BatchIDs", "Report"),
+                Database.Procedures(LabourProductivity, NormDetails, Prices,
                     Report("Report_GetBatchItemForReportProducttionCheckFlow", "@WorkShopID, @FromDate, @ToDate", "Report")));
 
             DataRow row = new ADReportsController().GetDataForReportProducttionCheckFlow("Date", null, null, null, Day, Day).Rows[0];
@@ -128,7 +132,7 @@ namespace Program.Tests
                 Database.Table("MMQuantityAllocationPercentConfigs", "MMQuantityAllocationPercentConfigID,ConfigMonth,ConfigYear,MMQuantityAllocationPercentConfigSoChe", new object[] { 1, 1, 2024, 20m }),
                 Database.Table("HRLabouringConfigItems", "FK_MMOperationID,HRLabouringConfigItemQty,HRLabouringConfigItemTotalQty,ItemMonth,ItemYear",
                     new object[] { 1, 8m, 8m, 3, 2024 }, new object[] { 1, 5m, 5m, 3, 2023 }),
-                Database.Procedures(LabourProductivity, Report("Report_GetBatchItemProductionNormDetail", "@BatchItemIDs", "Report"), Report("Report_GetBatchItemPrice", "@BatchIDs", "Report"),
+                Database.Procedures(LabourProductivity, NormDetails, Prices,
                     new[] { "MMQuantityAllocationPercentConfigs_GetDataForReportLabourProductivityByMonth", "@WorkShopID, @Month, @Year", "SELECT *" + byMonth + " AND ConfigMonth = @Month" },
                     new[] { "MMQuantityAllocationPercentConfigs_GetDataForReportLabourProductivityNearMonth", "@WorkShopID, @Year", "SELECT *" + byMonth },
                     new[] { "HRLabouringConfigItems_GetDataForReportLabourProductivityByMonth", "@DepartmentID, @DepartmentRoomID, @DepartmentRoomGroupItemID, @Month, @Year",
@@ -146,7 +150,7 @@ namespace Program.Tests
                 new object[] { Day, "2024", 144, 5, 7, 12m, "Product", 10m, 1000m }),
                 Database.Table("MMQuantityAllocationPercentConfigs", "MMQuantityAllocationPercentConfigID,MMQuantityAllocationPercentConfigDongGoi", new object[] { 1, 10m }),
                 Database.Table("HRLabouringConfigItems", "FK_MMOperationID"),
-                Database.Procedures(LabourProductivity, Report("Report_GetBatchItemProductionNormDetail", "@BatchItemIDs", "Report"), Report("Report_GetBatchItemPrice", "@BatchIDs", "Report"),
+                Database.Procedures(LabourProductivity, NormDetails, Prices,
                     Report("MMQuantityAllocationPercentConfigs_GetDataForReportLabourProductivityByYear", "@WorkShopID, @Year", "MMQuantityAllocationPercentConfigs"),
                     Report("HRLabouringConfigItems_GetDataForReportLabourProductivityByYear", "@DepartmentID, @DepartmentRoomID, @DepartmentRoomGroupItemID, @Year", "HRLabouringConfigItems")));
 
